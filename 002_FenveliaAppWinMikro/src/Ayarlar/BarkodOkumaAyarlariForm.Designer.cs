@@ -200,6 +200,7 @@ namespace Fenvelia.App.Win.Mikro.Ayarlar
             // 
             // tc_parametreler
             // 
+            tc_parametreler.Enabled = false;
             tc_parametreler.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             tc_parametreler.Location = new System.Drawing.Point(276, 51);
             tc_parametreler.Margin = new System.Windows.Forms.Padding(4);
@@ -1252,7 +1253,7 @@ namespace Fenvelia.App.Win.Mikro.Ayarlar
             // 
             // Uzunluk
             // 
-            Uzunluk.EditValue = new decimal(new int[] { 0, 0, 0, 0 });
+            Uzunluk.EditValue = new decimal(new int[] { 1, 0, 0, 0 });
             Uzunluk.Location = new System.Drawing.Point(831, 20);
             Uzunluk.Margin = new System.Windows.Forms.Padding(4);
             Uzunluk.Name = "Uzunluk";

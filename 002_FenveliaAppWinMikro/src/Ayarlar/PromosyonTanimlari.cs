@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Windows.Forms;
-using DevExpress.XtraTreeList.Nodes;
-using fastJSON;
 using Newtonsoft.Json;
 using IxmeTro;
 using IxmeTro.Promosyon;
@@ -12,14 +10,7 @@ namespace Fenvelia.App.Win.Mikro.Ayarlar
 {
     public partial class PromosyonTanimlariForm : DevExpress.XtraEditors.XtraForm
     {
-        bool DegisiklikVar;
-        string AktifPromosyonKodu;
-        string AktifEvrakBazliSart;
-        string AktifSatirBazliBedelsizUrun;
-        PromosyonTanimiParametre _promosyontanimi;
-        MikroUygulamaBilgileri _mikrouygulamabilgileri;
 
-        private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.ListBoxControl lb_sablonlar;
         private DevExpress.XtraTab.XtraTabControl tc_parametreler;
         private DevExpress.XtraTab.XtraTabPage Alanlar;

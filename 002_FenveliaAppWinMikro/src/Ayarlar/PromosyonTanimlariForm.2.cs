@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using IxmeTro.Win.Form;
 
 namespace Fenvelia.App.Win.Mikro.Ayarlar
 {

@@ -1,26 +1,4 @@
-using Fenvelia.Framework.Data.Sql;
-using Fenvelia.Framework.Log;
-using IxmeTro.Bolge;
-using IxmeTro.Kategori;
-using IxmeTro.Marka;
 using IxmeTro.ParametreTanimlari;
-using IxmeTro.Sporsiparis;
-using IxmeTro.Urun;
-using IxmeTro.Win.Form.BolgeKodWinFormElementleri;
-using IxmeTro.Win.Form.CariKodWinFormElementleri;
-using IxmeTro.Win.Form.DepoKodWinFormElementleri;
-using IxmeTro.Win.Form.EvrakAciklama1KodWinFormElementleri;
-using IxmeTro.Win.Form.EvrakAciklama2KodWinFormElementleri;
-using IxmeTro.Win.Form.EvrakSeriKodWinFormElementleri;
-using IxmeTro.Win.Form.KategoriKodWinFormElementleri;
-using IxmeTro.Win.Form.KatsayiKodWinFormElementleri;
-using IxmeTro.Win.Form.MarkaKodWinFormElementleri;
-using IxmeTro.Win.Form.ParametreGruplariWinFormElementleri;
-using IxmeTro.Win.Form.ParametreWinFormElementleri;
-using IxmeTro.Win.Form.PromosyonTanimlariWinFormElemanlari.SimpleControlFirstWinFormElemanlari;
-using IxmeTro.Win.Form.StokKodWinFormElementleri;
-using IxmeTro.Win.Form.Stok_MarkaKod_WinFormElementleri;
-using IxmeTro.Winform.AraToplamKullanici;
 using System;
 
 namespace Fenvelia.App.Win.Mikro.Ayarlar

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using Fenvelia.Framework.Data.Sql;
 using IxmeTro;
 using IxmeTro.ParametreTanimlari;
 using IxmeTro.Promosyon;

@@ -5,24 +5,6 @@ namespace Fenvelia.App.Win.Mikro.Ayarlar {
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        private DevExpress.XtraEditors.TextEdit sart_ismi;
-        private DevExpress.XtraEditors.TextEdit evrakbazlibedelsiz_bedelsiz_stokkodu15;
-        private DevExpress.XtraEditors.TextEdit evrakbazlibedelsiz_bedelsiz_stokkodu14;
-        private DevExpress.XtraEditors.TextEdit evrakbazlibedelsiz_bedelsiz_stokkodu30;
-        private DevExpress.XtraEditors.TextEdit evrakbazlibedelsiz_bedelsiz_stokkodu29;
-        private DevExpress.XtraEditors.TextEdit evrakbazlibedelsiz_bedelsiz_stokkodu28;
-        private DevExpress.XtraEditors.TextEdit evrakbazlibedelsiz_bedelsiz_stokkodu27;
-        private DevExpress.XtraEditors.TextEdit evrakbazlibedelsiz_bedelsiz_stokkodu26;
-        private DevExpress.XtraEditors.TextEdit evrakbazlibedelsiz_bedelsiz_stokkodu25;
-        private DevExpress.XtraEditors.TextEdit evrakbazlibedelsiz_bedelsiz_stokkodu24;
-        private DevExpress.XtraEditors.TextEdit evrakbazlibedelsiz_bedelsiz_stokkodu23;
-        private DevExpress.XtraEditors.TextEdit evrakbazlibedelsiz_bedelsiz_stokkodu22;
-        private DevExpress.XtraEditors.TextEdit evrakbazlibedelsiz_bedelsiz_stokkodu21;
-        private DevExpress.XtraEditors.TextEdit evrakbazlibedelsiz_bedelsiz_stokkodu20;
-        private DevExpress.XtraEditors.TextEdit evrakbazlibedelsiz_bedelsiz_stokkodu19;
-        private DevExpress.XtraEditors.TextEdit evrakbazlibedelsiz_bedelsiz_stokkodu18;
-        private DevExpress.XtraEditors.TextEdit evrakbazlibedelsiz_bedelsiz_stokkodu17;
-        private DevExpress.XtraEditors.TextEdit evrakbazlibedelsiz_bedelsiz_stokkodu16;
 
         /// <summary>
         /// Clean up any resources being used.
@@ -126,19 +108,6 @@ namespace Fenvelia.App.Win.Mikro.Ayarlar {
 
 
 
-        private DevExpress.XtraEditors.SpinEdit aynicariyeuygulamasiniri;
-        private DevExpress.XtraEditors.SpinEdit maksimum_mf_miktari;
-        private DevExpress.XtraEditors.CheckEdit sart_1_katsayi_olarak_kullan;
-        private DevExpress.XtraEditors.CheckEdit evrakbazlibedelsiz_bedelsiz_miktar1_katsayi_olarak_kullan;
-        private DevExpress.XtraEditors.SpinEdit evrakbazlibedelsiz_maksimum_mf_miktari;
-        private DevExpress.XtraEditors.SpinEdit evrakbazlibedelsiz_temsilci_maksimum_mf_miktari;
-        private DevExpress.XtraEditors.SpinEdit aynitemsilciyeuygulamasiniri;
-        private DevExpress.XtraEditors.SpinEdit evrakbazlibedelsiz_cari_sektor_maksimum_mf_miktari;
-        private DevExpress.XtraEditors.SpinEdit aynicarisektoreuygulamasiniri;
-        private DevExpress.XtraEditors.SpinEdit evrakbazlibedelsiz_cari_bolge_maksimum_mf_miktari;
-        private DevExpress.XtraEditors.SpinEdit aynicaribolgeyeuygulamasiniri;
-        private DevExpress.XtraEditors.CheckEdit evrak_bazli_bedelsiz_urun_miktar_kaysayi_olarak_kullan;
-        private DevExpress.XtraEditors.SpinEdit sart_toplam_minimum_cesit_miktari;
 
         private void aynicariyeuygulamasiniri_EditValueChanged(object sender, System.EventArgs e) {
             _promosyontanimi.genelayarlar._GetParametre("aynicariyeuygulamasiniri")._SetDouble = (double)aynicariyeuygulamasiniri.Value;
@@ -225,11 +194,6 @@ namespace Fenvelia.App.Win.Mikro.Ayarlar {
             }
         }
 
-        private DevExpress.XtraEditors.SpinEdit evrak_bazli_bedelsiz_urun_miktar_maksimum_miktar;
-        private DevExpress.XtraEditors.TextEdit HedefDeger;
-        private System.Windows.Forms.ComboBox HedefOperator;
-        private System.Windows.Forms.ComboBox HedefSartTipi;
-        private DevExpress.XtraEditors.CheckEdit HedefUygula;
 
 
 
@@ -255,12 +219,6 @@ namespace Fenvelia.App.Win.Mikro.Ayarlar {
             _promosyontanimi.genelayarlar._GetParametre("HedefDeger")._SetString = HedefDeger.Text;
         }
 
-        private DevExpress.XtraEditors.TextEdit HedefPromosyonMesaji;
-        private DevExpress.XtraEditors.SpinEdit HedefBedelsizUrunMiktar;
-        private DevExpress.XtraEditors.TextEdit HedefBedelsizUrunStokKodu;
-        private DevExpress.XtraEditors.SpinEdit HedefToplamMinimumMiktar;
-        private DevExpress.XtraEditors.TextEdit HedefUygulanmisPromosyonMesaji;
-        private DevExpress.XtraEditors.CheckEdit evrakbazlibedelsiz_cari_sektor_maksimum_mf_miktari_cari_bazli;
 
 
 
@@ -284,7 +242,6 @@ namespace Fenvelia.App.Win.Mikro.Ayarlar {
             _promosyontanimi.genelayarlar._GetParametre("HedefUygulanmisPromosyonMesaji")._SetString = HedefUygulanmisPromosyonMesaji.Text;
         }
 
-        private DevExpress.XtraEditors.CheckEdit evrakbazlibedelsiz_cari_bolge_maksimum_mf_miktari_cari_bazli;
 
 
 
@@ -308,10 +265,6 @@ namespace Fenvelia.App.Win.Mikro.Ayarlar {
             _promosyontanimi.genelayarlar._GetParametre("evrakbazlibedelsiz_cari_grub_maksimum_mf_miktari_cari_bazli")._SetBoolean = evrakbazlibedelsiz_cari_grub_maksimum_mf_miktari_cari_bazli.Checked;
         }
 
-        private DevExpress.XtraEditors.SpinEdit evrakbazlibedelsiz_cari_grub_maksimum_mf_miktari;
-        private DevExpress.XtraEditors.SpinEdit aynicarigrubauygulamasiniri;
-        private DevExpress.XtraEditors.CheckEdit evrakbazlibedelsiz_cari_grub_maksimum_mf_miktari_cari_bazli;
-        private DevExpress.XtraEditors.CheckEdit HedefToplamMinimumMiktarCariKarttanOku;
 
 
 
@@ -319,7 +272,6 @@ namespace Fenvelia.App.Win.Mikro.Ayarlar {
             _promosyontanimi.genelayarlar._GetParametre("HedefToplamMinimumMiktarCariKarttanOku")._SetBoolean = HedefToplamMinimumMiktarCariKarttanOku.Checked;
         }
 
-        private DevExpress.XtraEditors.CheckEdit HedefBedelsizUrunMiktarCariKarttanOku;
 
 
 

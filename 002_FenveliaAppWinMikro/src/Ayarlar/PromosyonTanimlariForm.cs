@@ -14,7 +14,6 @@ namespace Fenvelia.App.Win.Mikro.Ayarlar
 
         private MikroUygulamaBilgileri _mikrouygulamabilgileri;
 
-        private IxmeTro.Promosyon.PromosyonTanimiParametre _promosyontanimi;
 
         /// <summary>
         /// The key and mouse handlers below set this flag. It is cleared after a definition is

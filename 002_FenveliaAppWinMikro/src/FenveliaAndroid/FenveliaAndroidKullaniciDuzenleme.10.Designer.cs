@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 
 namespace Fenvelia.App.Win.Mikro.FenveliaAndroid

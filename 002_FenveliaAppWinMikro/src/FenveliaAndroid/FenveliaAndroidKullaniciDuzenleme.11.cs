@@ -1,14 +1,7 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Fenvelia.App.Win.Mikro.FenveliaAndroid.Class;
-using Fenvelia.App.Win.Mikro.FenveliaAndroid.HmrService;
-using Fenvelia.Dev.Win;
-using Fenvelia.Framework.Data.Sql;
-using Fenvelia.Framework.Lib.Common;
-using Fenvelia.Framework.Lib.ExceptionBase;
 using IxmeTro;
-using IxmeTro.Class;
 using System.Windows.Forms;
 
 namespace Fenvelia.App.Win.Mikro.FenveliaAndroid

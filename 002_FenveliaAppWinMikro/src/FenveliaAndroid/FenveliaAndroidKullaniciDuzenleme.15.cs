@@ -1,10 +1,8 @@
 namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
 {
-    using FenveliaAndroidRepository;
     using FenveliaAndroid;
     using DevExpress.XtraEditors;
     using System.Windows.Forms;
-    using IxmeTro.Domain;
 
     public partial class FenveliaAndroidKullaniciDuzenleme : XtraForm
     {

@@ -1,16 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-using IxmeTro.Karadut;
-using IxmeTro.Win.AppCode;
-using Fenvelia.Framework.Data.Sql;
-using Fenvelia.Framework.Constants;
-using IxmeTro.Win.AppCode.Mikro;
-using Fenvelia.Framework.Coder;
-using Fenvelia.Framework.UIHelper;
-using Fenvelia.Framework.DataHelper;
-using Fenvelia.Framework.AppCode.Mikro;
-using Fenvelia.Framework.UIHelpter.WinForm;
 
 
 namespace Fenvelia.App.Win.Mikro.FenveliaAndroid

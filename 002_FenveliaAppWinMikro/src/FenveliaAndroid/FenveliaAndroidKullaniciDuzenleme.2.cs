@@ -10,11 +10,8 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
 {
     public partial class FenveliaAndroidKullaniciDuzenleme : DevExpress.XtraEditors.XtraForm
     {
-        MikroUygulamaBilgileri _mikrouygulamabilgileri;
-        bool DegisiklikVar = false;
         string AktifKullanici;
         private DevExpress.XtraTab.XtraTabControl tc_parametrevehaklar;
-        private DevExpress.XtraEditors.ListBoxControl lb_kullanicilar;
         private void FenveliaAndroidKullaniciParametreleri_Load(object sender, EventArgs e)
         {
             KullanicilariListele();

@@ -5,19 +5,8 @@ using System.Drawing;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
-using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Columns;
 
-using Fenvelia.Framework.Db;
-using Fenvelia.Framework.Busines;
-using Fenvelia.Framework.Persistence;
-using Fenvelia.Framework.BackgroundService;
-using Fenvelia.Framework.Data.Sql;
-using Fenvelia.Framework.Util.Data;
-using Fenvelia.Framework.Util;
 
-using Fenvelia.App.Busines.Mikro.UserSettings;
 
 namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
 {

@@ -1,15 +1,4 @@
-using Fenvelia.App.Win.Mikro.Command.CariIslemler;
-using Fenvelia.App.Win.Mikro.Command.Pda;
-using Fenvelia.App.Win.Mikro.FenveliaCSV;
-using Fenvelia.App.Win.Mikro.GenelIslemler;
-using Fenvelia.App.Win.Mikro.Nesneler;
-using Fenvelia.Framework.Cache;
-using Fenvelia.Framework.Data.Sql;
-using Fenvelia.Framework.Log;
-using Fenvelia.Framework.System.Logger;
 using IxmeTro;
-using IxmeTro.Win.Form;
-using IxmeTro.Win.Table;
 using System.Drawing;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;

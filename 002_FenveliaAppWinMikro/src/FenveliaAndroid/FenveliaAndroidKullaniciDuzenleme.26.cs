@@ -3,23 +3,8 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Media;
 using System.Windows.Forms;
-using Fenvelia.App.Win.Mikro.Properties;
-using Fenvelia.Kara.Belge.Gateway;
-using Fenvelia.Kara.Belge.Gateway.DataMaps;
 using IxmeTro;
-using IxmeTro.Gateway.BusinessObjects;
-using IxmeTro.Gateway.Common;
-using IxmeTro.Gateway.DataMaps;
-using IxmeTro.Win.Form;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraGrid.Views.Tile;
-using DevExpress.XtraGrid.Views.Tile.ViewInfo;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.UI;
-using FenveliaInventoryReports;
 
 namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
 {

@@ -1,16 +1,9 @@
-using Fenvelia.App.Win.Mikro.BizimEticaret.Etik.Utilities;
-using Fenvelia.Framework.Data;
-using MySql.Data.MySqlClient;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using System.Security.Policy;
-using Mikro;
 using Microsoft.Win32;
-using IxmeTro.Win.Form.Classes;
-using Fenvelia.App.Win.Mikro.ZenBarcode;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors;
 
 namespace Fenvelia.App.Win.Mikro.FenveliaAndroid

@@ -2,8 +2,6 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraReports.UI;
-using IxmeTro.Win.Form;
 
 namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
 {

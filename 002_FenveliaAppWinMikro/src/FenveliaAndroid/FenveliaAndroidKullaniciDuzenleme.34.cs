@@ -1,26 +1,12 @@
-using IxmeTro.CSharp;
-using MySql.Data.MySqlClient;
 using System.Net.NetworkInformation;
-using IxmeTro.Android;
-using IxmeTro.Win;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Microsoft.Win32;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Columns;
 using System.Drawing.Drawing2D;
 using System.Data.Odbc;
-using DevExpress.XtraTreeList;
-using IxmeTro.XML;
 using DevExpress.XtraEditors;
-using Zen.Barcode;
 using System.ServiceModel;
-using IxmeTro.Json;
 using System.Resources;
-using Fenvelia.ServisDegiskenleri;
-using IxmeTro.Girdiler;
-using IxmeTro.FastJSON;
 
 namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
 {

@@ -1,13 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
-using Fenvelia.App.Win.Mikro.FenveliaAndroid.Classlar;
-using Fenvelia.Framework.Language;
-using IxmeTro.Repository.Staging;
-using fastJSON;
-using Fenvelia.Resource;
 
 namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
 {

@@ -1,25 +1,10 @@
 using DevExpress.XtraEditors;
-using Fenvelia.Framework.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using MySql.Data.MySqlClient;
 using Newtonsoft.Json;
-using IxmeTro.Framework.Data;
-using FenveliaAppFileItem = Fenvelia.Framework.Files.FenveliaAppFileItem;
-using FenveliaAppFileOpenMode = Fenvelia.Framework.Files.FenveliaAppFileOpenMode;
-using FenveliaAppFiles = Fenvelia.Framework.Files.FenveliaAppFiles;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Columns;
-using IxmeTro.Framework.Yetki;
-using IxmeTro.Framework.Heap;
-using Fenvelia.Framework.Encryption;
-using Fenvelia.Framework.Data.Sql;
-using IxmeTro.Framework.Data.MicroLogoErp.Entity;
-using IxmeTro.Userobjects.General;
 using System.Data.SqlTypes;
-using DevExpress.Utils.Menu;
 using System.Security.Cryptography;
-using Fenvelia.Framework.Extensions;
 
 namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
 {

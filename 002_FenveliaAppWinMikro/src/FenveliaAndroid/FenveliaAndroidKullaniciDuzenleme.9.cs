@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using Fenvelia.Framework.Tool;
 
 namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
 {

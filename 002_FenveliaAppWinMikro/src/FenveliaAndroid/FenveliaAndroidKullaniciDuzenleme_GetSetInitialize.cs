@@ -7,9 +7,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraLayout;
 using DevExpress.XtraTab;
-using Fenvelia.Framework.Data.Sql;
 using DevExpress.XtraEditors.Mask;
 namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
 {

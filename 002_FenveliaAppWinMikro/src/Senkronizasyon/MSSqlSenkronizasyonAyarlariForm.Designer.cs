@@ -395,6 +395,7 @@ namespace Fenvelia.App.Win.Mikro.Senkronizasyon
             this.cb_LastupdateKontrolEt.Text = "Lastupdate kontrolü yap";
             this.cb_LastupdateKontrolEt.UseVisualStyleBackColor = true;
             this.cb_LastupdateKontrolEt.CheckedChanged += new System.EventHandler(this.cb_LastupdateKontrolEt_CheckedChanged);
+            this.cb_LastupdateKontrolEt.MouseClick += new System.Windows.Forms.MouseEventHandler(this.ParametreCheckEditMouseClick);
             // 
             // labelControl7
             // 

@@ -20,7 +20,7 @@ namespace Fenvelia.App.Win.Mikro.Senkronizasyon
 
 
         /// <summary>
-        /// Set only by key presses and by adding or removing a table. The EditValueChanged handlers
+        /// Set only by key presses, check box clicks and adding or removing a table. The EditValueChanged handlers
         /// copy text into _hedefparametreleri but never set it, so filling the editors from code
         /// does not count as an edit.
         /// </summary>

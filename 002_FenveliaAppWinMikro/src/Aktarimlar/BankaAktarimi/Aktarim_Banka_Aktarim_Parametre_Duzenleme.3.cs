@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Fenvelia.App.Metod;
-using Fenvelia.App.Win.Win_Enum;
-using Fenvelia.Framework.Data.Sql;
 
 namespace Fenvelia.App.Win.Mikro.Aktarimlar.BankaAktarimi {
     public partial class Aktarim_Banka_Aktarim_Parametre_Duzenleme : DevExpress.XtraEditors.XtraForm {

@@ -1,5 +1,4 @@
-// Stands in for DevExpress WinForms controls: DevExpress.Data (summary and unbound column enums) and
-// DevExpress.Utils formatting.
+// Stands in for DevExpress WinForms controls: DevExpress.Data (summary and unbound column enums).
 namespace DevExpress.Data
 {
     public enum SummaryItemType
@@ -22,37 +21,5 @@ namespace DevExpress.Data
         String = 4,
         Boolean = 5,
         Object = 6
-    }
-}
-
-namespace DevExpress.Utils
-{
-    public enum FormatType
-    {
-        None = 0,
-        Numeric = 1,
-        DateTime = 2,
-        Custom = 3
-    }
-
-    public class FormatInfo
-    {
-        public FormatType FormatType { get; set; }
-
-        public string FormatString { get; set; }
-
-        internal string Bicimle(object deger)
-        {
-            if (deger == null || deger is System.DBNull)
-            {
-                return "";
-            }
-            if (FormatType != FormatType.None && !string.IsNullOrEmpty(FormatString))
-            {
-                return FormatString.Contains("{") ? string.Format(FormatString, deger)
-                    : deger is System.IFormattable bicimli ? bicimli.ToString(FormatString, null) : deger.ToString();
-            }
-            return System.Convert.ToString(deger);
-        }
     }
 }

@@ -1,14 +1,6 @@
 // Stands in for DevExpress WinForms controls: DevExpress.LookAndFeel (skins are kept as values only).
 namespace DevExpress.LookAndFeel
 {
-    public enum LookAndFeelStyle
-    {
-        Flat = 0,
-        UltraFlat = 1,
-        Style3D = 2,
-        Office2003 = 3,
-        Skin = 4
-    }
 
     public class UserLookAndFeel
     {
@@ -18,7 +10,6 @@ namespace DevExpress.LookAndFeel
         {
             UseDefaultLookAndFeel = true;
             SkinName = "DevExpress Style";
-            Style = LookAndFeelStyle.Skin;
         }
 
         public static UserLookAndFeel Default
@@ -30,12 +21,9 @@ namespace DevExpress.LookAndFeel
 
         public bool UseDefaultLookAndFeel { get; set; }
 
-        public LookAndFeelStyle Style { get; set; }
-
         public void SetSkinStyle(string skinName)
         {
             SkinName = skinName;
-            Style = LookAndFeelStyle.Skin;
             UseDefaultLookAndFeel = false;
         }
     }

@@ -61,19 +61,9 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton(ButtonPredefines kind)
         {
             Kind = kind;
-            Visible = true;
-            Enabled = true;
         }
 
         public ButtonPredefines Kind { get; set; }
-
-        public string Caption { get; set; }
-
-        public bool Visible { get; set; }
-
-        public bool Enabled { get; set; }
-
-        public object Tag { get; set; }
     }
 
     public class EditorButtonCollection : CollectionBase
@@ -114,18 +104,6 @@ namespace DevExpress.XtraEditors.Controls
         }
     }
 
-    public class ButtonPressedEventArgs : EventArgs
-    {
-        public ButtonPressedEventArgs(EditorButton button)
-        {
-            Button = button;
-        }
-
-        public EditorButton Button { get; }
-    }
-
-    public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
-
     public class ComboBoxItemCollection : CollectionBase
     {
         internal event EventHandler Changed;
@@ -133,7 +111,6 @@ namespace DevExpress.XtraEditors.Controls
         public object this[int index]
         {
             get { return List[index]; }
-            set { List[index] = value; }
         }
 
         public int Add(object item)
@@ -154,16 +131,6 @@ namespace DevExpress.XtraEditors.Controls
             return List.IndexOf(item);
         }
 
-        public bool Contains(object item)
-        {
-            return List.Contains(item);
-        }
-
-        public void Remove(object item)
-        {
-            List.Remove(item);
-        }
-
         protected override void OnClearComplete()
         {
             Changed?.Invoke(this, EventArgs.Empty);
@@ -178,42 +145,15 @@ namespace DevExpress.XtraEditors.Controls
         {
             Changed?.Invoke(this, EventArgs.Empty);
         }
-
-        protected override void OnSetComplete(int index, object oldValue, object newValue)
-        {
-            Changed?.Invoke(this, EventArgs.Empty);
-        }
     }
 
     public class LookUpColumnInfo
     {
-        public LookUpColumnInfo()
-        {
-            Visible = true;
-        }
-
-        public LookUpColumnInfo(string fieldName)
-            : this()
+        public LookUpColumnInfo(string fieldName, int width, string caption)
         {
             FieldName = fieldName;
-        }
-
-        public LookUpColumnInfo(string fieldName, string caption)
-            : this(fieldName)
-        {
+            Width = width;
             Caption = caption;
-        }
-
-        public LookUpColumnInfo(string fieldName, int width)
-            : this(fieldName)
-        {
-            Width = width;
-        }
-
-        public LookUpColumnInfo(string fieldName, string caption, int width)
-            : this(fieldName, caption)
-        {
-            Width = width;
         }
 
         public string FieldName { get; set; }
@@ -221,43 +161,13 @@ namespace DevExpress.XtraEditors.Controls
         public string Caption { get; set; }
 
         public int Width { get; set; }
-
-        public bool Visible { get; set; }
     }
 
     public class LookUpColumnInfoCollection : CollectionBase
     {
-        public LookUpColumnInfo this[int index]
-        {
-            get { return (LookUpColumnInfo)List[index]; }
-        }
-
-        public LookUpColumnInfo this[string fieldName]
-        {
-            get
-            {
-                foreach (LookUpColumnInfo kolon in List)
-                {
-                    if (kolon.FieldName == fieldName)
-                    {
-                        return kolon;
-                    }
-                }
-                return null;
-            }
-        }
-
         public int Add(LookUpColumnInfo column)
         {
             return List.Add(column);
-        }
-
-        public void AddRange(LookUpColumnInfo[] columns)
-        {
-            foreach (LookUpColumnInfo kolon in columns)
-            {
-                List.Add(kolon);
-            }
         }
     }
 
@@ -276,21 +186,8 @@ namespace DevExpress.XtraEditors.Controls
 
     public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
 
-    public enum PopupCloseMode
-    {
-        Normal = 0,
-        Cancel = 1,
-        Immediate = 2,
-        ButtonClick = 3,
-        CloseUpKey = 4
-    }
-
     public class CloseUpEventArgs : EventArgs
     {
-        public CloseUpEventArgs(object value)
-            : this(value, true)
-        {
-        }
 
         public CloseUpEventArgs(object value, bool acceptValue)
         {
@@ -301,23 +198,9 @@ namespace DevExpress.XtraEditors.Controls
         public object Value { get; set; }
 
         public bool AcceptValue { get; set; }
-
-        public PopupCloseMode CloseMode { get; set; }
     }
 
     public delegate void CloseUpEventHandler(object sender, CloseUpEventArgs e);
-
-    public class ConvertEditValueEventArgs : EventArgs
-    {
-        public ConvertEditValueEventArgs(object value)
-        {
-            Value = value;
-        }
-
-        public object Value { get; set; }
-
-        public bool Handled { get; set; }
-    }
 }
 
 namespace DevExpress.XtraEditors.Mask
@@ -352,8 +235,6 @@ namespace DevExpress.XtraEditors.Mask
             get { return _maskType; }
             set { _maskType = value; Changed?.Invoke(this, EventArgs.Empty); }
         }
-
-        public bool UseMaskAsDisplayFormat { get; set; }
 
         /// <summary>Number of decimals a numeric mask such as "N00", "n2" or "d" allows; -1 when the mask says nothing.</summary>
         internal int OndalikBasamak

@@ -39,10 +39,6 @@ namespace DevExpress.XtraEditors.Repository
 
         public bool AutoHeight { get; set; }
 
-        public string Name { get; set; }
-
-        public object Tag { get; set; }
-
         public event EventHandler EditValueChanged
         {
             add { _editValueChanged += value; }
@@ -120,8 +116,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         private int _maxLength;
         private bool _useSystemPasswordChar;
-        private char _passwordChar;
-        private System.Windows.Forms.CharacterCasing _characterCasing;
         private readonly MaskProperties _mask = new MaskProperties();
 
         public RepositoryItemTextEdit()
@@ -141,24 +135,10 @@ namespace DevExpress.XtraEditors.Repository
             set { _useSystemPasswordChar = value; OnPropertiesChanged(); }
         }
 
-        public char PasswordChar
-        {
-            get { return _passwordChar; }
-            set { _passwordChar = value; OnPropertiesChanged(); }
-        }
-
-        public System.Windows.Forms.CharacterCasing CharacterCasing
-        {
-            get { return _characterCasing; }
-            set { _characterCasing = value; OnPropertiesChanged(); }
-        }
-
         public MaskProperties Mask
         {
             get { return _mask; }
         }
-
-        public string NullText { get; set; }
 
         internal override BaseEdit CreateEditor()
         {
@@ -184,13 +164,6 @@ namespace DevExpress.XtraEditors.Repository
             set { _textEditStyle = value; OnPropertiesChanged(); }
         }
 
-        public event ButtonPressedEventHandler ButtonClick;
-
-        internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e)
-        {
-            ButtonClick?.Invoke(sender, e);
-        }
-
         internal override BaseEdit CreateEditor()
         {
             return new ButtonEdit();
@@ -202,7 +175,6 @@ namespace DevExpress.XtraEditors.Repository
         private decimal _minValue;
         private decimal _maxValue;
         private bool _isFloatValue = true;
-        private decimal _increment = 1m;
 
         public decimal MinValue
         {
@@ -220,12 +192,6 @@ namespace DevExpress.XtraEditors.Repository
         {
             get { return _isFloatValue; }
             set { _isFloatValue = value; OnPropertiesChanged(); }
-        }
-
-        public decimal Increment
-        {
-            get { return _increment; }
-            set { _increment = value; OnPropertiesChanged(); }
         }
 
         internal override BaseEdit CreateEditor()
@@ -466,7 +432,7 @@ namespace DevExpress.XtraEditors.Repository
             {
                 return SatirMetni(satir);
             }
-            return value == null || value is DBNull ? NullText ?? "" : Convert.ToString(value, CultureInfo.CurrentCulture);
+            return value == null || value is DBNull ? "" : Convert.ToString(value, CultureInfo.CurrentCulture);
         }
     }
 
@@ -475,17 +441,9 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemLookUpEdit()
         {
             Columns = new LookUpColumnInfoCollection();
-            ShowHeader = true;
-            DropDownRows = 7;
         }
 
         public LookUpColumnInfoCollection Columns { get; }
-
-        public bool ShowHeader { get; set; }
-
-        public bool ShowFooter { get; set; }
-
-        public int DropDownRows { get; set; }
 
         internal override BaseEdit CreateEditor()
         {

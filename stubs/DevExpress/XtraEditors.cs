@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
-using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -73,8 +72,6 @@ namespace DevExpress.XtraEditors
             get { return IcKontrol == null ? "" : IcKontrol.Text; }
             set { EditValue = value; }
         }
-
-        public bool IsModified { get; set; }
 
         public event EventHandler EditValueChanged
         {
@@ -161,7 +158,6 @@ namespace DevExpress.XtraEditors
                     return false;
                 }
                 yeni = DegerDuzelt(args.NewValue);
-                IsModified = true;
             }
             _editValue = yeni;
             if (!kullanici)
@@ -256,11 +252,6 @@ namespace DevExpress.XtraEditors
             base.OnFontChanged(e);
             PropertiesChanged();
         }
-
-        public string GetDisplayText()
-        {
-            return Properties.GetDisplayText(EditValue);
-        }
     }
 
     public class TextEdit : BaseEdit
@@ -273,29 +264,6 @@ namespace DevExpress.XtraEditors
         internal TextBox TextBox
         {
             get { return IcKontrol as TextBox; }
-        }
-
-        public int SelectionStart
-        {
-            get { return TextBox != null ? TextBox.SelectionStart : 0; }
-            set { if (TextBox != null) TextBox.SelectionStart = value; }
-        }
-
-        public int SelectionLength
-        {
-            get { return TextBox != null ? TextBox.SelectionLength : 0; }
-            set { if (TextBox != null) TextBox.SelectionLength = value; }
-        }
-
-        public string SelectedText
-        {
-            get { return TextBox != null ? TextBox.SelectedText : ""; }
-            set { if (TextBox != null) TextBox.SelectedText = value; }
-        }
-
-        public void SelectAll()
-        {
-            TextBox?.SelectAll();
         }
 
         protected override RepositoryItem CreateRepositoryItem()
@@ -352,11 +320,6 @@ namespace DevExpress.XtraEditors
             {
                 kutu.UseSystemPasswordChar = Properties.UseSystemPasswordChar;
             }
-            if (kutu.PasswordChar != Properties.PasswordChar)
-            {
-                kutu.PasswordChar = Properties.PasswordChar;
-            }
-            kutu.CharacterCasing = Properties.CharacterCasing;
             kutu.ReadOnly = Properties.ReadOnly;
             if (Properties.Appearance.Options.UseTextOptions)
             {
@@ -379,12 +342,6 @@ namespace DevExpress.XtraEditors
             get { return (RepositoryItemButtonEdit)base.Properties; }
         }
 
-        public event ButtonPressedEventHandler ButtonClick
-        {
-            add { Properties.ButtonClick += value; }
-            remove { Properties.ButtonClick -= value; }
-        }
-
         protected override RepositoryItem CreateRepositoryItem()
         {
             return new RepositoryItemButtonEdit();
@@ -402,13 +359,12 @@ namespace DevExpress.XtraEditors
 
         protected virtual void DugmeTiklandi(EditorButton dugme)
         {
-            Properties.RaiseButtonClick(this, new ButtonPressedEventArgs(dugme));
         }
 
         /// <summary>Whether the editor draws Properties.Buttons itself (the spin, combo and date editors have their own).</summary>
         protected virtual bool DugmeleriCiz
         {
-            get { return true; }
+            get { return false; }
         }
 
         protected override void AyarlariUygula()
@@ -422,19 +378,21 @@ namespace DevExpress.XtraEditors
             int genislik = 0;
             foreach (EditorButton dugme in GosterilecekDugmeler())
             {
-                if (!dugme.Visible)
-                {
-                    continue;
-                }
                 EditorButton tiklanan = dugme;
-                Button b = new Button
+                Button b = new Button { Width = 20, Dock = DockStyle.Right, TabStop = false };
+                if (dugme.Kind == ButtonPredefines.Combo || dugme.Kind == ButtonPredefines.Down)
                 {
-                    Text = dugme.Caption ?? (dugme.Kind == ButtonPredefines.Ellipsis ? "..." : dugme.Kind == ButtonPredefines.Delete ? "X" : dugme.Kind == ButtonPredefines.Plus ? "+" : dugme.Kind == ButtonPredefines.Minus ? "-" : "v"),
-                    Width = 20,
-                    Dock = DockStyle.Right,
-                    Enabled = dugme.Enabled,
-                    TabStop = false
-                };
+                    b.Paint += (s, e) =>
+                    {
+                        int x = b.Width / 2;
+                        int y = b.Height / 2;
+                        e.Graphics.FillPolygon(SystemBrushes.ControlText, new[] { new Point(x - 4, y - 2), new Point(x + 4, y - 2), new Point(x, y + 2) });
+                    };
+                }
+                else
+                {
+                    b.Text = "...";
+                }
                 b.Click += (s, e) => DugmeTiklandi(tiklanan);
                 _dugmePaneli.Controls.Add(b);
                 genislik += b.Width;
@@ -524,10 +482,8 @@ namespace DevExpress.XtraEditors
             {
                 sayi = Math.Round(sayi, 0);
             }
-            if (Properties.MinValue != 0m || Properties.MaxValue != 0m)
-            {
-                sayi = Math.Max(Properties.MinValue, Math.Min(Properties.MaxValue, sayi));
-            }
+            // MinValue/MaxValue bound what the user types (the inner box's range); a value set
+            // in code is kept as it is.
             return sayi;
         }
 
@@ -545,7 +501,6 @@ namespace DevExpress.XtraEditors
             Kutu.Maximum = sinirli ? Math.Max(Properties.MinValue, Properties.MaxValue) : Sinir;
             int basamak = Properties.Mask.OndalikBasamak;
             Kutu.DecimalPlaces = !Properties.IsFloatValue ? 0 : basamak >= 0 ? Math.Min(basamak, 10) : 2;
-            Kutu.Increment = Properties.Increment;
             Kutu.ReadOnly = Properties.ReadOnly;
             if (Properties.Appearance.Options.UseTextOptions)
             {
@@ -599,12 +554,6 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
 
-        public CheckState CheckState
-        {
-            get { return Checked ? CheckState.Checked : CheckState.Unchecked; }
-            set { Checked = value == CheckState.Checked; }
-        }
-
         public override string Text
         {
             get { return Properties.Caption; }
@@ -612,8 +561,6 @@ namespace DevExpress.XtraEditors
         }
 
         public event EventHandler CheckedChanged;
-
-        public event EventHandler CheckStateChanged;
 
         protected override RepositoryItem CreateRepositoryItem()
         {
@@ -657,7 +604,6 @@ namespace DevExpress.XtraEditors
         {
             base.OnEditValueChanged(e);
             CheckedChanged?.Invoke(this, e);
-            CheckStateChanged?.Invoke(this, e);
         }
 
         protected override void AyarlariUygula()
@@ -732,26 +678,12 @@ namespace DevExpress.XtraEditors
             get { return (ComboBox)IcKontrol; }
         }
 
-        public int SelectedIndex
-        {
-            get { return Properties.Items.IndexOf(EditValue); }
-            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
-        }
-
-        public object SelectedItem
-        {
-            get { return SelectedIndex >= 0 ? EditValue : null; }
-            set { EditValue = value; }
-        }
-
-        public new string SelectedText
+        public string SelectedText
         {
             get { return Kutu.SelectedText; }
         }
 
         public event EventHandler SelectedIndexChanged;
-
-        public event EventHandler SelectedValueChanged;
 
         protected override RepositoryItem CreateRepositoryItem()
         {
@@ -811,7 +743,6 @@ namespace DevExpress.XtraEditors
         {
             base.OnEditValueChanged(e);
             SelectedIndexChanged?.Invoke(this, e);
-            SelectedValueChanged?.Invoke(this, e);
         }
 
         protected override void AyarlariUygula()
@@ -933,7 +864,7 @@ namespace DevExpress.XtraEditors
                 {
                     return;
                 }
-                using (ColorDialog dialog = new ColorDialog { Color = Color.IsEmpty ? Properties.AutomaticColor : Color })
+                using (ColorDialog dialog = new ColorDialog { Color = EditValue is Color renk && !renk.IsEmpty ? renk : Properties.AutomaticColor })
                 {
                     bool secildi = dialog.ShowDialog(FindForm()) == DialogResult.OK;
                     object alinan = KapanisBildir(secildi ? dialog.Color : EditValue);
@@ -985,12 +916,6 @@ namespace DevExpress.XtraEditors
         {
             return new RepositoryItemLookUpEditBase();
         }
-
-        /// <summary>The data source row of the current value.</summary>
-        public object GetSelectedDataRow()
-        {
-            return Properties.SatirBul(EditValue);
-        }
     }
 
     /// <summary>Lookup over a drop-down list of the rows' display texts.</summary>
@@ -1007,12 +932,6 @@ namespace DevExpress.XtraEditors
         internal ComboBox Kutu
         {
             get { return (ComboBox)IcKontrol; }
-        }
-
-        public int ItemIndex
-        {
-            get { return _satirlar.IndexOf(GetSelectedDataRow()); }
-            set { EditValue = value >= 0 && value < _satirlar.Count ? Properties.SatirDegeri(_satirlar[value]) : null; }
         }
 
         protected override RepositoryItem CreateRepositoryItem()
@@ -1172,10 +1091,7 @@ namespace DevExpress.XtraEditors
             {
                 KullaniciDegistirdi(null);
             }
-            else
-            {
-                Goster();
-            }
+            Goster();
         }
 
         public void ShowPopup()
@@ -1245,11 +1161,6 @@ namespace DevExpress.XtraEditors
             PopupKapat(true, Properties.View.FocusedRowHandle);
         }
 
-        public void CancelPopup()
-        {
-            PopupKapat(false, -1);
-        }
-
         private void PopupKapat(bool kabul, int satir)
         {
             if (!PopupAcik || _popup == null)
@@ -1270,6 +1181,7 @@ namespace DevExpress.XtraEditors
             {
                 KullaniciDegistirdi(alinan);
             }
+            Goster();
             IcKontrol.Focus();
         }
     }
@@ -1294,13 +1206,68 @@ namespace DevExpress.XtraEditors
             {
                 _autoSizeMode = value;
                 AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal;
+                DikeySigdir();
             }
+        }
+
+        /// <summary>Vertical mode keeps the width and grows the height to the wrapped text.</summary>
+        private void DikeySigdir()
+        {
+            if (_autoSizeMode == LabelAutoSizeMode.Vertical && Width > 0)
+            {
+                Height = TextRenderer.MeasureText(Text, Font, new Size(Width, int.MaxValue), TextFormatFlags.WordBreak).Height + Padding.Vertical;
+            }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            DikeySigdir();
+        }
+
+        protected override void OnFontChanged(EventArgs e)
+        {
+            base.OnFontChanged(e);
+            DikeySigdir();
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            DikeySigdir();
         }
 
         private void GorunumUygula()
         {
             Appearance.Uygula(this);
             TextAlign = Appearance.TextOptions.ContentAlignment;
+        }
+
+        /// <summary>
+        /// A fixed-size label lower than its font still shows its text, cut at the bottom;
+        /// Mono's Label leaves out a line that does not fit whole.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (AutoSize)
+            {
+                base.OnPaint(e);
+                return;
+            }
+            TextOptions secenekler = Appearance.TextOptions;
+            using (StringFormat bicim = new StringFormat())
+            using (Brush firca = new SolidBrush(Enabled ? ForeColor : SystemColors.GrayText))
+            {
+                bicim.Alignment = secenekler.HAlignment == HorzAlignment.Far ? StringAlignment.Far
+                    : secenekler.HAlignment == HorzAlignment.Center ? StringAlignment.Center : StringAlignment.Near;
+                bicim.LineAlignment = secenekler.VAlignment == VertAlignment.Bottom ? StringAlignment.Far
+                    : secenekler.VAlignment == VertAlignment.Center ? StringAlignment.Center : StringAlignment.Near;
+                if (secenekler.WordWrap != WordWrap.Wrap && _autoSizeMode != LabelAutoSizeMode.Vertical)
+                {
+                    bicim.FormatFlags |= StringFormatFlags.NoWrap;
+                }
+                e.Graphics.DrawString(Text, Font, firca, ClientRectangle, bicim);
+            }
         }
     }
 
@@ -1320,11 +1287,7 @@ namespace DevExpress.XtraEditors
         public ListBoxControl()
         {
             IntegralHeight = false;
-            Appearance = new AppearanceObject();
-            Appearance.Changed += (s, e) => Appearance.Uygula(this);
         }
-
-        public AppearanceObject Appearance { get; }
 
         public int ItemCount
         {
@@ -1378,16 +1341,6 @@ namespace DevExpress.XtraEditors
     }
 
     public class XtraForm : Form
-    {
-        public XtraForm()
-        {
-            LookAndFeel = new UserLookAndFeel();
-        }
-
-        public UserLookAndFeel LookAndFeel { get; }
-    }
-
-    public class XtraUserControl : UserControl
     {
     }
 

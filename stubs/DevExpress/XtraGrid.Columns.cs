@@ -16,22 +16,11 @@ namespace DevExpress.XtraGrid.Columns
         public OptionsColumn()
         {
             AllowEdit = true;
-            AllowFocus = true;
-            AllowSize = true;
-            AllowMove = true;
         }
 
         public bool AllowEdit { get; set; }
 
         public bool ReadOnly { get; set; }
-
-        public bool AllowFocus { get; set; }
-
-        public bool AllowSize { get; set; }
-
-        public bool AllowMove { get; set; }
-
-        public bool FixedWidth { get; set; }
     }
 
     public class GridColumn : Component
@@ -47,15 +36,9 @@ namespace DevExpress.XtraGrid.Columns
         {
             OptionsColumn = new OptionsColumn();
             Summary = new GridColumnSummaryItemCollection(this);
-            DisplayFormat = new FormatInfo();
-            AppearanceCell = new AppearanceObject();
-            AppearanceHeader = new AppearanceObject();
-            AppearanceCell.Changed += (s, e) => Degisti(true);
         }
 
         public string Name { get; set; }
-
-        public object Tag { get; set; }
 
         public string Caption
         {
@@ -133,41 +116,13 @@ namespace DevExpress.XtraGrid.Columns
 
         public GridColumnSummaryItemCollection Summary { get; }
 
-        public GridColumnSummaryItem SummaryItem
-        {
-            get
-            {
-                if (Summary.Count == 0)
-                {
-                    Summary.Add(new GridColumnSummaryItem());
-                }
-                return (GridColumnSummaryItem)Summary[0];
-            }
-        }
-
         public UnboundColumnType UnboundType { get; set; }
-
-        public FormatInfo DisplayFormat { get; }
-
-        public AppearanceObject AppearanceCell { get; }
-
-        public AppearanceObject AppearanceHeader { get; }
 
         public ColumnView View { get; internal set; }
 
-        public int AbsoluteIndex
-        {
-            get { return View == null ? -1 : View.Columns.IndexOf(this); }
-        }
-
-        public string GetCaption()
+        internal string GetCaption()
         {
             return _caption.Length > 0 ? _caption : _fieldName;
-        }
-
-        public void BestFit()
-        {
-            View?.KolonSigdir(this);
         }
 
         internal void Degisti(bool kolonlar)
@@ -212,7 +167,7 @@ namespace DevExpress.XtraGrid.Columns
             get { return ColumnByFieldName(fieldName) ?? ColumnByName(fieldName); }
         }
 
-        public GridColumn ColumnByFieldName(string fieldName)
+        internal GridColumn ColumnByFieldName(string fieldName)
         {
             foreach (GridColumn kolon in List)
             {
@@ -224,7 +179,7 @@ namespace DevExpress.XtraGrid.Columns
             return null;
         }
 
-        public GridColumn ColumnByName(string name)
+        internal GridColumn ColumnByName(string name)
         {
             foreach (GridColumn kolon in List)
             {
@@ -241,22 +196,6 @@ namespace DevExpress.XtraGrid.Columns
             return List.Add(column);
         }
 
-        public GridColumn AddField(string fieldName)
-        {
-            GridColumn kolon = _view.YeniKolon();
-            kolon.FieldName = fieldName;
-            List.Add(kolon);
-            return kolon;
-        }
-
-        public GridColumn AddVisible(string fieldName, string caption)
-        {
-            GridColumn kolon = AddField(fieldName);
-            kolon.Caption = caption;
-            kolon.Visible = true;
-            return kolon;
-        }
-
         public void AddRange(GridColumn[] columns)
         {
             foreach (GridColumn kolon in columns)
@@ -265,19 +204,9 @@ namespace DevExpress.XtraGrid.Columns
             }
         }
 
-        public void Remove(GridColumn column)
-        {
-            List.Remove(column);
-        }
-
-        public int IndexOf(GridColumn column)
+        internal int IndexOf(GridColumn column)
         {
             return List.IndexOf(column);
-        }
-
-        public bool Contains(GridColumn column)
-        {
-            return List.Contains(column);
         }
 
         /// <summary>Visible columns in their shown order.</summary>

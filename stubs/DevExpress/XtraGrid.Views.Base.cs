@@ -26,10 +26,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
 
-    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
-
-    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
-
     public class CustomColumnDataEventArgs : EventArgs
     {
         internal CustomColumnDataEventArgs(GridColumn column, int listSourceRowIndex, object row, object value, bool isGetData)
@@ -74,16 +70,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public string DisplayText { get; set; }
 
         public int ListSourceRowIndex { get; }
-
-        public int GroupRowHandle
-        {
-            get { return 0; }
-        }
-
-        public bool IsForGroupRow
-        {
-            get { return false; }
-        }
     }
 
     public class CustomDrawEventArgs : EventArgs
@@ -122,35 +108,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object CellValue { get; }
 
         public string DisplayText { get; set; }
-    }
-
-    public class CellValueChangedEventArgs : EventArgs
-    {
-        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value)
-        {
-            RowHandle = rowHandle;
-            Column = column;
-            Value = value;
-        }
-
-        public int RowHandle { get; }
-
-        public GridColumn Column { get; }
-
-        public object Value { get; }
-    }
-
-    public class FocusedRowChangedEventArgs : EventArgs
-    {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
-        {
-            PrevFocusedRowHandle = prevFocusedRowHandle;
-            FocusedRowHandle = focusedRowHandle;
-        }
-
-        public int PrevFocusedRowHandle { get; }
-
-        public int FocusedRowHandle { get; }
     }
 
     /// <summary>Base of the option groups; a change makes the view apply it to the grid.</summary>
@@ -198,7 +155,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class ColumnViewOptionsSelection : ViewOptionsBase
     {
-        private bool _multiSelect;
         private bool _enableAppearanceFocusedRow = true;
 
         public ColumnViewOptionsSelection()
@@ -216,12 +172,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public bool UseIndicatorForSelection { get; set; }
-
-        public bool MultiSelect
-        {
-            get { return _multiSelect; }
-            set { _multiSelect = value; OnChanged(); }
-        }
     }
 
     public class ColumnViewOptionsMenu : ViewOptionsBase
@@ -250,9 +200,6 @@ namespace DevExpress.XtraGrid.Views.Base
     public class ColumnViewOptionsView : ViewOptionsBase
     {
         private bool _showFooter;
-        private bool _showIndicator = true;
-        private bool _columnAutoWidth = true;
-        private bool _showColumnHeaders = true;
         private NewItemRowPosition _newItemRowPosition;
 
         public ColumnViewOptionsView()
@@ -268,24 +215,6 @@ namespace DevExpress.XtraGrid.Views.Base
             set { _showFooter = value; OnChanged(); }
         }
 
-        public bool ShowIndicator
-        {
-            get { return _showIndicator; }
-            set { _showIndicator = value; OnChanged(); }
-        }
-
-        public bool ColumnAutoWidth
-        {
-            get { return _columnAutoWidth; }
-            set { _columnAutoWidth = value; OnChanged(); }
-        }
-
-        public bool ShowColumnHeaders
-        {
-            get { return _showColumnHeaders; }
-            set { _showColumnHeaders = value; OnChanged(); }
-        }
-
         public NewItemRowPosition NewItemRowPosition
         {
             get { return _newItemRowPosition; }
@@ -297,26 +226,11 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         internal ViewAppearances(Action degisti)
         {
-            Row = new AppearanceObject();
-            FocusedRow = new AppearanceObject();
             SelectedRow = new AppearanceObject();
-            HeaderPanel = new AppearanceObject();
-            Empty = new AppearanceObject();
-            foreach (AppearanceObject gorunum in new[] { Row, FocusedRow, SelectedRow, HeaderPanel, Empty })
-            {
-                gorunum.Changed += (s, e) => degisti();
-            }
+            SelectedRow.Changed += (s, e) => degisti();
         }
 
-        public AppearanceObject Row { get; }
-
-        public AppearanceObject FocusedRow { get; }
-
         public AppearanceObject SelectedRow { get; }
-
-        public AppearanceObject HeaderPanel { get; }
-
-        public AppearanceObject Empty { get; }
     }
 
     public abstract class BaseView : Component, ISupportInitialize
@@ -324,8 +238,6 @@ namespace DevExpress.XtraGrid.Views.Base
         private int _initSayaci;
 
         public string Name { get; set; }
-
-        public object Tag { get; set; }
 
         public GridControl GridControl
         {
@@ -434,7 +346,6 @@ namespace DevExpress.XtraGrid.Views.Base
     public abstract class ColumnView : BaseView
     {
         private readonly BindingSource _kaynak = new BindingSource();
-        private object _veriKaynagi;
         private PropertyDescriptorCollection _ozellikler;
         private int _odakSatir = GridControl.InvalidRowHandle;
         private GridColumn _odakKolon;
@@ -444,7 +355,6 @@ namespace DevExpress.XtraGrid.Views.Base
         private GridColumn _editKolon;
         private object _editEskiDeger;
         private bool _editKapaniyor;
-        private bool _editYeniSatir;
         private RepositoryItemTextEdit _varsayilanEditor;
 
         protected ColumnView()
@@ -472,16 +382,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public BaseEdit ActiveEditor
         {
             get { return _aktifEditor; }
-        }
-
-        public bool IsEditing
-        {
-            get { return _aktifEditor != null; }
-        }
-
-        public object DataSource
-        {
-            get { return _veriKaynagi; }
         }
 
         public override int RowCount
@@ -535,15 +435,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public event CustomDrawEventHandler CustomDrawEmptyForeground;
 
-        public event CancelEventHandler ShowingEditor;
-
         public event EventHandler ShownEditor;
-
-        public event EventHandler HiddenEditor;
-
-        public event CellValueChangedEventHandler CellValueChanged;
-
-        public event FocusedRowChangedEventHandler FocusedRowChanged;
 
         internal DataGridView Tablo
         {
@@ -581,19 +473,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return rowHandle;
         }
 
-        public int GetRowHandle(int dataSourceIndex)
-        {
-            for (int i = 0; i < RowCount; i++)
-            {
-                if (GetDataSourceRowIndex(i) == dataSourceIndex)
-                {
-                    return i;
-                }
-            }
-            return GridControl.InvalidRowHandle;
-        }
-
-        public bool IsDataRow(int rowHandle)
+        internal bool IsDataRow(int rowHandle)
         {
             return rowHandle >= 0 && rowHandle < RowCount;
         }
@@ -660,7 +540,6 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 DegerYaz(satir, ozellik, value);
             }
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             SatirCiz(rowHandle);
         }
 
@@ -678,7 +557,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             object deger = GetRowCellValue(rowHandle, column);
             RepositoryItem editor = EtkinEditor(rowHandle, column);
-            string metin = editor != null ? editor.GetDisplayText(deger) : column.DisplayFormat.Bicimle(deger);
+            string metin = editor != null ? editor.GetDisplayText(deger) : deger == null || deger is DBNull ? "" : Convert.ToString(deger, CultureInfo.CurrentCulture);
             if (CustomColumnDisplayText != null)
             {
                 CustomColumnDisplayTextEventArgs args = new CustomColumnDisplayTextEventArgs(column, deger, metin, GetDataSourceRowIndex(rowHandle));
@@ -696,20 +575,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 return tablo.SelectedRows.Cast<DataGridViewRow>().Where(r => r.Index < RowCount).Select(r => r.Index).OrderBy(i => i).ToArray();
             }
             return IsDataRow(_odakSatir) ? new[] { _odakSatir } : new int[0];
-        }
-
-        public void SelectRow(int rowHandle)
-        {
-            DataGridView tablo = Tablo;
-            if (tablo != null && rowHandle >= 0 && rowHandle < tablo.Rows.Count)
-            {
-                tablo.Rows[rowHandle].Selected = true;
-            }
-        }
-
-        public void ClearSelection()
-        {
-            Tablo?.ClearSelection();
         }
 
         public void PopulateColumns()
@@ -752,34 +617,12 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        public void HideEditor()
-        {
-            EditoruKapat(false, true);
-        }
-
         public void CloseEditor()
         {
             EditoruKapat(true, true);
         }
 
-        public bool PostEditor()
-        {
-            if (_aktifEditor != null)
-            {
-                SetRowCellValue(_editSatir, _editKolon, _aktifEditor.EditValue);
-                _editEskiDeger = _aktifEditor.EditValue;
-            }
-            return true;
-        }
-
-        public bool UpdateCurrentRow()
-        {
-            CloseEditor();
-            _kaynak.EndEdit();
-            return true;
-        }
-
-        public void AddNewRow()
+        internal void AddNewRow()
         {
             if (_kaynak.DataSource == null)
             {
@@ -790,19 +633,15 @@ namespace DevExpress.XtraGrid.Views.Base
             FocusedRowHandle = RowCount - 1;
         }
 
-        public void DeleteRow(int rowHandle)
+        /// <summary>The new item row was clicked: adds a row and opens the editor on its first column.</summary>
+        internal void YeniSatirEkle()
         {
-            if (IsDataRow(rowHandle))
+            EditoruKapat(true, false);
+            AddNewRow();
+            DataGridView tablo = Tablo;
+            if (tablo != null && tablo.CurrentCell != null)
             {
-                _kaynak.RemoveAt(rowHandle);
-            }
-        }
-
-        public void DeleteSelectedRows()
-        {
-            foreach (int satir in GetSelectedRows().Reverse())
-            {
-                DeleteRow(satir);
+                EditoruAc(tablo.CurrentCell.RowIndex, IlkGorunenSutun(tablo), null);
             }
         }
 
@@ -847,7 +686,6 @@ namespace DevExpress.XtraGrid.Views.Base
         internal override void KaynakAyarla(object kaynak)
         {
             EditoruKapat(false, false);
-            _veriKaynagi = kaynak;
             Tablo?.Rows.Clear();
             _kaynak.DataSource = kaynak;
             _ozellikler = kaynak == null ? null : _kaynak.GetItemProperties(null);
@@ -939,21 +777,17 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             bool duzenlenir = OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
             bool ekleme = duzenlenir && OptionsBehavior.AllowAddRows != DefaultBoolean.False
-                && (OptionsBehavior.AllowAddRows == DefaultBoolean.True || OptionsView.NewItemRowPosition != NewItemRowPosition.None)
+                && OptionsView.NewItemRowPosition != NewItemRowPosition.None
                 && _kaynak.DataSource != null && _kaynak.AllowNew;
-            if (tablo.AllowUserToAddRows != ekleme)
-            {
-                tablo.AllowUserToAddRows = ekleme;
-            }
+            tablo.AllowUserToAddRows = false;
+            Grid.YeniSatir.Visible = ekleme;
+            Grid.YeniSatir.Dock = OptionsView.NewItemRowPosition == NewItemRowPosition.Top ? DockStyle.Top : DockStyle.Bottom;
             tablo.AllowUserToDeleteRows = duzenlenir && OptionsBehavior.AllowDeleteRows == DefaultBoolean.True;
-            tablo.MultiSelect = OptionsSelection.MultiSelect;
-            tablo.RowHeadersVisible = OptionsView.ShowIndicator;
-            tablo.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
-            tablo.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            tablo.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             Grid.Alt.Visible = OptionsView.ShowFooter;
             DataGridViewCellStyle stil = tablo.DefaultCellStyle;
-            Color arka = Appearance.Row.BackColor.IsEmpty ? SystemColors.Window : Appearance.Row.BackColor;
-            Color yazi = Appearance.Row.ForeColor.IsEmpty ? SystemColors.WindowText : Appearance.Row.ForeColor;
+            Color arka = SystemColors.Window;
+            Color yazi = SystemColors.WindowText;
             stil.BackColor = arka;
             stil.ForeColor = yazi;
             if (!OptionsSelection.EnableAppearanceFocusedRow)
@@ -963,7 +797,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             else
             {
-                AppearanceObject secili = !Appearance.SelectedRow.BackColor.IsEmpty ? Appearance.SelectedRow : Appearance.FocusedRow;
+                AppearanceObject secili = Appearance.SelectedRow;
                 stil.SelectionBackColor = secili.BackColor.IsEmpty ? SystemColors.Highlight : Karistir(secili.BackColor, arka);
                 stil.SelectionForeColor = secili.ForeColor.IsEmpty ? (secili.BackColor.IsEmpty ? SystemColors.HighlightText : yazi) : secili.ForeColor;
             }
@@ -995,7 +829,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 tablo.Columns.Clear();
                 foreach (GridColumn kolon in GosterilenKolonlar())
                 {
-                    DataGridViewColumn sutun = OnayKolonu(kolon) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                    DataGridViewColumn sutun = OnayKolonu(kolon) ? new OnaySutunu() : new DataGridViewTextBoxColumn();
                     sutun.Name = string.IsNullOrEmpty(kolon.Name) ? kolon.FieldName : kolon.Name;
                     sutun.HeaderText = kolon.GetCaption();
                     sutun.Tag = kolon;
@@ -1003,8 +837,6 @@ namespace DevExpress.XtraGrid.Views.Base
                     sutun.SortMode = DataGridViewColumnSortMode.NotSortable;
                     sutun.Width = kolon.Width;
                     sutun.FillWeight = Math.Max(1, kolon.Width);
-                    sutun.Resizable = kolon.OptionsColumn.AllowSize ? DataGridViewTriState.True : DataGridViewTriState.False;
-                    kolon.AppearanceCell.Uygula(sutun.DefaultCellStyle);
                     tablo.Columns.Add(sutun);
                 }
             }
@@ -1039,13 +871,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void OdakAyarla(int satir)
         {
-            if (satir == _odakSatir)
-            {
-                return;
-            }
-            int onceki = _odakSatir;
             _odakSatir = satir;
-            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(onceki, satir));
         }
 
         private void SatirCiz(int satir)
@@ -1111,6 +937,32 @@ namespace DevExpress.XtraGrid.Views.Base
             return tablo != null && sutunSira >= 0 && sutunSira < tablo.Columns.Count ? tablo.Columns[sutunSira].Tag as GridColumn : null;
         }
 
+        /// <summary>Paints a cell's background, border and content (a check box for bool columns); Mono's PaintBackground leaves out the selection colour.</summary>
+        internal void HucreBoya(DataGridViewCellPaintingEventArgs e, bool secili)
+        {
+            using (SolidBrush firca = new SolidBrush(secili ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor))
+            {
+                e.Graphics.FillRectangle(firca, e.CellBounds);
+            }
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.Border);
+            if (Tablo.Columns[e.ColumnIndex] is OnaySutunu)
+            {
+                Rectangle kutu = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
+                ControlPaint.DrawCheckBox(e.Graphics, kutu, OnayDegeri(e.RowIndex, (GridColumn)Tablo.Columns[e.ColumnIndex].Tag) ? ButtonState.Checked | ButtonState.Flat : ButtonState.Flat);
+            }
+        }
+
+        private bool OnayDegeri(int satir, GridColumn kolon)
+        {
+            object deger = GetRowCellValue(satir, kolon);
+            return deger is bool b ? b : deger != null && !(deger is DBNull) && Convert.ToBoolean(deger, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>A grid column that shows a bool as a check box.</summary>
+        internal class OnaySutunu : DataGridViewTextBoxColumn
+        {
+        }
+
         /// <summary>Row colours from the view's events (RowStyle).</summary>
         internal virtual void SatirGorunumu(int satir, DataGridViewCellStyle stil)
         {
@@ -1129,15 +981,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 return;
             }
-            if (Tablo.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
-            {
-                object deger = GetRowCellValue(e.RowIndex, kolon);
-                e.Value = deger is bool secili ? secili : deger != null && !(deger is DBNull) && Convert.ToBoolean(deger, CultureInfo.InvariantCulture);
-            }
-            else
-            {
-                e.Value = GetRowCellDisplayText(e.RowIndex, kolon);
-            }
+            e.Value = Tablo.Columns[e.ColumnIndex] is OnaySutunu ? "" : GetRowCellDisplayText(e.RowIndex, kolon);
             e.FormattingApplied = true;
             SatirGorunumu(e.RowIndex, e.CellStyle);
         }
@@ -1145,9 +989,10 @@ namespace DevExpress.XtraGrid.Views.Base
         private void Tablo_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             GridColumn kolon = SutunKolonu(e.ColumnIndex);
-            if (kolon != null && e.RowIndex >= 0 && e.RowIndex < RowCount)
+            if (kolon != null && e.RowIndex >= 0 && e.RowIndex < RowCount && !HucreCiz(e, kolon) && Tablo.Columns[e.ColumnIndex] is OnaySutunu)
             {
-                HucreCiz(e, kolon);
+                HucreBoya(e, (e.State & DataGridViewElementStates.Selected) != 0);
+                e.Handled = true;
             }
         }
 
@@ -1163,13 +1008,11 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 return;
             }
-            if (Tablo.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
+            if (Tablo.Columns[e.ColumnIndex] is OnaySutunu)
             {
                 if (e.RowIndex < RowCount && Duzenlenir(kolon))
                 {
-                    object deger = GetRowCellValue(e.RowIndex, kolon);
-                    bool secili = deger is bool b ? b : deger != null && !(deger is DBNull) && Convert.ToBoolean(deger, CultureInfo.InvariantCulture);
-                    SetRowCellValue(e.RowIndex, kolon, !secili);
+                    SetRowCellValue(e.RowIndex, kolon, !OnayDegeri(e.RowIndex, kolon));
                 }
                 return;
             }
@@ -1252,7 +1095,7 @@ namespace DevExpress.XtraGrid.Views.Base
             DataGridView tablo = Tablo;
             int ust = tablo.ColumnHeadersVisible ? tablo.ColumnHeadersHeight : 0;
             Rectangle alan = new Rectangle(0, ust, tablo.ClientSize.Width, Math.Max(0, tablo.ClientSize.Height - ust));
-            AppearanceObject gorunum = new AppearanceObject { Font = Appearance.Empty.Font ?? tablo.Font };
+            AppearanceObject gorunum = new AppearanceObject { Font = tablo.Font };
             CustomDrawEmptyForeground(this, new CustomDrawEventArgs(e.Graphics, alan, gorunum));
         }
 
@@ -1315,7 +1158,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 default:
                     return "";
             }
-            ozet.SummaryValue = sonuc;
             return string.Format(string.IsNullOrEmpty(ozet.DisplayFormat) ? "{0}" : ozet.DisplayFormat, sonuc);
         }
 
@@ -1329,26 +1171,9 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             DataGridView tablo = Tablo;
             GridColumn kolon = SutunKolonu(sutunSira);
-            if (tablo == null || kolon == null || _aktifEditor != null || !Duzenlenir(kolon) || tablo.Columns[sutunSira] is DataGridViewCheckBoxColumn)
+            if (tablo == null || kolon == null || _aktifEditor != null || !Duzenlenir(kolon) || tablo.Columns[sutunSira] is OnaySutunu)
             {
                 return false;
-            }
-            CancelEventArgs gosterme = new CancelEventArgs();
-            ShowingEditor?.Invoke(this, gosterme);
-            if (gosterme.Cancel)
-            {
-                return false;
-            }
-            _editYeniSatir = false;
-            if (satir >= RowCount)
-            {
-                if (!tablo.AllowUserToAddRows)
-                {
-                    return false;
-                }
-                _kaynak.AddNew();
-                _editYeniSatir = true;
-                satir = RowCount - 1;
             }
             if (satir < 0)
             {
@@ -1432,11 +1257,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 editor.KeyDown -= Editor_KeyDown;
                 editor.Leave -= Editor_Leave;
                 DataGridView tablo = Tablo;
-                if (_editYeniSatir)
-                {
-                    _kaynak.EndEdit();
-                    _editYeniSatir = false;
-                }
                 if (tablo != null)
                 {
                     tablo.Controls.Remove(editor);
@@ -1446,7 +1266,6 @@ namespace DevExpress.XtraGrid.Views.Base
                     }
                 }
                 editor.Dispose();
-                HiddenEditor?.Invoke(this, EventArgs.Empty);
             }
             finally
             {

@@ -38,8 +38,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHandle { get; }
 
         public AppearanceObject Appearance { get; }
-
-        public bool HighPriority { get; set; }
     }
 
     public class CustomRowCellEditEventArgs : EventArgs
@@ -160,13 +158,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 e.CellStyle.Font = gorunum.Font;
             }
-            if (Tablo.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
+            HucreBoya(e, secili);
+            if (!(Tablo.Columns[e.ColumnIndex] is OnaySutunu))
             {
-                e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
-            }
-            else
-            {
-                e.PaintBackground(e.ClipBounds, secili);
                 Rectangle alan = e.CellBounds;
                 alan.Inflate(-2, 0);
                 TextFormatFlags hiza = TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix | TextFormatFlags.SingleLine;
@@ -214,12 +208,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             }
         }
 
-        public int ColVIndex { get; set; }
-
-        public int RowIndex { get; set; }
-
-        public bool AutoFillDown { get; set; }
-
         internal void BantAyarla(GridBand bant)
         {
             _ownerBand = bant;
@@ -235,11 +223,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             _bant = bant;
         }
 
-        public BandedGridColumn this[int index]
-        {
-            get { return (BandedGridColumn)List[index]; }
-        }
-
         public int Add(BandedGridColumn column)
         {
             return List.Add(column);
@@ -253,12 +236,12 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             }
         }
 
-        public void Remove(BandedGridColumn column)
+        internal void Remove(BandedGridColumn column)
         {
             List.Remove(column);
         }
 
-        public bool Contains(BandedGridColumn column)
+        internal bool Contains(BandedGridColumn column)
         {
             return List.Contains(column);
         }
@@ -288,14 +271,10 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     public class GridBand : Component
     {
         private string _caption = "";
-        private bool _visible = true;
 
         public GridBand()
         {
             Columns = new GridBandColumnCollection(this);
-            Children = new GridBandCollection(null, this);
-            AppearanceHeader = new AppearanceObject();
-            Width = 75;
         }
 
         public string Name { get; set; }
@@ -306,55 +285,9 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             set { _caption = value ?? ""; }
         }
 
-        public bool Visible
-        {
-            get { return _visible; }
-            set { _visible = value; View?.KolonDegisti(true); }
-        }
-
-        public int VisibleIndex { get; set; }
-
-        public int Width { get; set; }
-
-        public object Tag { get; set; }
-
         public GridBandColumnCollection Columns { get; }
 
-        public GridBandCollection Children { get; }
-
-        public AppearanceObject AppearanceHeader { get; }
-
         public BandedGridView View { get; internal set; }
-
-        public GridBand ParentBand { get; internal set; }
-
-        /// <summary>This band's columns, then its child bands' columns, in order.</summary>
-        internal IEnumerable<BandedGridColumn> TumKolonlar()
-        {
-            foreach (BandedGridColumn kolon in Columns)
-            {
-                yield return kolon;
-            }
-            foreach (GridBand cocuk in Children)
-            {
-                if (cocuk.Visible)
-                {
-                    foreach (BandedGridColumn kolon in cocuk.TumKolonlar())
-                    {
-                        yield return kolon;
-                    }
-                }
-            }
-        }
-
-        internal void ViewAyarla(BandedGridView view)
-        {
-            View = view;
-            foreach (GridBand cocuk in Children)
-            {
-                cocuk.ViewAyarla(view);
-            }
-        }
 
         public override string ToString()
         {
@@ -365,34 +298,15 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     public class GridBandCollection : CollectionBase
     {
         private readonly BandedGridView _view;
-        private readonly GridBand _ust;
 
-        internal GridBandCollection(BandedGridView view, GridBand ust)
+        internal GridBandCollection(BandedGridView view)
         {
             _view = view;
-            _ust = ust;
-        }
-
-        public GridBand this[int index]
-        {
-            get { return (GridBand)List[index]; }
-        }
-
-        public GridBand this[string name]
-        {
-            get { return List.Cast<GridBand>().FirstOrDefault(b => b.Name == name); }
         }
 
         public int Add(GridBand band)
         {
             return List.Add(band);
-        }
-
-        public GridBand AddBand(string caption)
-        {
-            GridBand bant = new GridBand { Caption = caption };
-            List.Add(bant);
-            return bant;
         }
 
         public void AddRange(GridBand[] bands)
@@ -403,17 +317,10 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             }
         }
 
-        public bool Contains(GridBand band)
-        {
-            return List.Contains(band);
-        }
-
         protected override void OnInsertComplete(int index, object value)
         {
-            GridBand bant = (GridBand)value;
-            bant.ParentBand = _ust;
-            bant.ViewAyarla(_view ?? _ust?.View);
-            (_view ?? _ust?.View)?.KolonDegisti(true);
+            ((GridBand)value).View = _view;
+            _view.KolonDegisti(true);
         }
     }
 
@@ -421,7 +328,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     {
         public BandedGridView()
         {
-            Bands = new GridBandCollection(this, null);
+            Bands = new GridBandCollection(this);
         }
 
         public GridBandCollection Bands { get; }
@@ -440,9 +347,9 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             }
             List<GridColumn> gorunenler = Columns.GorunenSira();
             List<GridColumn> sonuc = new List<GridColumn>();
-            foreach (GridBand bant in Bands.Cast<GridBand>().Where(b => b.Visible))
+            foreach (GridBand bant in Bands)
             {
-                sonuc.AddRange(gorunenler.Where(k => bant.TumKolonlar().Contains(k)));
+                sonuc.AddRange(gorunenler.Where(k => bant.Columns.Contains(k as BandedGridColumn)));
             }
             sonuc.AddRange(gorunenler.Where(k => !sonuc.Contains(k) && !(k is BandedGridColumn b && b.OwnerBand != null)));
             return sonuc;
@@ -461,25 +368,12 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             string ad = oge.GetAttribute("Band");
             if (ad.Length > 0 && kolon is BandedGridColumn bantli)
             {
-                GridBand bant = BantBul(Bands, ad);
+                GridBand bant = Bands.Cast<GridBand>().FirstOrDefault(b => b.Name == ad);
                 if (bant != null && bantli.OwnerBand != bant)
                 {
                     bant.Columns.Add(bantli);
                 }
             }
-        }
-
-        private static GridBand BantBul(GridBandCollection bantlar, string ad)
-        {
-            foreach (GridBand bant in bantlar)
-            {
-                GridBand bulunan = bant.Name == ad ? bant : BantBul(bant.Children, ad);
-                if (bulunan != null)
-                {
-                    return bulunan;
-                }
-            }
-            return null;
         }
     }
 
@@ -492,8 +386,5 @@ namespace DevExpress.XtraGrid.Views.Card
 {
     public class CardView : ColumnView
     {
-        public string CardCaptionFormat { get; set; }
-
-        public int CardWidth { get; set; }
     }
 }

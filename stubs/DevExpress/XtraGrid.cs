@@ -15,8 +15,8 @@ namespace DevExpress.XtraGrid
 {
     public class GridControl : UserControl, ISupportInitialize
     {
-        public const int InvalidRowHandle = -2147483648;
-        public const int NewItemRowHandle = -2147483647;
+        internal const int InvalidRowHandle = -2147483648;
+        internal const int NewItemRowHandle = -2147483647;
 
         private object _dataSource;
         private BaseView _mainView;
@@ -37,7 +37,10 @@ namespace DevExpress.XtraGrid
                 RowHeadersWidth = 24
             };
             Alt = new Panel { Dock = DockStyle.Bottom, Height = 20, Visible = false };
+            YeniSatir = new Label { Dock = DockStyle.Bottom, Height = 20, Visible = false, Text = "Click here to add a new row", TextAlign = ContentAlignment.MiddleCenter, ForeColor = SystemColors.HotTrack, BackColor = SystemColors.Window, BorderStyle = BorderStyle.FixedSingle, Cursor = Cursors.Hand };
+            YeniSatir.Click += (s, e) => (_mainView as DevExpress.XtraGrid.Views.Base.ColumnView)?.YeniSatirEkle();
             Controls.Add(Tablo);
+            Controls.Add(YeniSatir);
             Controls.Add(Alt);
             ViewCollection = new ViewRepositoryCollection(this);
             RepositoryItems = new RepositoryItemCollection();
@@ -45,6 +48,9 @@ namespace DevExpress.XtraGrid
 
         /// <summary>The WinForms grid that shows the main view.</summary>
         internal DataGridView Tablo { get; }
+
+        /// <summary>The new item row: a link that adds a row (the DataGridView's own new row is not used).</summary>
+        internal Label YeniSatir { get; }
 
         /// <summary>The footer strip where column summaries are drawn.</summary>
         internal Panel Alt { get; }
@@ -137,11 +143,6 @@ namespace DevExpress.XtraGrid
             _grid = grid;
         }
 
-        public BaseView this[int index]
-        {
-            get { return (BaseView)List[index]; }
-        }
-
         public int Add(BaseView view)
         {
             return List.Add(view);
@@ -158,7 +159,7 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        public bool Contains(BaseView view)
+        internal bool Contains(BaseView view)
         {
             return List.Contains(view);
         }
@@ -166,10 +167,6 @@ namespace DevExpress.XtraGrid
 
     public class RepositoryItemCollection : CollectionBase
     {
-        public RepositoryItem this[int index]
-        {
-            get { return (RepositoryItem)List[index]; }
-        }
 
         public int Add(RepositoryItem item)
         {
@@ -204,11 +201,6 @@ namespace DevExpress.XtraGrid
         public string FieldName { get; set; }
 
         public string DisplayFormat { get; set; }
-
-        public object Tag { get; set; }
-
-        /// <summary>The value last worked out for the footer.</summary>
-        public object SummaryValue { get; internal set; }
     }
 
     public class GridColumnSummaryItem : GridSummaryItem
@@ -219,11 +211,6 @@ namespace DevExpress.XtraGrid
 
         public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
             : base(summaryType, fieldName, displayFormat)
-        {
-        }
-
-        public GridColumnSummaryItem(SummaryItemType summaryType)
-            : base(summaryType, null, null)
         {
         }
     }
@@ -237,21 +224,9 @@ namespace DevExpress.XtraGrid
             _kolon = kolon;
         }
 
-        public GridSummaryItem this[int index]
-        {
-            get { return (GridSummaryItem)List[index]; }
-        }
-
         public int Add(GridSummaryItem item)
         {
             return List.Add(item);
-        }
-
-        public GridColumnSummaryItem Add(SummaryItemType summaryType, string fieldName, string displayFormat)
-        {
-            GridColumnSummaryItem item = new GridColumnSummaryItem(summaryType, fieldName, displayFormat);
-            List.Add(item);
-            return item;
         }
 
         public void AddRange(GridSummaryItem[] items)

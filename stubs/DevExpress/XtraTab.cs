@@ -18,62 +18,27 @@ namespace DevExpress.XtraTab
         Right = 3
     }
 
-    public enum TabPageChangeAction
-    {
-        Selecting = 0,
-        Selected = 1,
-        Deselecting = 2,
-        Deselected = 3
-    }
-
     public class TabPageCancelEventArgs : CancelEventArgs
     {
-        public TabPageCancelEventArgs(XtraTabPage page, int pageIndex, bool cancel, TabPageChangeAction action)
+        public TabPageCancelEventArgs(XtraTabPage page, int pageIndex, bool cancel)
             : base(cancel)
         {
             Page = page;
             PageIndex = pageIndex;
-            Action = action;
         }
 
         public XtraTabPage Page { get; }
 
         public int PageIndex { get; }
-
-        public TabPageChangeAction Action { get; }
     }
 
     public delegate void TabPageCancelEventHandler(object sender, TabPageCancelEventArgs e);
-
-    public class TabPageChangedEventArgs : EventArgs
-    {
-        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page)
-        {
-            PrevPage = prevPage;
-            Page = page;
-        }
-
-        public XtraTabPage PrevPage { get; }
-
-        public XtraTabPage Page { get; }
-    }
-
-    public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
 
     public class XtraTabPage : TabPage
     {
         public XtraTabPage()
         {
             UseVisualStyleBackColor = true;
-            Appearance = new AppearanceObject();
-        }
-
-        public AppearanceObject Appearance { get; }
-
-        public bool PageEnabled
-        {
-            get { return Enabled; }
-            set { Enabled = value; }
         }
     }
 
@@ -107,46 +72,9 @@ namespace DevExpress.XtraTab
             Liste.Add(page);
         }
 
-        public XtraTabPage Add(string text)
-        {
-            XtraTabPage page = new XtraTabPage { Text = text };
-            Liste.Add(page);
-            return page;
-        }
-
         public void AddRange(XtraTabPage[] pages)
         {
             Liste.AddRange(pages);
-        }
-
-        public void Insert(int index, XtraTabPage page)
-        {
-            Liste.Insert(index, page);
-        }
-
-        public void Remove(XtraTabPage page)
-        {
-            Liste.Remove(page);
-        }
-
-        public void RemoveAt(int index)
-        {
-            Liste.RemoveAt(index);
-        }
-
-        public void Clear()
-        {
-            Liste.Clear();
-        }
-
-        public int IndexOf(XtraTabPage page)
-        {
-            return Liste.IndexOf(page);
-        }
-
-        public bool Contains(XtraTabPage page)
-        {
-            return Liste.Contains(page);
         }
 
         public IEnumerator GetEnumerator()
@@ -159,7 +87,6 @@ namespace DevExpress.XtraTab
     {
         private DefaultBoolean _showTabHeader = DefaultBoolean.Default;
         private TabHeaderLocation _headerLocation;
-        private XtraTabPage _oncekiSayfa;
 
         public XtraTabControl()
         {
@@ -175,12 +102,6 @@ namespace DevExpress.XtraTab
         {
             get { return SelectedTab as XtraTabPage; }
             set { SelectedTab = value; }
-        }
-
-        public int SelectedTabPageIndex
-        {
-            get { return SelectedIndex; }
-            set { SelectedIndex = value; }
         }
 
         public DefaultBoolean ShowTabHeader
@@ -218,10 +139,6 @@ namespace DevExpress.XtraTab
 
         public new event TabPageCancelEventHandler Selecting;
 
-        public new event TabPageCancelEventHandler Deselecting;
-
-        public event TabPageChangedEventHandler SelectedPageChanged;
-
         public void BeginInit()
         {
         }
@@ -233,29 +150,9 @@ namespace DevExpress.XtraTab
         protected override void OnSelecting(TabControlCancelEventArgs e)
         {
             base.OnSelecting(e);
-            TabPageCancelEventArgs args = new TabPageCancelEventArgs(e.TabPage as XtraTabPage, e.TabPageIndex, e.Cancel, TabPageChangeAction.Selecting);
+            TabPageCancelEventArgs args = new TabPageCancelEventArgs(e.TabPage as XtraTabPage, e.TabPageIndex, e.Cancel);
             Selecting?.Invoke(this, args);
             e.Cancel = args.Cancel;
-        }
-
-        protected override void OnDeselecting(TabControlCancelEventArgs e)
-        {
-            base.OnDeselecting(e);
-            TabPageCancelEventArgs args = new TabPageCancelEventArgs(e.TabPage as XtraTabPage, e.TabPageIndex, e.Cancel, TabPageChangeAction.Deselecting);
-            Deselecting?.Invoke(this, args);
-            e.Cancel = args.Cancel;
-        }
-
-        protected override void OnSelectedIndexChanged(EventArgs e)
-        {
-            base.OnSelectedIndexChanged(e);
-            XtraTabPage yeni = SelectedTabPage;
-            if (yeni != _oncekiSayfa)
-            {
-                XtraTabPage onceki = _oncekiSayfa;
-                _oncekiSayfa = yeni;
-                SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(onceki, yeni));
-            }
         }
     }
 }

@@ -59,16 +59,7 @@ namespace FenveliaAppWinMikro.Tests
             return p;
         }
 
-        static void Sec(FenveliaAndroidKullaniciDuzenleme form, string ad)
-        {
-            Ekran.Alan<ListBoxControl>(form, "lb_kullanicilar").SelectedItem = ad;
-            Application.DoEvents();
-        }
 
-        static string[] Liste(FenveliaAndroidKullaniciDuzenleme form)
-        {
-            return Ekran.Alan<ListBoxControl>(form, "lb_kullanicilar").Items.Cast<object>().Select(o => o.ToString()).ToArray();
-        }
 
         static T Kontrol<T>(FenveliaAndroidKullaniciDuzenleme form, string ad)
         {
@@ -83,7 +74,7 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(_bilgiler))
             {
                 FenveliaAndroidKullaniciDuzenleme form = ekran.Ac<FenveliaAndroidKullaniciDuzenleme>(Baslik);
-                Assert.Equal(new[] { "ali", "veli" }, Liste(form));
+                Assert.Equal(new[] { "ali", "veli" }, Ekran.Liste(form, "lb_kullanicilar"));
                 Assert.True(Kontrol<ComboBox>(form, "MikroUserNo").FindStringExact("AYSE") >= 0);
             }
         }
@@ -96,7 +87,7 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(_bilgiler))
             {
                 FenveliaAndroidKullaniciDuzenleme form = ekran.Ac<FenveliaAndroidKullaniciDuzenleme>(Baslik);
-                Sec(form, "ali");
+                Ekran.Sec(form, "lb_kullanicilar", "ali");
                 Assert.Equal("C1", Kontrol<TextEdit>(form, "CariKodu").Text);
                 Kontrol<TextEdit>(form, "CariKodu").Text = "C9";
                 Kontrol<CheckEdit>(form, "mye_TextDataGuncelle").Checked = true;
@@ -105,10 +96,10 @@ namespace FenveliaAppWinMikro.Tests
                 Kontrol<ComboBox>(form, "MikroUserNo").SelectedValue = 2;
                 Ekran.Tikla(form, "degisiklikleriKaydetToolStripMenuItem");
 
-                Sec(form, "veli");
+                Ekran.Sec(form, "lb_kullanicilar", "veli");
                 Assert.Equal("C2", Kontrol<TextEdit>(form, "CariKodu").Text);
                 Assert.False(Kontrol<CheckEdit>(form, "mye_TextDataGuncelle").Checked);
-                Sec(form, "ali");
+                Ekran.Sec(form, "lb_kullanicilar", "ali");
                 Assert.Equal("C9", Kontrol<TextEdit>(form, "CariKodu").Text);
                 Assert.True(Kontrol<CheckEdit>(form, "mye_TextDataGuncelle").Checked);
                 Assert.Equal(3m, Kontrol<SpinEdit>(form, "StokListelemeDepoNo").Value);
@@ -134,7 +125,7 @@ namespace FenveliaAppWinMikro.Tests
                     d.sb_ekle.PerformClick();
                 });
                 Ekran.Tikla(form, "kullaniciEkleToolStripMenuItem");
-                Assert.Equal(new[] { "ali", "yeni" }, Liste(form));
+                Assert.Equal(new[] { "ali", "yeni" }, Ekran.Liste(form, "lb_kullanicilar"));
                 Assert.Equal("C1", Kontrol<TextEdit>(form, "EvrakSeri_SatisFaturasi").Text);
                 Assert.Equal("C5", Kontrol<TextEdit>(form, "CariKodu").Text);
                 string sifre = Oku("yeni")._GetParametre("Sifre")._GetString;
@@ -152,14 +143,14 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(_bilgiler))
             {
                 FenveliaAndroidKullaniciDuzenleme form = ekran.Ac<FenveliaAndroidKullaniciDuzenleme>(Baslik);
-                Sec(form, "ali");
+                Ekran.Sec(form, "lb_kullanicilar", "ali");
                 ekran.Mesaj(DialogResult.No);
                 Ekran.Tikla(form, "kullanıcıSilToolStripMenuItem");
-                Assert.Equal(new[] { "ali", "veli" }, Liste(form));
+                Assert.Equal(new[] { "ali", "veli" }, Ekran.Liste(form, "lb_kullanicilar"));
 
                 ekran.Mesaj(DialogResult.Yes);
                 Ekran.Tikla(form, "kullanıcıSilToolStripMenuItem");
-                Assert.Equal(new[] { "veli" }, Liste(form));
+                Assert.Equal(new[] { "veli" }, Ekran.Liste(form, "lb_kullanicilar"));
                 Assert.Equal(0, Oku("ali")._GetParametre("CariKodu").EskiID);
             }
         }
@@ -174,20 +165,20 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(_bilgiler))
             {
                 FenveliaAndroidKullaniciDuzenleme form = ekran.Ac<FenveliaAndroidKullaniciDuzenleme>(Baslik);
-                Sec(form, "ali");
+                Ekran.Sec(form, "lb_kullanicilar", "ali");
                 ekran.Dosya(dosya);
                 Ekran.Tikla(form, "dosyayaYazToolStripMenuItem");
 
                 ekran.Dosya(dosya).Diyalog<TextSor>(d => { d.te_cevap.Text = "kopya"; d.sb_devam.PerformClick(); });
                 Ekran.Tikla(form, "dosyadanOkuToolStripMenuItem");
-                Assert.Equal(new[] { "ali", "kopya" }, Liste(form));
+                Assert.Equal(new[] { "ali", "kopya" }, Ekran.Liste(form, "lb_kullanicilar"));
                 Assert.Equal("C1", Kontrol<TextEdit>(form, "CariKodu").Text);
                 Assert.Equal("C1", Oku("kopya")._GetParametre("CariKodu")._GetString);
 
                 ekran.Dosya(baska).Diyalog<TextSor>(d => { d.te_cevap.Text = "baska"; d.sb_devam.PerformClick(); }).Mesaj(DialogResult.OK);
                 Ekran.Tikla(form, "dosyadanOkuToolStripMenuItem");
                 Assert.Contains("Dosya uygun değil. İşlem tamamlanamadı!", ekran.Mesajlar);
-                Assert.DoesNotContain("baska", Liste(form));
+                Assert.DoesNotContain("baska", Ekran.Liste(form, "lb_kullanicilar"));
 
                 ekran.Dosya(dosya).Diyalog<TextSor>(d => { d.te_cevap.Text = "ali"; d.sb_devam.PerformClick(); }).Mesaj(DialogResult.OK);
                 Ekran.Tikla(form, "dosyadanOkuToolStripMenuItem");
@@ -203,18 +194,18 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(_bilgiler))
             {
                 FenveliaAndroidKullaniciDuzenleme form = ekran.Ac<FenveliaAndroidKullaniciDuzenleme>(Baslik);
-                Sec(form, "ali");
+                Ekran.Sec(form, "lb_kullanicilar", "ali");
                 TextEdit cariKodu = Kontrol<TextEdit>(form, "CariKodu");
                 cariKodu.Text = "C7";
                 Ekran.Tus(cariKodu);
 
                 ekran.Mesaj(DialogResult.Cancel);
-                Sec(form, "veli");
+                Ekran.Sec(form, "lb_kullanicilar", "veli");
                 Assert.Equal("C7", cariKodu.Text);
                 Assert.Equal("ali", Ekran.Alan<ListBoxControl>(form, "lb_kullanicilar").SelectedItem);
 
                 ekran.Mesaj(DialogResult.No);
-                Sec(form, "veli");
+                Ekran.Sec(form, "lb_kullanicilar", "veli");
                 Assert.Equal("C2", cariKodu.Text);
                 Assert.Equal("C1", Oku("ali")._GetParametre("CariKodu")._GetString);
             }
@@ -227,7 +218,7 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(_bilgiler))
             {
                 FenveliaAndroidKullaniciDuzenleme form = ekran.Ac<FenveliaAndroidKullaniciDuzenleme>(Baslik);
-                Sec(form, "ali");
+                Ekran.Sec(form, "lb_kullanicilar", "ali");
                 Kontrol<TextEdit>(form, "Sifre").Text = "gizli";
                 Ekran.Tikla(form, "degisiklikleriKaydetToolStripMenuItem");
                 string sifre = Oku("ali")._GetParametre("Sifre")._GetString;

@@ -36,16 +36,7 @@ namespace FenveliaAppWinMikro.Tests
             return sablon;
         }
 
-        static void Sec(Aktarim_Banka_Aktarim_Parametre_Duzenleme form, string adi)
-        {
-            Ekran.Alan<ListBoxControl>(form, "lb_kullanicilar").SelectedItem = adi;
-            Application.DoEvents();
-        }
 
-        static string[] Liste(Aktarim_Banka_Aktarim_Parametre_Duzenleme form)
-        {
-            return Ekran.Alan<ListBoxControl>(form, "lb_kullanicilar").Items.Cast<object>().Select(o => o.ToString()).ToArray();
-        }
 
         [Fact]
         public void Acilista_yalniz_aktarim_sablonlari_listelenir()
@@ -58,7 +49,7 @@ namespace FenveliaAppWinMikro.Tests
             ParametreData.ParametreYaz(bilgiler.baglantibilgileri, bilgiler.MikroFirmaDBName, genel);
             using (Ekran ekran = new Ekran(bilgiler))
             {
-                Assert.Equal(new[] { "AKBANK", "ZIRAAT" }, Liste(ekran.Ac<Aktarim_Banka_Aktarim_Parametre_Duzenleme>(Baslik)));
+                Assert.Equal(new[] { "AKBANK", "ZIRAAT" }, Ekran.Liste(ekran.Ac<Aktarim_Banka_Aktarim_Parametre_Duzenleme>(Baslik), "lb_kullanicilar"));
             }
         }
 
@@ -72,11 +63,11 @@ namespace FenveliaAppWinMikro.Tests
                 ekran.Mesaj(DialogResult.OK);
                 Ekran.Tikla(form, "sb_kullanici_ekle");
                 Assert.Contains("Eklenecek kaydın adını girmelisiniz.", ekran.Mesajlar);
-                Assert.Empty(Liste(form));
+                Assert.Empty(Ekran.Liste(form, "lb_kullanicilar"));
 
                 Ekran.Alan<TextEdit>(form, "te_eklenecek_parametre_adi").Text = "YENI";
                 Ekran.Tikla(form, "sb_kullanici_ekle");
-                Assert.Equal(new[] { "YENI" }, Liste(form));
+                Assert.Equal(new[] { "YENI" }, Ekran.Liste(form, "lb_kullanicilar"));
                 Assert.Equal("YENI", Ekran.Alan<TextEdit>(form, "te_kullanici_adi").Text);
                 Assert.True(Ekran.Alan<XtraTabControl>(form, "tc_parametreler").Enabled);
                 Assert.Equal("YENI", SablonOku(bilgiler, "YENI")._GetParametre("SablonAdi")._GetString);
@@ -92,7 +83,7 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(bilgiler))
             {
                 Aktarim_Banka_Aktarim_Parametre_Duzenleme form = ekran.Ac<Aktarim_Banka_Aktarim_Parametre_Duzenleme>(Baslik);
-                Sec(form, "A");
+                Ekran.Sec(form, "lb_kullanicilar", "A");
                 Assert.Equal("A-tutar", Ekran.Alan<TextEdit>(form, "te_tutar").Text);
                 Ekran.Alan<TextEdit>(form, "te_ayrackarakteri").Text = ";";
                 Ekran.Alan<SpinEdit>(form, "metin50_baslangic").Value = 12;
@@ -100,9 +91,9 @@ namespace FenveliaAppWinMikro.Tests
                 Ekran.Alan<TextEdit>(form, "dropbox3_secenekler_yazi").Text = "Evet;Hayır";
                 Ekran.Tikla(form, "sb_ayarlari_kaydet");
 
-                Sec(form, "B");
+                Ekran.Sec(form, "lb_kullanicilar", "B");
                 Assert.Equal("", Ekran.Alan<TextEdit>(form, "te_ayrackarakteri").Text);
-                Sec(form, "A");
+                Ekran.Sec(form, "lb_kullanicilar", "A");
                 Assert.Equal(";", Ekran.Alan<TextEdit>(form, "te_ayrackarakteri").Text);
                 Assert.Equal(12, Ekran.Alan<SpinEdit>(form, "metin50_baslangic").Value);
                 Assert.True(Ekran.Alan<CheckEdit>(form, "checkbox10_varsayilan_deger").Checked);
@@ -119,18 +110,18 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(bilgiler))
             {
                 Aktarim_Banka_Aktarim_Parametre_Duzenleme form = ekran.Ac<Aktarim_Banka_Aktarim_Parametre_Duzenleme>(Baslik);
-                Sec(form, "A");
+                Ekran.Sec(form, "lb_kullanicilar", "A");
                 TextEdit tutar = Ekran.Alan<TextEdit>(form, "te_tutar");
                 tutar.Text = "5";
                 Ekran.Tus(tutar);
 
                 ekran.Mesaj(DialogResult.Cancel);
-                Sec(form, "B");
+                Ekran.Sec(form, "lb_kullanicilar", "B");
                 Assert.Equal("5", tutar.Text);
                 Assert.Equal("A", Ekran.Alan<ListBoxControl>(form, "lb_kullanicilar").SelectedItem);
 
                 ekran.Mesaj(DialogResult.Yes);
-                Sec(form, "B");
+                Ekran.Sec(form, "lb_kullanicilar", "B");
                 Assert.Equal("B-tutar", tutar.Text);
                 Assert.Equal("5", SablonOku(bilgiler, "A")._GetParametre("te_tutar")._GetString);
             }
@@ -145,15 +136,15 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(bilgiler))
             {
                 Aktarim_Banka_Aktarim_Parametre_Duzenleme form = ekran.Ac<Aktarim_Banka_Aktarim_Parametre_Duzenleme>(Baslik);
-                Sec(form, "SIL");
+                Ekran.Sec(form, "lb_kullanicilar", "SIL");
                 ekran.Mesaj(DialogResult.No);
                 Ekran.Tikla(form, "sb_kullanici_sil");
-                Assert.Equal(new[] { "KAL", "SIL" }, Liste(form));
+                Assert.Equal(new[] { "KAL", "SIL" }, Ekran.Liste(form, "lb_kullanicilar"));
 
                 ekran.Mesaj(DialogResult.Yes);
                 Ekran.Tikla(form, "sb_kullanici_sil");
                 Assert.Contains("SIL kullanıcısını silmek istediğinize emin misiniz?", ekran.Mesajlar);
-                Assert.Equal(new[] { "KAL" }, Liste(form));
+                Assert.Equal(new[] { "KAL" }, Ekran.Liste(form, "lb_kullanicilar"));
                 Assert.Equal(0, SablonOku(bilgiler, "SIL")._GetParametre("te_tutar").EskiID);
                 Assert.Equal("KAL-tutar", SablonOku(bilgiler, "KAL")._GetParametre("te_tutar")._GetString);
             }

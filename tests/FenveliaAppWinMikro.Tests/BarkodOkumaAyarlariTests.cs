@@ -40,16 +40,7 @@ namespace FenveliaAppWinMikro.Tests
             return sablon;
         }
 
-        static void Sec(BarkodOkumaAyarlariForm form, string adi)
-        {
-            Ekran.Alan<ListBoxControl>(form, "lb_sablonlar").SelectedItem = adi;
-            Application.DoEvents();
-        }
 
-        static string[] Liste(BarkodOkumaAyarlariForm form)
-        {
-            return Ekran.Alan<ListBoxControl>(form, "lb_sablonlar").Items.Cast<object>().Select(o => o.ToString()).ToArray();
-        }
 
         /// <summary>
         /// The 44 editors of the settings tab besides the template name, by name
@@ -73,7 +64,7 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(bilgiler))
             {
                 BarkodOkumaAyarlariForm form = ekran.Ac<BarkodOkumaAyarlariForm>(Baslik);
-                Assert.Equal(new[] { "GS1", "Terazi" }, Liste(form));
+                Assert.Equal(new[] { "GS1", "Terazi" }, Ekran.Liste(form, "lb_sablonlar"));
                 Assert.False(Ekran.Alan<Control>(form, "tc_parametreler").Enabled);
             }
         }
@@ -87,7 +78,7 @@ namespace FenveliaAppWinMikro.Tests
                 BarkodOkumaAyarlariForm form = ekran.Ac<BarkodOkumaAyarlariForm>(Baslik);
                 ekran.Diyalog<TextSor>(d => { d.te_cevap.Text = "YENI"; d.sb_devam.PerformClick(); });
                 Ekran.Tikla(form, "sablonEkleToolStripMenuItem");
-                Assert.Equal(new[] { "YENI" }, Liste(form));
+                Assert.Equal(new[] { "YENI" }, Ekran.Liste(form, "lb_sablonlar"));
                 Assert.Equal("YENI", Ekran.Alan<TextEdit>(form, "te_kullanici_adi").Text);
                 Assert.Equal(1, Ekran.Alan<SpinEdit>(form, "Uzunluk").Value);
                 Assert.Equal("YENI", SablonOku(bilgiler, "YENI")._GetParametre("SablonAdi")._GetString);
@@ -95,7 +86,7 @@ namespace FenveliaAppWinMikro.Tests
                 ekran.Diyalog<TextSor>(d => { d.te_cevap.Text = "YENI"; d.sb_devam.PerformClick(); }).Mesaj(DialogResult.OK);
                 Ekran.Tikla(form, "sablonEkleToolStripMenuItem");
                 Assert.Contains("Bu şablon adı daha önce kullanılmış. İşlem tamamlanamadı!", ekran.Mesajlar);
-                Assert.Equal(new[] { "YENI" }, Liste(form));
+                Assert.Equal(new[] { "YENI" }, Ekran.Liste(form, "lb_sablonlar"));
             }
         }
 
@@ -108,7 +99,7 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(bilgiler))
             {
                 BarkodOkumaAyarlariForm form = ekran.Ac<BarkodOkumaAyarlariForm>(Baslik);
-                Sec(form, "A");
+                Ekran.Sec(form, "lb_sablonlar", "A");
                 BaseEdit[] ayarlar = Ayarlar(form);
                 Assert.Equal(44, ayarlar.Length);
                 for (int i = 0; i < ayarlar.Length; i++)
@@ -123,10 +114,10 @@ namespace FenveliaAppWinMikro.Tests
                 string[] girilen = ayarlar.Select(Deger).ToArray();
                 Ekran.Tikla(form, "degisiklikleriKaydetToolStripMenuItem");
 
-                Sec(form, "B");
+                Ekran.Sec(form, "lb_sablonlar", "B");
                 Assert.Equal("B", Ekran.Alan<TextEdit>(form, "te_kullanici_adi").Text);
                 Assert.Equal("1", Deger(Ekran.Alan<SpinEdit>(form, "LotNoBaslangic")));
-                Sec(form, "A");
+                Ekran.Sec(form, "lb_sablonlar", "A");
                 Assert.Equal(girilen, Ayarlar(form).Select(Deger).ToArray());
                 Parametreler okunan = SablonOku(bilgiler, "A");
                 Assert.Equal(girilen, ayarlar.Select(k => k is CheckEdit ? okunan._GetParametre(k.Name)._GetBoolean.ToString() : okunan._GetParametre(k.Name)._GetString).ToArray());
@@ -142,14 +133,14 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(bilgiler))
             {
                 BarkodOkumaAyarlariForm form = ekran.Ac<BarkodOkumaAyarlariForm>(Baslik);
-                Sec(form, "SIL");
+                Ekran.Sec(form, "lb_sablonlar", "SIL");
                 ekran.Mesaj(DialogResult.No);
                 Ekran.Tikla(form, "sablonSilToolStripMenuItem");
-                Assert.Equal(new[] { "KALAN", "SIL" }, Liste(form));
+                Assert.Equal(new[] { "KALAN", "SIL" }, Ekran.Liste(form, "lb_sablonlar"));
 
                 ekran.Mesaj(DialogResult.Yes);
                 Ekran.Tikla(form, "sablonSilToolStripMenuItem");
-                Assert.Equal(new[] { "KALAN" }, Liste(form));
+                Assert.Equal(new[] { "KALAN" }, Ekran.Liste(form, "lb_sablonlar"));
                 Assert.Equal(0, SablonOku(bilgiler, "SIL")._GetParametre("LotNoBaslangic").EskiID);
             }
         }
@@ -163,13 +154,13 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(bilgiler))
             {
                 BarkodOkumaAyarlariForm form = ekran.Ac<BarkodOkumaAyarlariForm>(Baslik);
-                Sec(form, "KAYNAK");
+                Ekran.Sec(form, "lb_sablonlar", "KAYNAK");
                 ekran.Dosya(dosya);
                 Ekran.Tikla(form, "dosyayaYazToolStripMenuItem");
 
                 ekran.Dosya(dosya).Diyalog<TextSor>(d => { d.te_cevap.Text = "KOPYA"; d.sb_devam.PerformClick(); });
                 Ekran.Tikla(form, "dosyadanOkuToolStripMenuItem");
-                Assert.Equal(new[] { "KAYNAK", "KOPYA" }, Liste(form));
+                Assert.Equal(new[] { "KAYNAK", "KOPYA" }, Ekran.Liste(form, "lb_sablonlar"));
                 Assert.Equal("KOPYA", Ekran.Alan<TextEdit>(form, "te_kullanici_adi").Text);
                 Assert.Equal(7, Ekran.Alan<SpinEdit>(form, "LotNoBaslangic").Value);
                 Parametreler kopya = SablonOku(bilgiler, "KOPYA");

@@ -37,16 +37,7 @@ namespace FenveliaAppWinMikro.Tests
             return rapor;
         }
 
-        static void Sec(MobilRaporStokSatisDuzenleme form, string kod)
-        {
-            Ekran.Alan<ListBoxControl>(form, "lb_kullanicilar").SelectedItem = kod;
-            Application.DoEvents();
-        }
 
-        static string[] Liste(MobilRaporStokSatisDuzenleme form)
-        {
-            return Ekran.Alan<ListBoxControl>(form, "lb_kullanicilar").Items.Cast<object>().Select(o => o.ToString()).ToArray();
-        }
 
         [Fact]
         public void Acilista_rapor_kodlari_listelenir()
@@ -56,7 +47,7 @@ namespace FenveliaAppWinMikro.Tests
             RaporEkle(bilgiler, "R1", "Birinci");
             using (Ekran ekran = new Ekran(bilgiler))
             {
-                Assert.Equal(new[] { "R1", "R2" }, Liste(ekran.Ac<MobilRaporStokSatisDuzenleme>(Baslik)));
+                Assert.Equal(new[] { "R1", "R2" }, Ekran.Liste(ekran.Ac<MobilRaporStokSatisDuzenleme>(Baslik), "lb_kullanicilar"));
             }
         }
 
@@ -70,7 +61,7 @@ namespace FenveliaAppWinMikro.Tests
                 MobilRaporStokSatisDuzenleme form = ekran.Ac<MobilRaporStokSatisDuzenleme>(Baslik);
                 ekran.Diyalog<MobilRaporStokSatisEkle>(d => { d.te_rapor_kodu.Text = "YENI"; d.te_rapor_adi.Text = "Yeni rapor"; d.sb_ekle.PerformClick(); });
                 Ekran.Tikla(form, "raporEkleToolStripMenuItem");
-                Assert.Contains("YENI", Liste(form));
+                Assert.Contains("YENI", Ekran.Liste(form, "lb_kullanicilar"));
                 Assert.Equal("Yeni rapor", Ekran.Alan<TextEdit>(form, "RaporAdi").Text);
 
                 Ekran.Alan<TextEdit>(form, "RaporAdi").Text = "Değişti";
@@ -78,8 +69,8 @@ namespace FenveliaAppWinMikro.Tests
                 Ekran.Alan<CheckEdit>(form, "iadeler_dusulsun_mu").Checked = true;
                 Ekran.Tikla(form, "degisiklikleriKaydetToolStripMenuItem");
 
-                Sec(form, "DIGER");
-                Sec(form, "YENI");
+                Ekran.Sec(form, "lb_kullanicilar", "DIGER");
+                Ekran.Sec(form, "lb_kullanicilar", "YENI");
                 Assert.Equal("Değişti", Ekran.Alan<TextEdit>(form, "RaporAdi").Text);
                 Assert.Equal(14, Ekran.Alan<ComboBox>(form, "gruplandirma_secenegi").SelectedValue);
                 Assert.True(Ekran.Alan<CheckEdit>(form, "iadeler_dusulsun_mu").Checked);
@@ -95,10 +86,10 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(bilgiler))
             {
                 MobilRaporStokSatisDuzenleme form = ekran.Ac<MobilRaporStokSatisDuzenleme>(Baslik);
-                Sec(form, "SIL");
+                Ekran.Sec(form, "lb_kullanicilar", "SIL");
                 ekran.Mesaj(DialogResult.Yes);
                 Ekran.Tikla(form, "raporSilToolStripMenuItem");
-                Assert.Empty(Liste(form));
+                Assert.Empty(Ekran.Liste(form, "lb_kullanicilar"));
                 Assert.Equal(0, RaporOku(bilgiler, "SIL")._GetParametre("RaporAdi").EskiID);
             }
         }
@@ -114,7 +105,7 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(bilgiler))
             {
                 MobilRaporStokSatisDuzenleme form = ekran.Ac<MobilRaporStokSatisDuzenleme>(Baslik);
-                Sec(form, "KAYNAK");
+                Ekran.Sec(form, "lb_kullanicilar", "KAYNAK");
                 Ekran.Alan<ComboBox>(form, "tarih_cinsi").SelectedValue = 7;
                 Ekran.Tikla(form, "degisiklikleriKaydetToolStripMenuItem");
                 ekran.Dosya(dosya);
@@ -122,14 +113,14 @@ namespace FenveliaAppWinMikro.Tests
 
                 ekran.Dosya(dosya).Diyalog<TextSor>(d => { d.te_cevap.Text = "KOPYA"; d.sb_devam.PerformClick(); });
                 Ekran.Tikla(form, "dosyadanOkuToolStripMenuItem");
-                Assert.Contains("KOPYA", Liste(form));
+                Assert.Contains("KOPYA", Ekran.Liste(form, "lb_kullanicilar"));
                 Assert.Equal(7, Ekran.Alan<ComboBox>(form, "tarih_cinsi").SelectedValue);
                 Assert.Equal("KOPYA", RaporOku(bilgiler, "KOPYA")._GetParametre("RaporAdi")._GetString);
 
                 ekran.Dosya(baska).Diyalog<TextSor>(d => { d.te_cevap.Text = "YOK"; d.sb_devam.PerformClick(); }).Mesaj(DialogResult.OK);
                 Ekran.Tikla(form, "dosyadanOkuToolStripMenuItem");
                 Assert.Contains("Dosya uygun değil. İşlem tamamlanamadı!", ekran.Mesajlar);
-                Assert.DoesNotContain("YOK", Liste(form));
+                Assert.DoesNotContain("YOK", Ekran.Liste(form, "lb_kullanicilar"));
             }
         }
 
@@ -142,17 +133,17 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(bilgiler))
             {
                 MobilRaporStokSatisDuzenleme form = ekran.Ac<MobilRaporStokSatisDuzenleme>(Baslik);
-                Sec(form, "A");
+                Ekran.Sec(form, "lb_kullanicilar", "A");
                 TextEdit raporAdi = Ekran.Alan<TextEdit>(form, "RaporAdi");
                 raporAdi.Text = "A yeni";
                 Ekran.Tus(raporAdi);
 
                 ekran.Mesaj(DialogResult.Cancel);
-                Sec(form, "B");
+                Ekran.Sec(form, "lb_kullanicilar", "B");
                 Assert.Equal("A yeni", raporAdi.Text);
 
                 ekran.Mesaj(DialogResult.Yes);
-                Sec(form, "B");
+                Ekran.Sec(form, "lb_kullanicilar", "B");
                 Assert.Equal("B raporu", raporAdi.Text);
                 Assert.Equal("A yeni", RaporOku(bilgiler, "A")._GetParametre("RaporAdi")._GetString);
             }

@@ -35,16 +35,7 @@ namespace FenveliaAppWinMikro.Tests
             return PromosyonTanimiParametreData.GetPromosyonTanimiParametre(bilgiler.baglantibilgileri, bilgiler.MikroFirmaDBName, kod);
         }
 
-        static void Sec(PromosyonTanimlariForm form, string kod)
-        {
-            Ekran.Alan<ListBoxControl>(form, "lb_sablonlar").SelectedItem = kod;
-            Application.DoEvents();
-        }
 
-        static string[] Liste(PromosyonTanimlariForm form, string liste = "lb_sablonlar")
-        {
-            return Ekran.Alan<ListBoxControl>(form, liste).Items.Cast<object>().Select(o => o.ToString()).ToArray();
-        }
 
         static void SatirBazliSekmesi(PromosyonTanimlariForm form)
         {
@@ -65,7 +56,7 @@ namespace FenveliaAppWinMikro.Tests
             PromosyonEkle(bilgiler, "P1");
             using (Ekran ekran = new Ekran(bilgiler))
             {
-                Assert.Equal(new[] { "P1", "P2" }, Liste(ekran.Ac<PromosyonTanimlariForm>(Baslik)));
+                Assert.Equal(new[] { "P1", "P2" }, Ekran.Liste(ekran.Ac<PromosyonTanimlariForm>(Baslik), "lb_sablonlar"));
             }
         }
 
@@ -78,7 +69,7 @@ namespace FenveliaAppWinMikro.Tests
                 PromosyonTanimlariForm form = ekran.Ac<PromosyonTanimlariForm>(Baslik);
                 ekran.Diyalog<TextSor>(d => { d.te_cevap.Text = "YAZ10"; d.sb_devam.PerformClick(); });
                 Ekran.Tikla(form, "sablonEkleToolStripMenuItem");
-                Assert.Equal(new[] { "YAZ10" }, Liste(form));
+                Assert.Equal(new[] { "YAZ10" }, Ekran.Liste(form, "lb_sablonlar"));
                 Assert.Equal("YAZ10", Ekran.Alan<TextEdit>(form, "promosyon_kodu").Text);
                 Assert.True(Ekran.Alan<XtraTabControl>(form, "tc_parametreler").Enabled);
                 Assert.Equal("YAZ10", PromosyonOku(bilgiler, "YAZ10").genelayarlar._GetParametre("promosyon_kodu")._GetString);
@@ -98,16 +89,16 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(bilgiler))
             {
                 PromosyonTanimlariForm form = ekran.Ac<PromosyonTanimlariForm>(Baslik);
-                Sec(form, "A");
+                Ekran.Sec(form, "lb_sablonlar", "A");
                 Ekran.Alan<TextEdit>(form, "evrakbazlibedelsiz_bedelsiz_stokkodu1").Text = "STK1";
                 Ekran.Alan<SpinEdit>(form, "evrakbazlibedelsiz_minimum_miktar2").Value = 12;
                 Ekran.Alan<CheckEdit>(form, "HedefUygula").Checked = true;
                 Ekran.Alan<ComboBox>(form, "evrakbazlibedelsiz_grup").SelectedValue = 9;
                 Kaydet(form);
 
-                Sec(form, "B");
+                Ekran.Sec(form, "lb_sablonlar", "B");
                 Assert.Equal("", Ekran.Alan<TextEdit>(form, "evrakbazlibedelsiz_bedelsiz_stokkodu1").Text);
-                Sec(form, "A");
+                Ekran.Sec(form, "lb_sablonlar", "A");
                 Assert.Equal("STK1", Ekran.Alan<TextEdit>(form, "evrakbazlibedelsiz_bedelsiz_stokkodu1").Text);
                 Assert.Equal(12m, Ekran.Alan<SpinEdit>(form, "evrakbazlibedelsiz_minimum_miktar2").Value);
                 Assert.True(Ekran.Alan<CheckEdit>(form, "HedefUygula").Checked);
@@ -124,7 +115,7 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(bilgiler))
             {
                 PromosyonTanimlariForm form = ekran.Ac<PromosyonTanimlariForm>(Baslik);
-                Sec(form, "S");
+                Ekran.Sec(form, "lb_sablonlar", "S");
                 SatirBazliSekmesi(form);
                 TextEdit isim = Ekran.Alan<TextEdit>(form, "te_eklenecek_satir_bazli");
                 isim.Text = "S1";
@@ -137,7 +128,7 @@ namespace FenveliaAppWinMikro.Tests
                 Ekran.Alan<ListBoxControl>(form, "lbc_satir_bazli").SelectedItem = "S1";
                 ekran.Mesaj(DialogResult.Yes);
                 Ekran.Tikla(form, "simpleButton1");
-                Assert.Equal(new[] { "S2" }, Liste(form, "lbc_satir_bazli"));
+                Assert.Equal(new[] { "S2" }, Ekran.Liste(form, "lbc_satir_bazli"));
                 Kaydet(form);
                 Assert.Equal(new[] { "S2" }, PromosyonOku(bilgiler, "S").satir_bazli_bedelsiz_urunler.Select(p => p._GetParametre("sart_ismi")._GetString));
             }
@@ -151,14 +142,14 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(bilgiler))
             {
                 PromosyonTanimlariForm form = ekran.Ac<PromosyonTanimlariForm>(Baslik);
-                Sec(form, "SIL");
+                Ekran.Sec(form, "lb_sablonlar", "SIL");
                 ekran.Mesaj(DialogResult.No);
                 Ekran.Tikla(form, "sablonSilToolStripMenuItem");
-                Assert.Equal(new[] { "SIL" }, Liste(form));
+                Assert.Equal(new[] { "SIL" }, Ekran.Liste(form, "lb_sablonlar"));
 
                 ekran.Mesaj(DialogResult.Yes);
                 Ekran.Tikla(form, "sablonSilToolStripMenuItem");
-                Assert.Empty(Liste(form));
+                Assert.Empty(Ekran.Liste(form, "lb_sablonlar"));
                 Assert.Empty(PromosyonTanimiParametreData.PromosyonKodlariniGetir(bilgiler.baglantibilgileri, bilgiler.MikroFirmaDBName));
             }
         }
@@ -172,7 +163,7 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(bilgiler))
             {
                 PromosyonTanimlariForm form = ekran.Ac<PromosyonTanimlariForm>(Baslik);
-                Sec(form, "KAYNAK");
+                Ekran.Sec(form, "lb_sablonlar", "KAYNAK");
                 SatirBazliSekmesi(form);
                 Ekran.Alan<TextEdit>(form, "te_eklenecek_satir_bazli").Text = "SART";
                 Ekran.Tikla(form, "simpleButton2");
@@ -182,10 +173,10 @@ namespace FenveliaAppWinMikro.Tests
 
                 ekran.Dosya(dosya).Diyalog<TextSor>(d => { d.te_cevap.Text = "KOPYA"; d.sb_devam.PerformClick(); });
                 Ekran.Tikla(form, "dosyadanOkuToolStripMenuItem");
-                Assert.Equal(new[] { "KAYNAK", "KOPYA" }, Liste(form));
+                Assert.Equal(new[] { "KAYNAK", "KOPYA" }, Ekran.Liste(form, "lb_sablonlar"));
                 Assert.Equal("KOPYA", Ekran.Alan<TextEdit>(form, "promosyon_kodu").Text);
                 Assert.Equal("STK9", Ekran.Alan<TextEdit>(form, "evrakbazlibedelsiz_bedelsiz_stokkodu1").Text);
-                Assert.Equal(new[] { "SART" }, Liste(form, "lbc_satir_bazli"));
+                Assert.Equal(new[] { "SART" }, Ekran.Liste(form, "lbc_satir_bazli"));
                 Assert.Single(PromosyonOku(bilgiler, "KAYNAK").satir_bazli_bedelsiz_urunler);
             }
         }
@@ -199,18 +190,18 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(bilgiler))
             {
                 PromosyonTanimlariForm form = ekran.Ac<PromosyonTanimlariForm>(Baslik);
-                Sec(form, "A");
+                Ekran.Sec(form, "lb_sablonlar", "A");
                 TextEdit stokkodu = Ekran.Alan<TextEdit>(form, "evrakbazlibedelsiz_bedelsiz_stokkodu1");
                 stokkodu.Text = "A2";
                 Ekran.Tus(stokkodu);
 
                 ekran.Mesaj(DialogResult.Cancel);
-                Sec(form, "B");
+                Ekran.Sec(form, "lb_sablonlar", "B");
                 Assert.Equal("A2", stokkodu.Text);
                 Assert.Equal("A", Ekran.Alan<ListBoxControl>(form, "lb_sablonlar").SelectedItem);
 
                 ekran.Mesaj(DialogResult.Yes);
-                Sec(form, "B");
+                Ekran.Sec(form, "lb_sablonlar", "B");
                 Assert.Equal("B1", stokkodu.Text);
                 Assert.Equal("A2", PromosyonOku(bilgiler, "A").genelayarlar._GetParametre("evrakbazlibedelsiz_bedelsiz_stokkodu1")._GetString);
             }

@@ -70,16 +70,7 @@ namespace FenveliaAppWinMikro.Tests
             return MSSqlSenkronizasyonData.GetSenkronizasyonAyarlari(bilgiler.baglantibilgileri, bilgiler.MikroFirmaDBName, ad);
         }
 
-        static string[] Liste(Form form, string ad)
-        {
-            return Ekran.Alan<ListBoxControl>(form, ad).Items.Cast<object>().Select(o => o.ToString()).ToArray();
-        }
 
-        static void Sec(Form form, string ad, string deger)
-        {
-            Ekran.Alan<ListBoxControl>(form, ad).SelectedItem = deger;
-            Application.DoEvents();
-        }
 
         static void Yaz(Form form, string ad, string metin)
         {
@@ -96,7 +87,7 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(bilgiler))
             {
                 MSSqlSenkronizasyonAyarlariForm form = ekran.Ac<MSSqlSenkronizasyonAyarlariForm>(Ayarlar);
-                Assert.Equal(new[] { "MERKEZ" }, Liste(form, "lb_hedefler"));
+                Assert.Equal(new[] { "MERKEZ" }, Ekran.Liste(form, "lb_hedefler"));
 
                 ekran.Diyalog<TextSor>(d => { d.te_cevap.Text = "MERKEZ"; d.sb_devam.PerformClick(); }).Mesaj(DialogResult.OK);
                 Ekran.Tikla(form, "ekleToolStripMenuItem");
@@ -104,7 +95,7 @@ namespace FenveliaAppWinMikro.Tests
 
                 ekran.Diyalog<TextSor>(d => { d.te_cevap.Text = "SUBE"; d.sb_devam.PerformClick(); });
                 Ekran.Tikla(form, "ekleToolStripMenuItem");
-                Assert.Equal(new[] { "MERKEZ", "SUBE" }, Liste(form, "lb_hedefler"));
+                Assert.Equal(new[] { "MERKEZ", "SUBE" }, Ekran.Liste(form, "lb_hedefler"));
                 Assert.Equal("SUBE", Ekran.Alan<TextEdit>(form, "te_hedef_adi").Text);
                 Assert.Equal("SUBE", Oku(bilgiler, "SUBE").HedefAdi);
             }
@@ -118,14 +109,14 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(bilgiler))
             {
                 MSSqlSenkronizasyonAyarlariForm form = ekran.Ac<MSSqlSenkronizasyonAyarlariForm>(Ayarlar);
-                Sec(form, "lb_hedefler", "MERKEZ");
+                Ekran.Sec(form, "lb_hedefler", "MERKEZ");
                 Assert.Equal("127.0.0.1:1600", Ekran.Alan<TextEdit>(form, "te_hedef_adresi").Text);
                 Assert.Equal("HEDEF", Ekran.Alan<TextEdit>(form, "te_veritabaniID").Text);
-                Assert.Equal(new[] { "CARI", "STOK" }, Liste(form, "lbc_tablolar"));
+                Assert.Equal(new[] { "CARI", "STOK" }, Ekran.Liste(form, "lbc_tablolar"));
 
                 Yaz(form, "te_hedef_adresi", "127.0.0.1:1700");
                 Yaz(form, "te_key", "gizli");
-                Sec(form, "lbc_tablolar", "STOK");
+                Ekran.Sec(form, "lbc_tablolar", "STOK");
                 Yaz(form, "te_guid_adi", "sto_Guid");
                 Yaz(form, "te_lastupdate_alanadi", "sto_lastup_date");
                 Yaz(form, "te_cekilecek_alanlar", "sto_Guid,sto_kod");
@@ -145,7 +136,7 @@ namespace FenveliaAppWinMikro.Tests
 
                 ekran.Mesaj(DialogResult.Yes);
                 Ekran.Tikla(form, "silToolStripMenuItem");
-                Assert.Empty(Liste(form, "lb_hedefler"));
+                Assert.Empty(Ekran.Liste(form, "lb_hedefler"));
                 Assert.Empty(MSSqlSenkronizasyonData.HedefIsimleriniGetir(bilgiler.baglantibilgileri, bilgiler.MikroFirmaDBName));
             }
         }
@@ -167,13 +158,13 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(bilgiler))
             {
                 MSSqlSenkronizasyonAyarlariForm form = ekran.Ac<MSSqlSenkronizasyonAyarlariForm>(Ayarlar);
-                Sec(form, "lb_hedefler", "MERKEZ");
+                Ekran.Sec(form, "lb_hedefler", "MERKEZ");
 
                 ekran.Diyalog(sec);
                 Ekran.Tikla(form, "sb_tablo_ekle");
                 Assert.Contains(Tablo, secenekler);
                 Assert.DoesNotContain("_FENVELIA_PARAMETRELER", secenekler);
-                Assert.Equal(new[] { Tablo }, Liste(form, "lbc_tablolar"));
+                Assert.Equal(new[] { Tablo }, Ekran.Liste(form, "lbc_tablolar"));
                 Assert.Equal("x_Guid", Ekran.Alan<TextEdit>(form, "te_guid_adi").Text);
                 Assert.Equal("x_lastup_date", Ekran.Alan<TextEdit>(form, "te_lastupdate_alanadi").Text);
                 Assert.Equal("x_Guid,x_kod,x_a1,x_a2,x_a3,x_a4,x_a5,x_a6,x_a7,x_a8,x_a9,x_a10,x_lastup_date,x_tip", Ekran.Alan<TextEdit>(form, "te_cekilecek_alanlar").Text);
@@ -185,10 +176,10 @@ namespace FenveliaAppWinMikro.Tests
                 Ekran.Tikla(form, "kaydetToolStripMenuItem");
                 Assert.Equal("x_lastup_date", Oku(bilgiler, "MERKEZ").tablolar.Single()._GetParametre("LastupdateAlanAdi")._GetString);
 
-                Sec(form, "lbc_tablolar", Tablo);
+                Ekran.Sec(form, "lbc_tablolar", Tablo);
                 ekran.Mesaj(DialogResult.Yes);
                 Ekran.Tikla(form, "sb_tablo_sil");
-                Assert.Empty(Liste(form, "lbc_tablolar"));
+                Assert.Empty(Ekran.Liste(form, "lbc_tablolar"));
                 Ekran.Tikla(form, "kaydetToolStripMenuItem");
                 Assert.Empty(Oku(bilgiler, "MERKEZ").tablolar);
             }
@@ -203,15 +194,15 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(bilgiler))
             {
                 MSSqlSenkronizasyonAyarlariForm form = ekran.Ac<MSSqlSenkronizasyonAyarlariForm>(Ayarlar);
-                Sec(form, "lb_hedefler", "MERKEZ");
+                Ekran.Sec(form, "lb_hedefler", "MERKEZ");
                 ekran.Dosya(dosya);
                 Ekran.Tikla(form, "dosyayaYazToolStripMenuItem");
 
                 ekran.Dosya(dosya).Diyalog<TextSor>(d => { d.te_cevap.Text = "KOPYA"; d.sb_devam.PerformClick(); });
                 Ekran.Tikla(form, "dosyadanOkuToolStripMenuItem");
-                Assert.Equal(new[] { "KOPYA", "MERKEZ" }, Liste(form, "lb_hedefler"));
+                Assert.Equal(new[] { "KOPYA", "MERKEZ" }, Ekran.Liste(form, "lb_hedefler"));
                 Assert.Equal("127.0.0.1:1600", Ekran.Alan<TextEdit>(form, "te_hedef_adresi").Text);
-                Assert.Equal(new[] { "CARI" }, Liste(form, "lbc_tablolar"));
+                Assert.Equal(new[] { "CARI" }, Ekran.Liste(form, "lbc_tablolar"));
                 Assert.Equal("KOPYA", Oku(bilgiler, "KOPYA").HedefAdi);
                 Assert.Single(Oku(bilgiler, "MERKEZ").tablolar);
             }
@@ -226,18 +217,18 @@ namespace FenveliaAppWinMikro.Tests
             using (Ekran ekran = new Ekran(bilgiler))
             {
                 MSSqlSenkronizasyonAyarlariForm form = ekran.Ac<MSSqlSenkronizasyonAyarlariForm>(Ayarlar);
-                Sec(form, "lb_hedefler", "A");
-                Sec(form, "lbc_tablolar", "CARI");
+                Ekran.Sec(form, "lb_hedefler", "A");
+                Ekran.Sec(form, "lbc_tablolar", "CARI");
                 CheckBox cb = Ekran.Alan<CheckBox>(form, "cb_LastupdateKontrolEt");
                 cb.Checked = true;
                 Ekran.Tikla(cb);
 
                 ekran.Mesaj(DialogResult.Cancel);
-                Sec(form, "lb_hedefler", "B");
+                Ekran.Sec(form, "lb_hedefler", "B");
                 Assert.Equal("A", Ekran.Alan<TextEdit>(form, "te_hedef_adi").Text);
 
                 ekran.Mesaj(DialogResult.Yes);
-                Sec(form, "lb_hedefler", "B");
+                Ekran.Sec(form, "lb_hedefler", "B");
                 Assert.Equal("127.0.0.1:1700", Ekran.Alan<TextEdit>(form, "te_hedef_adresi").Text);
                 Assert.True(Oku(bilgiler, "A").tablolar[0]._GetParametre("LastupdateKontrolEt")._GetBoolean);
                 Assert.False(ekran.BekleyenYanitVar);
@@ -265,7 +256,7 @@ namespace FenveliaAppWinMikro.Tests
                     Thread.Sleep(20);
                 }
                 Assert.Equal(3, log.Lines.Count(l => l.EndsWith("Bu modül için lisans bulunamadı.")));
-                Assert.Empty(Liste(form, "lb_veritabanlari"));
+                Assert.Empty(Ekran.Liste(form, "lb_veritabanlari"));
             }
         }
 

@@ -238,6 +238,23 @@ namespace FenveliaAppWinMikro.Tests
         }
 
         /// <summary>
+        /// The items of a list box of the form
+        /// </summary>
+        public static string[] Liste(Form form, string liste)
+        {
+            return Alan<DevExpress.XtraEditors.ListBoxControl>(form, liste).Items.Cast<object>().Select(o => o.ToString()).ToArray();
+        }
+
+        /// <summary>
+        /// Picks an item of a list box of the form, as the user clicking it
+        /// </summary>
+        public static void Sec(Form form, string liste, string deger)
+        {
+            Alan<DevExpress.XtraEditors.ListBoxControl>(form, liste).SelectedItem = deger;
+            Application.DoEvents();
+        }
+
+        /// <summary>
         /// Clicks a menu item or button of the form that is kept in a field.
         /// </summary>
         public static void Tikla(object nesne, string ad)

@@ -1253,7 +1253,7 @@ namespace Fenvelia.App.Win.Mikro.Ayarlar
             // 
             // Uzunluk
             // 
-            Uzunluk.EditValue = new decimal(new int[] { 1, 0, 0, 0 });
+            Uzunluk.EditValue = new decimal(new int[] { 0, 0, 0, 0 });
             Uzunluk.Location = new System.Drawing.Point(831, 20);
             Uzunluk.Margin = new System.Windows.Forms.Padding(4);
             Uzunluk.Name = "Uzunluk";

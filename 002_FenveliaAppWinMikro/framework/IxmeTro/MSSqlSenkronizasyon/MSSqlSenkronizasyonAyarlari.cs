@@ -42,11 +42,7 @@ namespace IxmeTro.MSSqlSenkronizasyon
             using (BinaryWriter yazici = Parametreler.DosyaYazici(akim, versiyon))
             {
                 ayarlar.genelayarlar.Yaz(yazici);
-                yazici.Write(ayarlar.tablolar.Count);
-                foreach (Parametreler tablo in ayarlar.tablolar)
-                {
-                    tablo.Yaz(yazici);
-                }
+                Parametreler.ListeYaz(yazici, ayarlar.tablolar);
             }
         }
 
@@ -59,11 +55,7 @@ namespace IxmeTro.MSSqlSenkronizasyon
             {
                 MSSqlSenkronizasyonAyarlari ayarlar = new MSSqlSenkronizasyonAyarlari("");
                 ayarlar.genelayarlar = Parametreler.Oku(okuyucu);
-                int adet = okuyucu.ReadInt32();
-                for (int i = 0; i < adet; i++)
-                {
-                    ayarlar.tablolar.Add(Parametreler.Oku(okuyucu));
-                }
+                Parametreler.ListeOku(okuyucu, ayarlar.tablolar);
                 return ayarlar;
             }
         }

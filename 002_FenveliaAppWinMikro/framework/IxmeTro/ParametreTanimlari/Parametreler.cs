@@ -124,6 +124,26 @@ namespace IxmeTro.ParametreTanimlari
         }
 
         /// <summary>
+        /// Kümelerin sayısını, sonra kümeleri yazar.
+        /// </summary>
+        public static void ListeYaz(BinaryWriter yazici, List<Parametreler> kumeler)
+        {
+            yazici.Write(kumeler.Count);
+            foreach (Parametreler kume in kumeler)
+                kume.Yaz(yazici);
+        }
+
+        /// <summary>
+        /// ListeYaz ile yazılan kümeleri listeye okur.
+        /// </summary>
+        public static void ListeOku(BinaryReader okuyucu, List<Parametreler> kumeler)
+        {
+            int adet = okuyucu.ReadInt32();
+            for (int i = 0; i < adet; i++)
+                kumeler.Add(Oku(okuyucu));
+        }
+
+        /// <summary>
         /// Dosya işaretini ve sürümünü yazar.
         /// </summary>
         public static BinaryWriter DosyaYazici(Stream akim, int versiyon)

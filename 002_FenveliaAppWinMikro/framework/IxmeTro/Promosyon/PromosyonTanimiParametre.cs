@@ -52,12 +52,8 @@ namespace IxmeTro.Promosyon
             using (BinaryWriter yazici = Parametreler.DosyaYazici(akim, versiyon))
             {
                 promosyon.genelayarlar.Yaz(yazici);
-                yazici.Write(promosyon.evrak_bazli_sartlar.Count);
-                foreach (Parametreler sart in promosyon.evrak_bazli_sartlar)
-                    sart.Yaz(yazici);
-                yazici.Write(promosyon.satir_bazli_bedelsiz_urunler.Count);
-                foreach (Parametreler sart in promosyon.satir_bazli_bedelsiz_urunler)
-                    sart.Yaz(yazici);
+                Parametreler.ListeYaz(yazici, promosyon.evrak_bazli_sartlar);
+                Parametreler.ListeYaz(yazici, promosyon.satir_bazli_bedelsiz_urunler);
             }
         }
 
@@ -75,12 +71,8 @@ namespace IxmeTro.Promosyon
                 promosyon.genelayarlar = Parametreler.Oku(okuyucu);
                 if (promosyon.genelayarlar.KullanimAlani != PromosyonTanimiParametreData.ParametreProgram)
                     throw new InvalidDataException("Dosya bir promosyon tanımı değil.");
-                int adet = okuyucu.ReadInt32();
-                for (int i = 0; i < adet; i++)
-                    promosyon.evrak_bazli_sartlar.Add(Parametreler.Oku(okuyucu));
-                adet = okuyucu.ReadInt32();
-                for (int i = 0; i < adet; i++)
-                    promosyon.satir_bazli_bedelsiz_urunler.Add(Parametreler.Oku(okuyucu));
+                Parametreler.ListeOku(okuyucu, promosyon.evrak_bazli_sartlar);
+                Parametreler.ListeOku(okuyucu, promosyon.satir_bazli_bedelsiz_urunler);
                 return promosyon;
             }
         }

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using System.Data.SqlClient;
-using IxmeTro.Data.Sql.Extensions;
 using IxmeTro.Yazdirma;
 
 namespace IxmeTro.Data.Sql
@@ -12,29 +10,7 @@ namespace IxmeTro.Data.Sql
     {
         public static List<string> SablonIsimleriniGetir(SqlBaglantiBilgileri baglantibilgileri, string DBName)
         {
-            List<string> sablonlar = new List<string>();
-            SqlDB db = new SqlDB();
-            db.ConnectionOpen(baglantibilgileri, DBName);
-            try
-            {
-                ParametreData.TabloOlustur(db.Connection);
-
-                using (SqlCommand cmd = db.Connection.CreateCommand())
-                {
-                    cmd.CommandText = "SELECT ParametreUser FROM _FENVELIA_PARAMETRELER WITH (NOLOCK) WHERE ParametreProgram=@ParametreProgram GROUP BY ParametreUser ORDER BY ParametreUser";
-                    cmd.Parameters.AddWithValue("@ParametreProgram", "BarkodOkumaAyarlari");
-                    using (SqlDataReader rd = cmd.ExecuteReader())
-                    {
-                        while (rd.Read())
-                            sablonlar.Add(rd.GetSafeString(0));
-                    }
-                }
-            }
-            finally
-            {
-                db.ConnectionClose();
-            }
-            return sablonlar;
+            return ParametreData.KullaniciListesi(baglantibilgileri, DBName, "BarkodOkumaAyarlari");
         }
 
         public static BarkodOkumaAyarlari GetBarkodOkumaAyarlari(SqlBaglantiBilgileri baglantibilgileri, string DBName, string SablonAdi)
@@ -51,24 +27,7 @@ namespace IxmeTro.Data.Sql
 
         public static void BarkodOkumaAyariSil(SqlBaglantiBilgileri baglantibilgileri, string DBName, string SablonAdi)
         {
-            SqlDB db = new SqlDB();
-            db.ConnectionOpen(baglantibilgileri, DBName);
-            try
-            {
-                ParametreData.TabloOlustur(db.Connection);
-
-                using (SqlCommand cmd = db.Connection.CreateCommand())
-                {
-                    cmd.CommandText = "DELETE _FENVELIA_PARAMETRELER WHERE ParametreProgram=@ParametreProgram AND ParametreUser=@ParametreUser";
-                    cmd.Parameters.AddWithValue("@ParametreProgram", "BarkodOkumaAyarlari");
-                    cmd.Parameters.AddWithValue("@ParametreUser", SablonAdi);
-                    cmd.ExecuteNonQuery();
-                }
-            }
-            finally
-            {
-                db.ConnectionClose();
-            }
+            ParametreData.ParametreSil(baglantibilgileri, DBName, "BarkodOkumaAyarlari", SablonAdi);
         }
     }
 }

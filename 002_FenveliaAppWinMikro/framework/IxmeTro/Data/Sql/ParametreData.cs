@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using IxmeTro.ParametreTanimlari;
 
@@ -123,6 +124,86 @@ namespace IxmeTro.Data.Sql
                         cmd.Parameters.AddWithValue("@ParametreDegeri", parametre.ParametreDegeri ?? "");
                         parametre.EskiID = Convert.ToInt32(cmd.ExecuteScalar());
                     }
+                }
+            }
+            finally
+            {
+                db.ConnectionClose();
+            }
+        }
+
+        /// <summary>
+        /// Bir programın kayıtlı kümelerinin adları (ParametreUser), sıralı; ana grup verilirse
+        /// yalnız o gruptaki satırlar sayılır.
+        /// </summary>
+        public static List<string> KullaniciListesi(SqlBaglantiBilgileri baglantibilgileri, string DBName, string ParametreProgram, string ParametreAnaGrubu = null)
+        {
+            return Listele(baglantibilgileri, DBName, "SELECT ParametreUser FROM _FENVELIA_PARAMETRELER WITH (NOLOCK) WHERE ParametreProgram=@ParametreProgram" +
+                (ParametreAnaGrubu == null ? "" : " AND ParametreAnaGrubu=@ParametreAnaGrubu") + " GROUP BY ParametreUser ORDER BY ParametreUser",
+                ParametreProgram, null, ParametreAnaGrubu);
+        }
+
+        /// <summary>
+        /// Bir kümenin ana grubundaki alt grupların adları, ilk yazıldıkları sırayla
+        /// </summary>
+        public static List<string> AltGrupListesi(SqlBaglantiBilgileri baglantibilgileri, string DBName, string ParametreProgram, string ParametreUser, string ParametreAnaGrubu)
+        {
+            return Listele(baglantibilgileri, DBName, "SELECT ParametreAltGrubu FROM _FENVELIA_PARAMETRELER WITH (NOLOCK) WHERE ParametreProgram=@ParametreProgram AND ParametreUser=@ParametreUser " +
+                "AND ParametreAnaGrubu=@ParametreAnaGrubu GROUP BY ParametreAltGrubu ORDER BY MIN(ParametreID)", ParametreProgram, ParametreUser, ParametreAnaGrubu);
+        }
+
+        static List<string> Listele(SqlBaglantiBilgileri baglantibilgileri, string DBName, string sorgu, string ParametreProgram, string ParametreUser, string ParametreAnaGrubu)
+        {
+            List<string> isimler = new List<string>();
+            SqlDB db = new SqlDB();
+            db.ConnectionOpen(baglantibilgileri, DBName);
+            try
+            {
+                TabloOlustur(db.Connection);
+                using (SqlCommand cmd = db.Connection.CreateCommand())
+                {
+                    cmd.CommandText = sorgu;
+                    cmd.Parameters.AddWithValue("@ParametreProgram", ParametreProgram);
+                    if (ParametreUser != null)
+                        cmd.Parameters.AddWithValue("@ParametreUser", ParametreUser);
+                    if (ParametreAnaGrubu != null)
+                        cmd.Parameters.AddWithValue("@ParametreAnaGrubu", ParametreAnaGrubu);
+                    using (SqlDataReader rd = cmd.ExecuteReader())
+                    {
+                        while (rd.Read())
+                            isimler.Add(rd.IsDBNull(0) ? "" : rd.GetString(0));
+                    }
+                }
+            }
+            finally
+            {
+                db.ConnectionClose();
+            }
+            return isimler;
+        }
+
+        /// <summary>
+        /// Bir kümenin satırlarını siler; ana grup ve alt grup verilirse yalnız onlarınkini.
+        /// </summary>
+        public static void ParametreSil(SqlBaglantiBilgileri baglantibilgileri, string DBName, string ParametreProgram, string ParametreUser, string ParametreAnaGrubu = null, string ParametreAltGrubu = null)
+        {
+            SqlDB db = new SqlDB();
+            db.ConnectionOpen(baglantibilgileri, DBName);
+            try
+            {
+                TabloOlustur(db.Connection);
+                using (SqlCommand cmd = db.Connection.CreateCommand())
+                {
+                    cmd.CommandText = "DELETE FROM _FENVELIA_PARAMETRELER WHERE ParametreProgram=@ParametreProgram AND ParametreUser=@ParametreUser" +
+                        (ParametreAnaGrubu == null ? "" : " AND ParametreAnaGrubu=@ParametreAnaGrubu") +
+                        (ParametreAltGrubu == null ? "" : " AND ParametreAltGrubu=@ParametreAltGrubu");
+                    cmd.Parameters.AddWithValue("@ParametreProgram", ParametreProgram);
+                    cmd.Parameters.AddWithValue("@ParametreUser", ParametreUser);
+                    if (ParametreAnaGrubu != null)
+                        cmd.Parameters.AddWithValue("@ParametreAnaGrubu", ParametreAnaGrubu);
+                    if (ParametreAltGrubu != null)
+                        cmd.Parameters.AddWithValue("@ParametreAltGrubu", ParametreAltGrubu);
+                    cmd.ExecuteNonQuery();
                 }
             }
             finally

@@ -7,7 +7,7 @@ namespace Fenvelia.App.Win.Mikro
     /// <summary>
     /// Ana pencere: menüsü programın her formunu aynı uygulama bilgileriyle açar.
     /// </summary>
-    public partial class AnaForm : Form
+    public class AnaForm : Form
     {
         MikroUygulamaBilgileri _mikrouygulamabilgileri;
 
@@ -24,28 +24,18 @@ namespace Fenvelia.App.Win.Mikro
             ms_anamenu.Items.Add(mi_formlar);
 
             FormEkle("Stok satış raporu düzenleme", () => new FenveliaAndroid.MobilRaporStokSatisDuzenleme(_mikrouygulamabilgileri));
-            SenkronizasyonFormlariniEkle();
-            BarkodOkumaFormlariniEkle();
-            BankaAktarimFormlariniEkle();
-            PromosyonFormlariniEkle();
-            AndroidKullaniciFormlariniEkle();
+            FormEkle("Sql Senkronizasyon ayarları", () => new Senkronizasyon.MSSqlSenkronizasyonAyarlariForm(_mikrouygulamabilgileri));
+            FormEkle("Sql Senkronizasyon sunucu", () => new Senkronizasyon.MSSqlSenkronizasyonSunucuForm(_mikrouygulamabilgileri));
+            FormEkle("Barkod okuma ayarları", () => new Ayarlar.BarkodOkumaAyarlariForm(_mikrouygulamabilgileri));
+            FormEkle("Banka aktarım şablonları", () => new Aktarimlar.BankaAktarimi.Aktarim_Banka_Aktarim_Parametre_Duzenleme(_mikrouygulamabilgileri));
+            FormEkle("Promosyon tanımları", () => new Ayarlar.PromosyonTanimlariForm(_mikrouygulamabilgileri));
+            FormEkle("Android kullanıcı düzenleme", () => new FenveliaAndroid.FenveliaAndroidKullaniciDuzenleme(_mikrouygulamabilgileri));
 
             Text = "Fenvelia Mikro - " + _mikrouygulamabilgileri.MikroFirmaDBName;
             ClientSize = new System.Drawing.Size(640, 400);
             MainMenuStrip = ms_anamenu;
             Controls.Add(ms_anamenu);
         }
-
-        // Each part adds its forms in its own file.
-        partial void SenkronizasyonFormlariniEkle();
-
-        partial void BarkodOkumaFormlariniEkle();
-
-        partial void BankaAktarimFormlariniEkle();
-
-        partial void PromosyonFormlariniEkle();
-
-        partial void AndroidKullaniciFormlariniEkle();
 
         private void FormEkle(string baslik, Func<Form> olustur)
         {

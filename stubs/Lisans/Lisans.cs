@@ -1,5 +1,5 @@
-// Stand-in for the licence server (and the maker's licence client that asks it). It is compiled
-// into the program. It holds no key and accepts none: every module of every SQL server is
+// Stand-in for the licence server (and the maker's licence client that asks it), a library that
+// the program references. It holds no key and accepts none: every module of every SQL server is
 // answered as unlicensed, so the licence checks stay in force and nothing passes them.
 namespace IxmeTro
 {

@@ -12,6 +12,21 @@ if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || [ ! -d /u
         libmono-i18n4.0-all libmono-system-servicemodel4.0a-cil xvfb xauth >/dev/null
 fi
 
+# Printing: CUPS with a PDF printer as the default printer (a printed page lands in ~/PDF).
+if ! command -v cupsd >/dev/null || [ ! -e /usr/lib/cups/backend/cups-pdf ] || ! command -v pdftoppm >/dev/null; then
+    export DEBIAN_FRONTEND=noninteractive
+    apt-get update -qq
+    apt-get install -y -qq cups printer-driver-cups-pdf poppler-utils >/dev/null
+fi
+pgrep -x cupsd >/dev/null || cupsd
+for i in $(seq 30); do lpstat -r 2>/dev/null | grep -q 'is running' && break; sleep 1; done
+pdfkuyrugu="$(lpstat -v 2>/dev/null | sed -n 's#^device for \(.*\): cups-pdf:/.*#\1#p' | head -1 || true)"
+if [ -z "$pdfkuyrugu" ]; then
+    pdfkuyrugu=PDF
+    lpadmin -p PDF -E -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd 2>/dev/null
+fi
+lpstat -d 2>/dev/null | grep -q "destination: $pdfkuyrugu\$" || lpadmin -d "$pdfkuyrugu"
+
 dotnet build stubs/SqlServer/SqlServer.csproj -c Release -v q -nologo
 dotnet build stubs/Firmbox/Firmbox.csproj -c Release -v q -nologo
 dotnet build tests/FenveliaAppWinMikro.Tests/FenveliaAppWinMikro.Tests.csproj -c Release -v q -nologo

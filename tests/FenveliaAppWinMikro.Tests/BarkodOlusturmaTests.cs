@@ -136,6 +136,22 @@ namespace FenveliaAppWinMikro.Tests
         }
 
         [Fact]
+        public void Yeni_ilk_kodu_ve_basamak_atlayan_kodu_dogru_genislikte_verir()
+        {
+            MikroUygulamaBilgileri bilgiler = Bilgiler();
+            using (Ekran ekran = new Ekran(bilgiler))
+            {
+                BarkodOlusturmaForm form = ekran.Ac<BarkodOlusturmaForm>(Baslik);
+                Ekran.Tikla(form, "b_yeni_parti_kodu");
+                Assert.Equal("P0000", Metin(form, "parti_kodu"));
+
+                Calistir(bilgiler, "INSERT INTO PARTILOT (pl_partikodu, pl_lotno, pl_stokkodu) VALUES ('P0099', 1, 'STK1')");
+                Ekran.Tikla(form, "b_yeni_parti_kodu");
+                Assert.Equal("P0100", Metin(form, "parti_kodu"));
+            }
+        }
+
+        [Fact]
         public void Parti_lot_karti_yazilir_ayni_parti_ve_lot_reddedilir()
         {
             MikroUygulamaBilgileri bilgiler = Bilgiler();

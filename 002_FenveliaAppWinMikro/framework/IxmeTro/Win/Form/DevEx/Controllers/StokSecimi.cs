@@ -42,8 +42,6 @@ namespace IxmeTro.Win.Form.DevEx.Controllers
 
         public StokSecimi()
         {
-            lb_kod.AutoSize = false;
-            lb_isim.AutoSize = false;
             te_kod.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { KodIleSec(te_kod.Text); } };
             te_isim.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { ListedenSec(te_isim.Text, NameEmptyMessage); } };
             Controls.Add(lb_kod);
@@ -83,8 +81,8 @@ namespace IxmeTro.Win.Form.DevEx.Controllers
         public Point LocationNameLabel { get { return lb_isim.Location; } set { lb_isim.Location = value; } }
         public Point LocationName { get { return te_isim.Location; } set { te_isim.Location = value; } }
 
-        public Size SizeCode { get { return te_kod.Size; } set { te_kod.Size = value; lb_kod.Height = value.Height; } }
-        public Size SizeName { get { return te_isim.Size; } set { te_isim.Size = value; lb_isim.Height = value.Height; } }
+        public Size SizeCode { get { return te_kod.Size; } set { te_kod.Size = value; } }
+        public Size SizeName { get { return te_isim.Size; } set { te_isim.Size = value; } }
 
         public bool EnabledCode { get { return te_kod.Enabled; } set { te_kod.Enabled = value; } }
         public bool EnabledName { get { return te_isim.Enabled; } set { te_isim.Enabled = value; } }

@@ -5,7 +5,7 @@ using System.Text;
 
 namespace IxmeTro.Utility
 {
-    public static class GenelUtilityWin
+    public static partial class GenelUtilityWin
     {
         /// <summary>
         /// Metni AES-256 (CBC) ile şifreler ve rastgele IV'nin ardına eklenmiş şifreli baytları

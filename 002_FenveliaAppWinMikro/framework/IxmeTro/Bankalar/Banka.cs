@@ -1,0 +1,12 @@
+namespace IxmeTro.Bankalar
+{
+    /// <summary>
+    /// Mikro'nun BANKALAR tablosundaki bir banka hesabı.
+    /// </summary>
+    public class Banka
+    {
+        public string ban_kod = "";
+        public string ban_ismi = "";
+        public int ban_doviz_cinsi;
+    }
+}

@@ -1,0 +1,11 @@
+namespace IxmeTro.Depolar
+{
+    /// <summary>
+    /// Mikro'nun DEPOLAR tablosundaki bir depo.
+    /// </summary>
+    public class Depo
+    {
+        public int dep_no;
+        public string dep_adi = "";
+    }
+}

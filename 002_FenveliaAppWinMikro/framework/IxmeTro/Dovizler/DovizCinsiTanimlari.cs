@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+
+namespace IxmeTro.Dovizler
+{
+    /// <summary>
+    /// Mikro'nun döviz cinsi tanımları (ana veritabanının DOVIZ_CINSLERI tablosu).
+    /// </summary>
+    public class DovizCinsiTanimlari
+    {
+        public List<DovizCinsiTanimi> Tanimlar = new List<DovizCinsiTanimi>();
+
+        /// <summary>
+        /// Verilen numaralı döviz cinsi; tanım yoksa boş bir tanım.
+        /// </summary>
+        public DovizCinsiTanimi GetDovizCinsiTanimi(int dovizcinsi)
+        {
+            foreach (DovizCinsiTanimi tanim in Tanimlar)
+            {
+                if (tanim.Kur_no == dovizcinsi)
+                {
+                    return tanim;
+                }
+            }
+            return new DovizCinsiTanimi { Kur_no = dovizcinsi };
+        }
+    }
+
+    /// <summary>
+    /// Bir döviz cinsi: numara, ad, sembol.
+    /// </summary>
+    public class DovizCinsiTanimi
+    {
+        public int Kur_no;
+        public string Kur_adi = "";
+        public string Kur_sembol = "";
+    }
+}

@@ -25,7 +25,7 @@ CREATE TABLE CARI_HESAPLAR (
     cari_bolge_kodu nvarchar(50) NULL,
     cari_sektor_kodu nvarchar(50) NULL,
     cari_Ana_cari_kodu nvarchar(50) NULL,
-    cari_satis_fk float NULL,
+    cari_satis_fk int NULL,
     cari_satis_isk_kod nvarchar(50) NULL,
     cari_odeme_cinsi int NULL,
     cari_odeme_gunu int NULL,
@@ -41,9 +41,9 @@ CREATE TABLE CARI_HESAPLAR (
     cari_CepTel nvarchar(50) NULL,
     cari_Email nvarchar(50) NULL,
     cari_wwwadresi nvarchar(50) NULL,
-    cari_VarsayilanGirisDepo nvarchar(50) NULL,
-    cari_VarsayilanCikisDepo nvarchar(50) NULL,
-    cari_Portal_Enabled int NULL,
+    cari_VarsayilanGirisDepo int NULL,
+    cari_VarsayilanCikisDepo int NULL,
+    cari_Portal_Enabled bit NULL,
     cari_Portal_PW nvarchar(50) NULL,
     cari_special1 nvarchar(50) NULL,
     cari_special2 nvarchar(50) NULL,
@@ -69,8 +69,8 @@ CREATE TABLE STOKLAR (
     sto_birim4_ad nvarchar(50) NULL,
     sto_birim4_katsayi float NULL,
     sto_detay_takip int NULL,
-    sto_bedenli_takip int NULL,
-    sto_renkDetayli int NULL,
+    sto_bedenli_takip bit NULL,
+    sto_renkDetayli bit NULL,
     sto_beden_kodu nvarchar(50) NULL,
     sto_renk_kodu nvarchar(50) NULL,
     sto_anagrup_kod nvarchar(50) NULL,
@@ -83,10 +83,10 @@ CREATE TABLE STOKLAR (
     sto_sat_cari_kod nvarchar(50) NULL,
     sto_plu_no int NULL,
     sto_standartmaliyet float NULL,
-    sto_toptan_vergi float NULL,
-    sto_perakende_vergi float NULL,
-    sto_toptan_vergi_yeni nvarchar(50) NULL,
-    sto_perakende_vergi_yeni nvarchar(50) NULL
+    sto_toptan_vergi int NULL,
+    sto_perakende_vergi int NULL,
+    sto_toptan_vergi_yeni int NULL,
+    sto_perakende_vergi_yeni int NULL
 )
 GO
 
@@ -181,14 +181,20 @@ CREATE TABLE SIPARISLER (
     sip_birim_pntr int NULL,
     sip_teslim_miktar float NULL,
     sip_tutar float NULL,
-    sip_depono nvarchar(50) NULL,
+    sip_depono int NULL,
     sip_doviz_cinsi int NULL,
-    sip_doviz_kuru nvarchar(50) NULL,
+    sip_doviz_kuru float NULL,
     sip_projekodu nvarchar(50) NULL,
     sip_stok_sormerk nvarchar(50) NULL,
     sip_cari_sormerk nvarchar(50) NULL,
     sip_aciklama nvarchar(50) NULL,
-    sip_kapat_fl int NULL
+    sip_kapat_fl int NULL,
+    sip_teslim_tarih datetime NULL,
+    sip_vergi_pntr int NULL,
+    sip_vergi float NULL,
+    sip_adresno int NULL,
+    sip_parti_kodu nvarchar(50) NULL,
+    sip_lot_no int NULL
 )
 GO
 
@@ -198,7 +204,7 @@ CREATE TABLE STOK_HAREKETLERI (
     sth_tip int NULL,
     sth_cins int NULL,
     sth_normal_iade int NULL,
-    sth_evraktip nvarchar(50) NULL,
+    sth_evraktip int NULL,
     sth_evrakno_seri nvarchar(50) NULL,
     sth_evrakno_sira int NULL,
     sth_satirno int NULL,
@@ -212,11 +218,24 @@ CREATE TABLE STOK_HAREKETLERI (
     sth_cikis_depo_no int NULL,
     sth_parti_kodu nvarchar(50) NULL,
     sth_lot_no int NULL,
-    sth_sip_uid nvarchar(50) NULL,
+    sth_sip_uid uniqueidentifier NULL,
     sth_proje_kodu nvarchar(50) NULL,
     sth_stok_srm_merkezi nvarchar(50) NULL,
     sth_cari_srm_merkezi nvarchar(50) NULL,
-    sth_aciklama nvarchar(50) NULL
+    sth_aciklama nvarchar(50) NULL,
+    sth_belge_tarih datetime NULL,
+    sth_miktar2 float NULL,
+    sth_iskonto1 float NULL,
+    sth_iskonto2 float NULL,
+    sth_iskonto3 float NULL,
+    sth_iskonto4 float NULL,
+    sth_iskonto5 float NULL,
+    sth_iskonto6 float NULL,
+    sth_vergi_pntr int NULL,
+    sth_vergi float NULL,
+    sth_otv_pntr int NULL,
+    sth_otvtutari float NULL,
+    sth_fiyat_farki bit NULL
 )
 GO
 
@@ -254,7 +273,7 @@ CREATE TABLE CARI_HESAP_HAREKETLERI (
     cha_altd_kur float NULL,
     cha_grupno int NULL,
     cha_srmrkkodu nvarchar(50) NULL,
-    cha_kasa_hizmet nvarchar(50) NULL,
+    cha_kasa_hizmet int NULL,
     cha_kasa_hizkod nvarchar(50) NULL,
     cha_karsidcinsi int NULL,
     cha_karsid_kur float NULL,
@@ -263,7 +282,7 @@ CREATE TABLE CARI_HESAP_HAREKETLERI (
     cha_miktari float NULL,
     cha_meblag float NULL,
     cha_aratoplam float NULL,
-    cha_vade datetime NULL,
+    cha_vade int NULL,
     cha_Vade_Farki_Yuz float NULL,
     cha_ft_iskonto1 float NULL,
     cha_ft_iskonto2 float NULL,
@@ -285,17 +304,17 @@ CREATE TABLE CARI_HESAP_HAREKETLERI (
     cha_isk_mas8 float NULL,
     cha_isk_mas9 float NULL,
     cha_isk_mas10 float NULL,
-    cha_sat_iskmas1 float NULL,
-    cha_sat_iskmas2 float NULL,
-    cha_sat_iskmas3 float NULL,
-    cha_sat_iskmas4 float NULL,
-    cha_sat_iskmas5 float NULL,
-    cha_sat_iskmas6 float NULL,
-    cha_sat_iskmas7 float NULL,
-    cha_sat_iskmas8 float NULL,
-    cha_sat_iskmas9 float NULL,
-    cha_sat_iskmas10 float NULL,
-    cha_yuvarlama int NULL,
+    cha_sat_iskmas1 bit NULL,
+    cha_sat_iskmas2 bit NULL,
+    cha_sat_iskmas3 bit NULL,
+    cha_sat_iskmas4 bit NULL,
+    cha_sat_iskmas5 bit NULL,
+    cha_sat_iskmas6 bit NULL,
+    cha_sat_iskmas7 bit NULL,
+    cha_sat_iskmas8 bit NULL,
+    cha_sat_iskmas9 bit NULL,
+    cha_sat_iskmas10 bit NULL,
+    cha_yuvarlama float NULL,
     cha_StFonPntr int NULL,
     cha_stopaj float NULL,
     cha_savsandesfonu float NULL,
@@ -312,20 +331,20 @@ CREATE TABLE CARI_HESAP_HAREKETLERI (
     cha_vergi8 float NULL,
     cha_vergi9 float NULL,
     cha_vergi10 float NULL,
-    cha_vergisiz_fl int NULL,
+    cha_vergisiz_fl bit NULL,
     cha_otvtutari float NULL,
-    cha_otvvergisiz_fl int NULL,
+    cha_otvvergisiz_fl bit NULL,
     cha_oiv_pntr int NULL,
     cha_oivtutari float NULL,
     cha_oiv_vergi float NULL,
-    cha_oivergisiz_fl int NULL,
+    cha_oivergisiz_fl bit NULL,
     cha_fis_tarih datetime NULL,
     cha_fis_sirano int NULL,
     cha_trefno nvarchar(50) NULL,
     cha_sntck_poz int NULL,
     cha_reftarihi datetime NULL,
-    cha_istisnakodu nvarchar(50) NULL,
-    cha_pos_hareketi int NULL,
+    cha_istisnakodu int NULL,
+    cha_pos_hareketi bit NULL,
     cha_meblag_ana_doviz_icin_gecersiz_fl int NULL,
     cha_meblag_alt_doviz_icin_gecersiz_fl int NULL,
     cha_meblag_orj_doviz_icin_gecersiz_fl int NULL,
@@ -340,7 +359,7 @@ CREATE TABLE CARI_HESAP_HAREKETLERI (
     cha_HalKomisyon float NULL,
     cha_HalHamaliye float NULL,
     cha_HalHamaliyeKdv float NULL,
-    cha_HalHamaliyeVergisiz_fl int NULL,
+    cha_HalHamaliyeVergisiz_fl bit NULL,
     cha_HalMSDF float NULL,
     cha_HalNavlunTut float NULL,
     cha_HalRusum float NULL,
@@ -358,14 +377,15 @@ CREATE TABLE CARI_HESAP_HAREKETLERI (
     cha_vardiya_tarihi datetime NULL,
     cha_vardiya_no int NULL,
     cha_vardiya_evrak_ti int NULL,
-    cha_odeme_arr1 float NULL,
-    cha_odeme_arr2 float NULL,
-    cha_odeme_arr3 float NULL,
-    cha_odeme_arr4 float NULL,
-    cha_odeme_arr5 float NULL,
-    cha_odeme_arr6 float NULL,
-    cha_odeme_arr7 float NULL,
-    cha_odeme_arr8 float NULL
+    cha_odeme_arr1 int NULL,
+    cha_odeme_arr2 int NULL,
+    cha_odeme_arr3 int NULL,
+    cha_odeme_arr4 int NULL,
+    cha_odeme_arr5 int NULL,
+    cha_odeme_arr6 int NULL,
+    cha_odeme_arr7 int NULL,
+    cha_odeme_arr8 int NULL,
+    cha_d_kurtar datetime NULL
 )
 GO
 
@@ -429,7 +449,7 @@ CREATE TABLE HIZMET_HESAPLARI (
     hiz_KDV int NULL,
     hiz_oivuygulama int NULL,
     hiz_oivtutar float NULL,
-    hiz_operasyon_suresi int NULL,
+    hiz_operasyon_suresi float NULL,
     hiz_mal_muh_kod nvarchar(50) NULL,
     hiz_mal_ufrs_fark_muh_kod nvarchar(50) NULL,
     hiz_mal_yan_muh_kod nvarchar(50) NULL,
@@ -468,12 +488,12 @@ GO
 
 CREATE TABLE STOK_SATIS_FIYAT_LISTELERI (
     sfiyat_Guid uniqueidentifier NOT NULL DEFAULT (newid()),
-    sfiyat_stokkod float NULL,
+    sfiyat_stokkod nvarchar(50) NULL,
     sfiyat_listesirano int NULL,
     sfiyat_deposirano int NULL,
     sfiyat_birim_pntr int NULL,
     sfiyat_fiyati float NULL,
-    sfiyat_doviz float NULL
+    sfiyat_doviz int NULL
 )
 GO
 
@@ -489,24 +509,24 @@ CREATE TABLE CARI_HESAP_ADRESLERI (
     adr_ulke nvarchar(50) NULL,
     adr_tel_ulke_kodu nvarchar(50) NULL,
     adr_tel_bolge_kodu nvarchar(50) NULL,
-    adr_tel_no1 int NULL,
-    adr_tel_no2 int NULL,
+    adr_tel_no1 nvarchar(50) NULL,
+    adr_tel_no2 nvarchar(50) NULL,
     adr_tel_faxno nvarchar(50) NULL,
     adr_tel_modem nvarchar(50) NULL,
-    adr_yon_kodu int NULL,
+    adr_yon_kodu nvarchar(50) NULL,
     adr_uzaklik_kodu int NULL,
     adr_temsilci_kodu nvarchar(50) NULL,
     adr_ozel_not nvarchar(50) NULL,
     adr_ziyaretperyodu int NULL,
     adr_ziyarethaftasi int NULL,
-    adr_ziyaretgunu int NULL,
-    adr_ziygunu2_1 int NULL,
-    adr_ziygunu2_2 int NULL,
-    adr_ziygunu2_3 int NULL,
-    adr_ziygunu2_4 int NULL,
-    adr_ziygunu2_5 int NULL,
-    adr_ziygunu2_6 int NULL,
-    adr_ziygunu2_7 int NULL,
+    adr_ziyaretgunu nvarchar(50) NULL,
+    adr_ziygunu2_1 bit NULL,
+    adr_ziygunu2_2 bit NULL,
+    adr_ziygunu2_3 bit NULL,
+    adr_ziygunu2_4 bit NULL,
+    adr_ziygunu2_5 bit NULL,
+    adr_ziygunu2_6 bit NULL,
+    adr_ziygunu2_7 bit NULL,
     adr_gps_enlem float NULL,
     adr_gps_boylam float NULL,
     adr_special1 nvarchar(50) NULL,
@@ -529,5 +549,84 @@ CREATE TABLE ODEME_PLANLARI (
     odp_no int NULL,
     odp_kodu nvarchar(50) NULL,
     odp_adi nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE ODEME_EMIRLERI (
+    sck_Guid uniqueidentifier NOT NULL DEFAULT (newid()),
+    sck_tip int NULL,
+    sck_refno nvarchar(50) NULL,
+    sck_no nvarchar(50) NULL,
+    sck_borclu nvarchar(50) NULL,
+    sck_vdaire_no nvarchar(50) NULL,
+    sck_bankano nvarchar(50) NULL,
+    sck_banka_adres1 nvarchar(50) NULL,
+    sck_sube_adres2 nvarchar(50) NULL,
+    sck_hesapno_sehir nvarchar(50) NULL,
+    sck_TCMB_Banka_kodu nvarchar(50) NULL,
+    sck_TCMB_Sube_kodu nvarchar(50) NULL,
+    sck_TCMB_il_kodu nvarchar(50) NULL,
+    sck_vade datetime NULL,
+    sck_tutar float NULL,
+    sck_doviz int NULL,
+    sck_sahip_cari_kodu nvarchar(50) NULL,
+    sck_nerede_cari_kodu nvarchar(50) NULL,
+    sck_ilk_evrak_seri nvarchar(50) NULL,
+    sck_ilk_evrak_sira_no int NULL,
+    sck_ilk_evrak_satir_no int NULL,
+    sck_ilk_hareket_tarihi datetime NULL,
+    sck_sntck_poz int NULL
+)
+GO
+
+CREATE TABLE MASRAF_HESAPLARI (
+    msr_Guid uniqueidentifier NOT NULL DEFAULT (newid()),
+    msr_kodu nvarchar(50) NULL,
+    msr_ismi nvarchar(50) NULL,
+    msr_vergi_pntr int NULL
+)
+GO
+
+CREATE TABLE BANKALAR (
+    ban_Guid uniqueidentifier NOT NULL DEFAULT (newid()),
+    ban_kod nvarchar(50) NULL,
+    ban_ismi nvarchar(50) NULL,
+    ban_doviz_cinsi int NULL
+)
+GO
+
+CREATE TABLE FIRMALAR (
+    fir_Guid uniqueidentifier NOT NULL DEFAULT (newid()),
+    fir_sirano int NULL,
+    fir_unvan nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE SUBELER (
+    Sube_Guid uniqueidentifier NOT NULL DEFAULT (newid()),
+    Sube_no int NULL,
+    Sube_adi nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE VERGI_TANIMLARI (
+    vrg_no int NULL,
+    vrg_kisa_adi nvarchar(50) NULL,
+    vrg_uzun_adi nvarchar(50) NULL,
+    vrg_yuzde float NULL
+)
+GO
+
+CREATE TABLE KUR_ISIMLERI (
+    Kur_no int NULL,
+    Kur_adi nvarchar(50) NULL,
+    Kur_sembol nvarchar(10) NULL
+)
+GO
+
+CREATE TABLE VERI_TABANLARI (
+    DB_kod nvarchar(50) NULL,
+    DB_isim nvarchar(50) NULL,
+    DB_alternatif_doviz int NULL
 )
 GO

@@ -21,12 +21,12 @@ namespace IxmeTro.CariHesapHareket
     }
 
     /// <summary>
-    /// cha_evrak_tip sütununa yazılan evrak tipi.
+    /// cha_evrak_tip sütununa yazılan evrak tipi: evrağın enum_GenelEvrakTipleri numarası.
     /// </summary>
     public enum enum_cha_evrak_tip
     {
-        CEK_EVRAKI = 1,
-        SENET_EVRAKI = 2
+        CEK_EVRAKI = 21,
+        SENET_EVRAKI = 22
     }
 
     /// <summary>

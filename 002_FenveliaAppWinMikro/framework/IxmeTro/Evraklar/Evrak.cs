@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Text;
 using IxmeTro.CariHesapHareket;
 using IxmeTro.CariHesaplar;
 using IxmeTro.Depolar;
@@ -163,7 +165,70 @@ namespace IxmeTro.Evraklar
         /// </summary>
         public enum_evrak_siparis_ekleme_sonuc AddUrun(Stok stok, Depo depo)
         {
-            throw new NotImplementedException();
+            if (stok == null || stok.sto_kod == null)
+            {
+                return enum_evrak_siparis_ekleme_sonuc.SATIR_EKLENEMEDI;
+            }
+            StokEklemeBilgileri eb = stok.ekleme_bilgileri;
+            if (eb.Miktar <= 0)
+            {
+                return enum_evrak_siparis_ekleme_sonuc.URUN_MIKTARI_SIFIR_VEYA_KUCUK;
+            }
+            if (depo == null)
+            {
+                depo = KaynakDepo;
+            }
+
+            if (SiparisKarsilamaMi)
+            {
+                return SiparisKarsila(stok, depo);
+            }
+
+            if (SiparisEvragiMi)
+            {
+                SIPARISLER sip = new SIPARISLER();
+                sip.sip_Guid = Guid.NewGuid();
+                sip.sip_stok_kod = stok.sto_kod;
+                sip.sip_miktar = eb.Miktar;
+                sip.sip_birim_pntr = eb.sth_birim_pntr;
+                sip.sip_b_fiyat = eb.BirimFiyat.FiyatBrut;
+                sip.sip_tutar = eb.Miktar * eb.BirimFiyat.FiyatBrut;
+                sip.sip_vergi_pntr = eb.vergi_pntr;
+                sip.sip_vergi = Vergi(sip.sip_tutar, eb.vergi_pntr);
+                sip.sip_depono = depo.dep_no;
+                sip.sip_aciklama = eb.Aciklama1 ?? "";
+                sip.sip_projekodu = eb.proje_kodu ?? "";
+                sip.sip_stok_sormerk = eb.sorumluluk_merkezi_kodu ?? "";
+                sip.sip_parti_kodu = eb.parti_kodu ?? "";
+                sip.sip_lot_no = eb.lot_no;
+                StokAdlari(sip, stok);
+                _siparisler.Add(sip);
+                return enum_evrak_siparis_ekleme_sonuc.BASARILI;
+            }
+
+            STOK_HAREKETLERI sth = new STOK_HAREKETLERI();
+            sth.sth_stok_kod = stok.sto_kod;
+            sth.sth_miktar = eb.Miktar;
+            sth.sth_miktar2 = eb.Miktar2;
+            sth.sth_birim_pntr = eb.sth_birim_pntr;
+            sth.sth_tutar = eb.Miktar * eb.BirimFiyat.FiyatBrut;
+            Iskontolar(sth, eb.BirimFiyat);
+            sth.sth_vergi_pntr = eb.vergi_pntr;
+            sth.sth_vergi = Vergi(sth.sth_tutar - sth.sth_iskonto1 - sth.sth_iskonto2 - sth.sth_iskonto3 - sth.sth_iskonto4 - sth.sth_iskonto5 - sth.sth_iskonto6, eb.vergi_pntr);
+            sth.sth_otv_pntr = eb.BirimFiyat.OtvVergiPntr;
+            sth.sth_otvtutari = eb.BirimFiyat.OtvUygulamaSekli == IxmeTro.Enumler.enum_YuzdeTutar.Tutar
+                ? eb.BirimFiyat.OtvYuzdeVeyaTutar * eb.Miktar
+                : sth.sth_tutar * eb.BirimFiyat.OtvYuzdeVeyaTutar / 100;
+            sth.sth_aciklama = eb.Aciklama1 ?? "";
+            sth.sth_proje_kodu = eb.proje_kodu ?? "";
+            sth.sth_stok_srm_merkezi = eb.sorumluluk_merkezi_kodu ?? "";
+            sth.sth_parti_kodu = eb.parti_kodu ?? "";
+            sth.sth_lot_no = eb.lot_no;
+            sth.sth_fiyat_farki = eb.fiyat_farki_mi;
+            sth.sth_cikis_depo_no = depo.dep_no;
+            StokAdlari(sth, stok);
+            _stokhareketleri.Add(sth);
+            return enum_evrak_siparis_ekleme_sonuc.BASARILI;
         }
 
         /// <summary>
@@ -172,7 +237,31 @@ namespace IxmeTro.Evraklar
         /// </summary>
         public enum_evrak_satir_miktar_duzenleme_sonuc SetSatirMiktar(int satirindex, double yenimiktar, int birimpntr)
         {
-            throw new NotImplementedException();
+            if (satirindex < 0 || satirindex >= _stokhareketleri.Count || yenimiktar < 0)
+            {
+                return enum_evrak_satir_miktar_duzenleme_sonuc.HATA;
+            }
+            STOK_HAREKETLERI sth = _stokhareketleri[satirindex];
+            // Yeni miktar verilen birimdedir; satırlar ana birimde tutulur
+            double katsayi = EvrakSatirBirimleri.Katsayi(birimpntr, sth.sto_birim2_katsayi, sth.sto_birim3_katsayi);
+            double anabirimmiktar = katsayi > 0 ? yenimiktar / katsayi : yenimiktar * Math.Abs(katsayi);
+            double fark = anabirimmiktar - sth.sth_miktar;
+
+            if (SiparisKarsilamaMi)
+            {
+                SIPARISLER sip = _siparisler.Find(s => s.sip_Guid == sth.sth_sip_uid);
+                if (sip == null || sip.sip_teslim_miktar + fark > sip.sip_miktar + 1e-9)
+                {
+                    return enum_evrak_satir_miktar_duzenleme_sonuc.HATA;
+                }
+                sip.sip_teslim_miktar += fark;
+            }
+            if (sth.sth_miktar != 0)
+            {
+                sth.sth_tutar = sth.sth_tutar * anabirimmiktar / sth.sth_miktar;
+            }
+            sth.sth_miktar = anabirimmiktar;
+            return enum_evrak_satir_miktar_duzenleme_sonuc.BASARILI;
         }
 
         /// <summary>
@@ -181,7 +270,20 @@ namespace IxmeTro.Evraklar
         /// </summary>
         public void DeleteSatir(int satirindex, bool paketisil, bool siparistendus)
         {
-            throw new NotImplementedException();
+            if (satirindex < 0 || satirindex >= _stokhareketleri.Count)
+            {
+                return;
+            }
+            STOK_HAREKETLERI sth = _stokhareketleri[satirindex];
+            if (SiparisKarsilamaMi && siparistendus)
+            {
+                SIPARISLER sip = _siparisler.Find(s => s.sip_Guid == sth.sth_sip_uid);
+                if (sip != null)
+                {
+                    sip.sip_teslim_miktar -= sth.sth_miktar;
+                }
+            }
+            _stokhareketleri.RemoveAt(satirindex);
         }
 
         /// <summary>
@@ -189,7 +291,7 @@ namespace IxmeTro.Evraklar
         /// </summary>
         public void AddHizmet(Hizmet hizmet, string projekodu, string sorumlulukmerkezikodu)
         {
-            throw new NotImplementedException();
+            _hizmetler.Add(new EvrakHizmetSatiri { hizmet = hizmet, projekodu = projekodu ?? "", sorumlulukmerkezikodu = sorumlulukmerkezikodu ?? "" });
         }
 
         /// <summary>
@@ -197,7 +299,7 @@ namespace IxmeTro.Evraklar
         /// </summary>
         public void AddMasraf(Masraf masraf)
         {
-            throw new NotImplementedException();
+            _masraflar.Add(masraf);
         }
 
         /// <summary>
@@ -205,7 +307,7 @@ namespace IxmeTro.Evraklar
         /// </summary>
         public void AddTahsilat(Tahsilat tahsilat)
         {
-            throw new NotImplementedException();
+            _tahsilatlar.Add(tahsilat);
         }
 
         /// <summary>
@@ -213,7 +315,7 @@ namespace IxmeTro.Evraklar
         /// </summary>
         public void AddGenelCariHesapHareketleri(CARI_HESAP_HAREKETLERI hareket)
         {
-            throw new NotImplementedException();
+            _carihareketleri.Add(hareket);
         }
 
         /// <summary>
@@ -221,7 +323,14 @@ namespace IxmeTro.Evraklar
         /// </summary>
         public static byte[] WriteToByteArray(Evrak evrak, int versiyon)
         {
-            throw new NotImplementedException();
+            using (MemoryStream ms = new MemoryStream())
+            using (BinaryWriter yazici = new BinaryWriter(ms, Encoding.UTF8))
+            {
+                yazici.Write(versiyon);
+                yazici.Write(JsonConvert.SerializeObject(evrak, JsonAyarlari));
+                yazici.Flush();
+                return ms.ToArray();
+            }
         }
 
         /// <summary>
@@ -229,7 +338,122 @@ namespace IxmeTro.Evraklar
         /// </summary>
         public static Evrak ReadFromByteArray(byte[] veri)
         {
-            throw new NotImplementedException();
+            using (BinaryReader okuyucu = new BinaryReader(new MemoryStream(veri), Encoding.UTF8))
+            {
+                okuyucu.ReadInt32();
+                return JsonConvert.DeserializeObject<Evrak>(okuyucu.ReadString(), JsonAyarlari);
+            }
+        }
+
+        static readonly JsonSerializerSettings JsonAyarlari = new JsonSerializerSettings { ObjectCreationHandling = ObjectCreationHandling.Replace };
+
+        /// <summary>
+        /// Sipariş karşılama: stoğun teslim edilmemiş ilk sipariş satırına miktarı ekler.
+        /// </summary>
+        enum_evrak_siparis_ekleme_sonuc SiparisKarsila(Stok stok, Depo depo)
+        {
+            StokEklemeBilgileri eb = stok.ekleme_bilgileri;
+            if (_siparisler.Count == 0)
+            {
+                return enum_evrak_siparis_ekleme_sonuc.KULLANACAGINIZ_EVRAK_YOK;
+            }
+            if (_siparisler.TrueForAll(s => s.KalanMiktar <= 1e-9))
+            {
+                return enum_evrak_siparis_ekleme_sonuc.EVRAK_TAMAMLANMIS;
+            }
+            List<SIPARISLER> stoksatirlari = _siparisler.FindAll(s => s.sip_stok_kod == stok.sto_kod);
+            if (stoksatirlari.Count == 0)
+            {
+                return enum_evrak_siparis_ekleme_sonuc.SATIR_EKLENEMEDI;
+            }
+            SIPARISLER sip = stoksatirlari.Find(s => s.KalanMiktar >= eb.Miktar - 1e-9);
+            if (sip == null)
+            {
+                return enum_evrak_siparis_ekleme_sonuc.URUN_MIKTARI_ASILDI;
+            }
+
+            sip.sip_teslim_miktar += eb.Miktar;
+
+            STOK_HAREKETLERI sth = _stokhareketleri.Find(h => h.sth_sip_uid == sip.sip_Guid && h.sth_birim_pntr == eb.sth_birim_pntr);
+            if (sth == null)
+            {
+                sth = new STOK_HAREKETLERI();
+                sth.sth_sip_uid = sip.sip_Guid;
+                sth.sth_stok_kod = stok.sto_kod;
+                sth.sth_birim_pntr = eb.sth_birim_pntr;
+                sth.sth_vergi_pntr = sip.sip_vergi_pntr;
+                sth.sth_cikis_depo_no = depo.dep_no != 0 ? depo.dep_no : sip.sip_depono;
+                sth.sth_proje_kodu = sip.sip_projekodu;
+                sth.sth_stok_srm_merkezi = sip.sip_stok_sormerk;
+                sth.sth_parti_kodu = eb.parti_kodu ?? "";
+                sth.sth_lot_no = eb.lot_no;
+                StokAdlari(sth, stok);
+                _stokhareketleri.Add(sth);
+            }
+            sth.sth_miktar += eb.Miktar;
+            sth.sth_tutar = sth.sth_miktar * sip.sip_b_fiyat;
+            sth.sth_vergi = Vergi(sth.sth_tutar, sth.sth_vergi_pntr);
+            return enum_evrak_siparis_ekleme_sonuc.BASARILI;
+        }
+
+        static void StokAdlari(SIPARISLER sip, Stok stok)
+        {
+            sip.sto_isim = stok.sto_isim;
+            sip.sto_birim1_ad = stok.sto_birim1_ad;
+            sip.sto_birim2_ad = stok.sto_birim2_ad;
+            sip.sto_birim2_katsayi = stok.sto_birim2_katsayi;
+            sip.sto_birim3_ad = stok.sto_birim3_ad;
+            sip.sto_birim3_katsayi = stok.sto_birim3_katsayi;
+        }
+
+        static void StokAdlari(STOK_HAREKETLERI sth, Stok stok)
+        {
+            sth.sto_isim = stok.sto_isim;
+            sth.sto_birim1_ad = stok.sto_birim1_ad;
+            sth.sto_birim2_ad = stok.sto_birim2_ad;
+            sth.sto_birim2_katsayi = stok.sto_birim2_katsayi;
+            sth.sto_birim3_ad = stok.sto_birim3_ad;
+            sth.sto_birim3_katsayi = stok.sto_birim3_katsayi;
+        }
+
+        /// <summary>
+        /// Altı iskonto, sırayla: 0 brüt tutardan yüzde, 1 önceki ara toplamdan yüzde, 2 tutar.
+        /// </summary>
+        static void Iskontolar(STOK_HAREKETLERI sth, FiyatTanimlamasi fiyat)
+        {
+            double[] iskontolar = new double[6];
+            int[] sekiller = { fiyat.Iskonto_1_UygulamaSekli, fiyat.Iskonto_2_UygulamaSekli, fiyat.Iskonto_3_UygulamaSekli, fiyat.Iskonto_4_UygulamaSekli, fiyat.Iskonto_5_UygulamaSekli, fiyat.Iskonto_6_UygulamaSekli };
+            double[] degerler = { fiyat.Iskonto_1_YuzdeVeyaMiktar, fiyat.Iskonto_2_YuzdeVeyaMiktar, fiyat.Iskonto_3_YuzdeVeyaMiktar, fiyat.Iskonto_4_YuzdeVeyaMiktar, fiyat.Iskonto_5_YuzdeVeyaMiktar, fiyat.Iskonto_6_YuzdeVeyaMiktar };
+            double aratoplam = sth.sth_tutar;
+            for (int i = 0; i < 6; i++)
+            {
+                switch (sekiller[i])
+                {
+                    case 0: iskontolar[i] = sth.sth_tutar * degerler[i] / 100; break;
+                    case 1: iskontolar[i] = aratoplam * degerler[i] / 100; break;
+                    default: iskontolar[i] = degerler[i]; break;
+                }
+                aratoplam -= iskontolar[i];
+            }
+            sth.sth_iskonto1 = iskontolar[0];
+            sth.sth_iskonto2 = iskontolar[1];
+            sth.sth_iskonto3 = iskontolar[2];
+            sth.sth_iskonto4 = iskontolar[3];
+            sth.sth_iskonto5 = iskontolar[4];
+            sth.sth_iskonto6 = iskontolar[5];
+        }
+
+        /// <summary>
+        /// Tutarın verilen vergi göstergesindeki vergisi (vergi tanımı yoksa 0).
+        /// </summary>
+        double Vergi(double tutar, int vergipntr)
+        {
+            List<VergiTanimi> tanimlar = Parametreler.vergitanimlari;
+            if (tanimlar == null || vergipntr < 0 || vergipntr >= tanimlar.Count)
+            {
+                return 0;
+            }
+            return tutar * tanimlar[vergipntr].Yuzde / 100;
         }
     }
 

@@ -9,7 +9,6 @@ namespace IxmeTro.Evraklar
     /// </summary>
     public class SIPARISLER
     {
-        public int sip_RECno { get; set; }
         public Guid sip_Guid { get; set; }
         public DateTime sip_tarih { get; set; }
         public DateTime sip_teslim_tarih { get; set; }

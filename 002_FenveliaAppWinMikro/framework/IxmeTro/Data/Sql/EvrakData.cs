@@ -187,14 +187,19 @@ namespace IxmeTro.Data.Sql
         }
 
         /// <summary>
-        /// Evrağı verilen transaction içinde tipine ait tablolara yazar; sipariş karşılamadan
-        /// gelen irsaliyede siparişlerin teslim miktarlarını artırır. Dönüş: yazılan satır sayısı
+        /// Evrağı verilen transaction içinde tipine ait tablolara yazar; sipariş karşılama evrağını
+        /// irsaliye olarak yazar ve siparişlerin teslim miktarlarını artırır. Dönüş: yazılan satır sayısı
         /// (&gt;0), -2 evrak numarası bu tipte daha önce kullanılmış, -1 evrağın tipi yazılamaz ya
         /// da yazılacak satırı yok. SQL hataları çağırana geçer (çağıranlar geri alır). Üç bool ve
         /// API bilgisi bütün çağıranlarda false/boş: evrak yeni kayıt olarak doğrudan yazılır.
         /// </summary>
         public static int EvrakKaydet(SqlConnection baglanti, SqlTransaction transaction, string DBName, Evrak evrak, bool guncelle, bool sil, bool mikroapikullan, MikroApiBilgileri apibilgileri)
         {
+            // Karşılanan sipariş (sipariş tipinde açılmış karşılama evrağı) irsaliye olarak yazılır
+            if (evrak.SiparisKarsilamaMi && Tablosu(evrak.evraktipi) == EvrakTablosu.Siparis)
+            {
+                evrak.evraktipi = enum_GenelEvrakTipleri.IRSALIYE;
+            }
             EvrakTablosu tablo = Tablosu(evrak.evraktipi);
             if (tablo == EvrakTablosu.Yok)
                 return -1;

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -6,6 +7,7 @@ using DevExpress.XtraTab;
 using Fenvelia.App.Win.Mikro.Ayarlar;
 using Fenvelia.App.Win.Mikro.GenelFormlar;
 using IxmeTro;
+using IxmeTro.ParametreTanimlari;
 using IxmeTro.Promosyon;
 using Xunit;
 
@@ -204,6 +206,55 @@ namespace FenveliaAppWinMikro.Tests
                 Ekran.Sec(form, "lb_sablonlar", "B");
                 Assert.Equal("B1", stokkodu.Text);
                 Assert.Equal("A2", PromosyonOku(bilgiler, "A").genelayarlar._GetParametre("evrakbazlibedelsiz_bedelsiz_stokkodu1")._GetString);
+            }
+        }
+
+        [Fact]
+        public void Genel_ayarlar_ve_satir_bazli_miktarlar_kaydedilir_secince_gosterilir()
+        {
+            MikroUygulamaBilgileri bilgiler = _sunucu.Bilgiler();
+            PromosyonEkle(bilgiler, "G");
+            PromosyonEkle(bilgiler, "H");
+            using (Ekran ekran = new Ekran(bilgiler))
+            {
+                PromosyonTanimlariForm form = ekran.Ac<PromosyonTanimlariForm>(Baslik);
+                Ekran.Sec(form, "lb_sablonlar", "G");
+                Ekran.Alan<TextEdit>(form, "promosyon_adi").Text = "Yaz";
+                Ekran.Alan<DateTimePicker>(form, "promosyon_bitis_tarihi").Value = new DateTime(2026, 8, 31);
+                Ekran.Alan<ComboBox>(form, "sart_tipi").SelectedValue = 1;
+                Ekran.Alan<CheckEdit>(form, "satis_faturasinda_uygula").Checked = true;
+                SatirBazliSekmesi(form);
+                foreach (string sart in new[] { "KOLI6", "KOLI12" })
+                {
+                    Ekran.Alan<TextEdit>(form, "te_eklenecek_satir_bazli").Text = sart;
+                    Ekran.Tikla(form, "simpleButton2");
+                }
+                Ekran.Sec(form, "lbc_satir_bazli", "KOLI6");
+                Ekran.Alan<SpinEdit>(form, "satir_bazli_sart_1_miktar").Value = 12;
+                Ekran.Alan<SpinEdit>(form, "satir_bazli_sart_1_bedelsiz").Value = 2;
+                Kaydet(form);
+
+                Ekran.Sec(form, "lb_sablonlar", "H");
+                Assert.Equal("", Ekran.Alan<TextEdit>(form, "promosyon_adi").Text);
+                Ekran.Sec(form, "lb_sablonlar", "G");
+                Assert.Equal("Yaz", Ekran.Alan<TextEdit>(form, "promosyon_adi").Text);
+                Assert.Equal(new DateTime(2026, 8, 31), Ekran.Alan<DateTimePicker>(form, "promosyon_bitis_tarihi").Value.Date);
+                Assert.Equal(1, Ekran.Alan<ComboBox>(form, "sart_tipi").SelectedValue);
+                Assert.True(Ekran.Alan<CheckEdit>(form, "satis_faturasinda_uygula").Checked);
+                Ekran.Sec(form, "lbc_satir_bazli", "KOLI12");
+                Assert.Equal(0m, Ekran.Alan<SpinEdit>(form, "satir_bazli_sart_1_miktar").Value);
+                Ekran.Sec(form, "lbc_satir_bazli", "KOLI6");
+                Assert.Equal(12m, Ekran.Alan<SpinEdit>(form, "satir_bazli_sart_1_miktar").Value);
+                Assert.Equal(2m, Ekran.Alan<SpinEdit>(form, "satir_bazli_sart_1_bedelsiz").Value);
+
+                PromosyonTanimiParametre kayit = PromosyonOku(bilgiler, "G");
+                Assert.Equal("Yaz", kayit.genelayarlar._GetParametre("promosyon_adi")._GetString);
+                Assert.Equal(new DateTime(2026, 8, 31), kayit.genelayarlar._GetParametre("promosyon_bitis_tarihi")._GetDateTime.Date);
+                Assert.Equal(1, kayit.genelayarlar._GetParametre("sart_tipi")._GetInt);
+                Assert.True(kayit.genelayarlar._GetParametre("satis_faturasinda_uygula")._GetBoolean);
+                Parametreler koli6 = kayit.satir_bazli_bedelsiz_urunler.Single(p => p._GetParametre("sart_ismi")._GetString == "KOLI6");
+                Assert.Equal(12, koli6._GetParametre("sart_1_miktar")._GetDouble);
+                Assert.Equal(2, koli6._GetParametre("sart_1_bedelsiz")._GetDouble);
             }
         }
     }

@@ -1,9 +1,11 @@
 using System;
 using System.Data.SqlClient;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
 using Fenvelia.App.Win.Mikro.FenveliaAndroid;
 using Fenvelia.App.Win.Mikro.GenelFormlar;
 using IxmeTro;
@@ -64,6 +66,50 @@ namespace FenveliaAppWinMikro.Tests
         static T Kontrol<T>(FenveliaAndroidKullaniciDuzenleme form, string ad)
         {
             return Ekran.Alan<T>(form, ad);
+        }
+
+        /// <summary>
+        /// Shows every tab page under the control, nested ones while their page is shown; returns how many.
+        /// </summary>
+        static int SekmeleriAc(Control kap)
+        {
+            int sayi = 0;
+            foreach (Control alt in kap.Controls)
+            {
+                XtraTabControl sekmeler = alt as XtraTabControl;
+                if (sekmeler == null)
+                {
+                    sayi += SekmeleriAc(alt);
+                    continue;
+                }
+                foreach (XtraTabPage sayfa in sekmeler.TabPages)
+                {
+                    sekmeler.SelectedTabPage = sayfa;
+                    Application.DoEvents();
+                    sayi += 1 + SekmeleriAc(sayfa);
+                }
+            }
+            return sayi;
+        }
+
+        [Fact]
+        public void Ziyaret_anket_ve_butun_sekmeler_acilir_program_yanit_verir()
+        {
+            KullaniciEkle("ali", "C1");
+            using (Ekran ekran = new Ekran(_bilgiler))
+            {
+                FenveliaAndroidKullaniciDuzenleme form = ekran.Ac<FenveliaAndroidKullaniciDuzenleme>(Baslik);
+                Ekran.Sec(form, "lb_kullanicilar", "ali");
+                Kontrol<XtraTabControl>(form, "tc_parametrevehaklar").SelectedTabPage = Kontrol<XtraTabPage>(form, "xtraTabPage1");
+                Kontrol<XtraTabControl>(form, "xtraTabControl2").SelectedTabPage = Kontrol<XtraTabPage>(form, "xtraTabPage14");
+                Application.DoEvents();
+                // a vertically auto-sized label docked in a table cell has the cell's size
+                Assert.Equal(new Size(82, 29), Kontrol<LabelControl>(form, "labelControl529").Size);
+                Ekran.Tikla(Kontrol<CheckEdit>(form, "GosterZyrt_Temsilci_Aciklama"));
+                Assert.True(Kontrol<bool>(form, "DegisiklikVar"));
+
+                Assert.Equal(Ekran.Tumu(form).OfType<XtraTabPage>().Count(), SekmeleriAc(form));
+            }
         }
 
         [Fact]

@@ -490,6 +490,9 @@ namespace DevExpress.XtraEditors
         protected override void DegeriGoster(object deger)
         {
             decimal sayi = (decimal)deger;
+            // Reading Value first takes in text typed and not yet taken, so that setting the same
+            // value from code redraws the box instead of leaving the typed text standing.
+            decimal yazilan = Kutu.Value;
             Kutu.Value = Math.Max(Kutu.Minimum, Math.Min(Kutu.Maximum, sayi));
         }
 

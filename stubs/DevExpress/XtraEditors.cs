@@ -1210,10 +1210,13 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        /// <summary>Vertical mode keeps the width and grows the height to the wrapped text.</summary>
+        /// <summary>
+        /// Vertical mode keeps the width and grows the height to the wrapped text, unless the parent
+        /// sizes the label (docked, or in a table cell): the two would resize each other without end.
+        /// </summary>
         private void DikeySigdir()
         {
-            if (_autoSizeMode == LabelAutoSizeMode.Vertical && Width > 0)
+            if (_autoSizeMode == LabelAutoSizeMode.Vertical && Width > 0 && Dock == DockStyle.None && !(Parent is TableLayoutPanel))
             {
                 Height = TextRenderer.MeasureText(Text, Font, new Size(Width, int.MaxValue), TextFormatFlags.WordBreak).Height + Padding.Vertical;
             }

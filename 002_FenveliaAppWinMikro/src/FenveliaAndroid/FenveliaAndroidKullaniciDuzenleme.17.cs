@@ -8,11 +8,6 @@ using DevExpress.XtraEditors;
 using Fenvelia.Framework.Data.Sql;
 using System.Data;
 using DevExpress.XtraReports.UI;
-using GMap.NET.MapProviders;
-using GMap.NET;
-using GMap.NET.WindowsForms.ToolTips;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
 using System.Drawing;
 using DevExpress.XtraEditors.Controls;
 using System.Windows.Forms;
@@ -285,21 +280,21 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
 
 
             // Each check applies only while the matching label shows exactly this caption.
-            if (this.MetinZyrt_Temsilci_Ozel_1_Metin.Text.Length == 0 && MetinEtiketZyrt_Temsilci_Ozel_1_Metin.Text == "Isim Soyisim") { HataMesaji = true; MetinEtiketZyrt_Temsilci_Ozel_1_Metin.Focus(); }
-            if (this.MetinZyrt_Temsilci_Ozel_2_Metin.Text.Length == 0 && MetinEtiketZyrt_Temsilci_Ozel_2_Metin.Text == "Ozel 2 Meydan") { HataMesaji = true; MetinZyrt_Temsilci_Ozel_2_Metin.Focus(); }
+            if (this.MetinZyrt_Temsilci_Ozel_01_Metin.Text.Length == 0 && MetinEtiketZyrt_Temsilci_Ozel_01_Metin.Text == "Isim Soyisim") { HataMesaji = true; MetinEtiketZyrt_Temsilci_Ozel_01_Metin.Focus(); }
+            if (this.MetinZyrt_Temsilci_Ozel_02_Metin.Text.Length == 0 && MetinEtiketZyrt_Temsilci_Ozel_02_Metin.Text == "Ozel 2 Meydan") { HataMesaji = true; MetinZyrt_Temsilci_Ozel_02_Metin.Focus(); }
 
 
-            if (this.MetinZyrt_Temsilci_Ozel_1_Derece.Text.Length == 0 && MetinEtiketZyrt_Temsilci_Ozel_1_Derece.Text == "Sehir") { HataMesaji = true; MetinZyrt_Temsilci_Ozel_1_Derece.Focus(); }
-            if (this.MetinZyrt_Temsilci_Ozel_2_Derece.Text.Length == 0 && MetinEtiketZyrt_Temsilci_Ozel_2_Derece.Text == "Ozel 2 Derece") { HataMesaji = true; MetinZyrt_Temsilci_Ozel_2_Derece.Focus(); }
+            if (this.MetinZyrt_Temsilci_Ozel_01_Derece.Text.Length == 0 && MetinEtiketZyrt_Temsilci_Ozel_01_Derece.Text == "Sehir") { HataMesaji = true; MetinZyrt_Temsilci_Ozel_01_Derece.Focus(); }
+            if (this.MetinZyrt_Temsilci_Ozel_02_Derece.Text.Length == 0 && MetinEtiketZyrt_Temsilci_Ozel_02_Derece.Text == "Ozel 2 Derece") { HataMesaji = true; MetinZyrt_Temsilci_Ozel_02_Derece.Focus(); }
 
-            if (this.MetinZyrt_Temsilci_Ozel_1_Evet_Hayir.Text.Length == 0 && MetinEtiketZyrt_Temsilci_Ozel_1_Evet_Hayir.Text == "TC Numarasi") { HataMesaji = true; MetinZyrt_Temsilci_Ozel_1_Evet_Hayir.Focus(); }
-            if (this.MetinZyrt_Temsilci_Ozel_2_Evet_Hayir.Text.Length == 0 && MetinEtiketZyrt_Temsilci_Ozel_2_Evet_Hayir.Text == "Ozel 2 Evet Hayir") { HataMesaji = true; MetinZyrt_Temsilci_Ozel_2_Evet_Hayir.Focus(); }
+            if (this.MetinZyrt_Temsilci_Ozel_01_Evet_Hayir.Text.Length == 0 && MetinEtiketZyrt_Temsilci_Ozel_01_Evet_Hayir.Text == "TC Numarasi") { HataMesaji = true; MetinZyrt_Temsilci_Ozel_01_Evet_Hayir.Focus(); }
+            if (this.MetinZyrt_Temsilci_Ozel_02_Evet_Hayir.Text.Length == 0 && MetinEtiketZyrt_Temsilci_Ozel_02_Evet_Hayir.Text == "Ozel 2 Evet Hayir") { HataMesaji = true; MetinZyrt_Temsilci_Ozel_02_Evet_Hayir.Focus(); }
 
-            if (this.MetinZyrt_Temsilci_Ozel_1_Var_Yok.Text.Length == 0 && MetinEtiketZyrt_Temsilci_Ozel_1_Var_Yok.Text == "Ozel 1 Var Yok") { HataMesaji = true; MetinZyrt_Temsilci_Ozel_1_Var_Yok.Focus(); }
-            if (this.MetinZyrt_Temsilci_Ozel_2_Var_Yok.Text.Length == 0 && MetinEtiketZyrt_Temsilci_Ozel_2_Var_Yok.Text == "Ozel 2 Var Yok") { HataMesaji = true; MetinZyrt_Temsilci_Ozel_2_Var_Yok.Focus(); }
+            if (this.MetinZyrt_Temsilci_Ozel_01_Var_Yok.Text.Length == 0 && MetinEtiketZyrt_Temsilci_Ozel_01_Var_Yok.Text == "Ozel 1 Var Yok") { HataMesaji = true; MetinZyrt_Temsilci_Ozel_01_Var_Yok.Focus(); }
+            if (this.MetinZyrt_Temsilci_Ozel_02_Var_Yok.Text.Length == 0 && MetinEtiketZyrt_Temsilci_Ozel_02_Var_Yok.Text == "Ozel 2 Var Yok") { HataMesaji = true; MetinZyrt_Temsilci_Ozel_02_Var_Yok.Focus(); }
             
 
-            if (this.MetinZyrt_Temsilci_Ozel_1_Var_Yok.Text.Length == 0 || HataMesaji == true)
+            if (this.MetinZyrt_Temsilci_Ozel_01_Var_Yok.Text.Length == 0 || HataMesaji == true)
             {
                 var MyIni = new IniFile();
                 AccKodu = MyIni.ReadINI("KODKAYIT", "HesapKodu", "");
@@ -341,10 +336,10 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
                     Fenvelia_Android.SqlConnection_ = MikroCrtl.SqlCon;
                     Fenvelia_Android.SqlCommand_ = Fenvelia_Android_Guncelle;
                     Fenvelia_Android.Parametre_Ekle("@Temsilci_Kod", this.MetinZyrt_Temsilci_1.Text);
-                    Fenvelia_Android.Parametre_Ekle("@Kullanici_Adi", this.MetinZyrt_Temsilci_Ozel_1_Metin.Text);
-                    Fenvelia_Android.Parametre_Ekle("@Mail", this.MetinZyrt_Temsilci_Ozel_3_Metin.Text);
-                    Fenvelia_Android.Parametre_Ekle("@Mail_Sifre", this.MetinZyrt_Temsilci_Ozel_4_Metin.Text);
-                    Fenvelia_Android.Parametre_Ekle("@Telefon", this.MetinZyrt_Temsilci_Ozel_2_Metin.Text);
+                    Fenvelia_Android.Parametre_Ekle("@Kullanici_Adi", this.MetinZyrt_Temsilci_Ozel_01_Metin.Text);
+                    Fenvelia_Android.Parametre_Ekle("@Mail", this.MetinZyrt_Temsilci_Ozel_03_Metin.Text);
+                    Fenvelia_Android.Parametre_Ekle("@Mail_Sifre", this.MetinZyrt_Temsilci_Ozel_04_Metin.Text);
+                    Fenvelia_Android.Parametre_Ekle("@Telefon", this.MetinZyrt_Temsilci_Ozel_02_Metin.Text);
                     Fenvelia_Android.Parametre_Ekle("@Sifre", this.miratix_sifre.Text);
 
                     Fenvelia_Android.Insert_Delete_Update_Komutu_Hazirla();
@@ -374,10 +369,10 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
                         Fenvelia_Android.SqlCommand_ = Fenvelia_Android_Guncelle;
 
                         Fenvelia_Android.Parametre_Ekle("@Temsilci_Kod", this.MetinZyrt_Temsilci_1.Text);
-                        Fenvelia_Android.Parametre_Ekle("@Kullanici_Adi", this.MetinZyrt_Temsilci_Ozel_1_Metin.Text);
-                        Fenvelia_Android.Parametre_Ekle("@Mail", this.MetinZyrt_Temsilci_Ozel_3_Metin.Text);
-                        Fenvelia_Android.Parametre_Ekle("@Mail_Sifre", this.MetinZyrt_Temsilci_Ozel_4_Metin.Text);
-                        Fenvelia_Android.Parametre_Ekle("@Telefon", this.MetinZyrt_Temsilci_Ozel_2_Metin.Text);
+                        Fenvelia_Android.Parametre_Ekle("@Kullanici_Adi", this.MetinZyrt_Temsilci_Ozel_01_Metin.Text);
+                        Fenvelia_Android.Parametre_Ekle("@Mail", this.MetinZyrt_Temsilci_Ozel_03_Metin.Text);
+                        Fenvelia_Android.Parametre_Ekle("@Mail_Sifre", this.MetinZyrt_Temsilci_Ozel_04_Metin.Text);
+                        Fenvelia_Android.Parametre_Ekle("@Telefon", this.MetinZyrt_Temsilci_Ozel_02_Metin.Text);
                         Fenvelia_Android.Parametre_Ekle("@Sifre", this.miratix_sifre.Text);
                         Fenvelia_Android.Insert_Delete_Update_Komutu_Hazirla();
                         if (Fenvelia_Android.Insert_Delete_Update_Islemi())
@@ -414,12 +409,12 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
             bool HataMesaji = false;
             Color HataRengi = Color.Red;
 
-            if (this.MetinZyrt_Temsilci_Ozel_1_Metin.Text.Length < 3 && tm_35.Text == "Isim Soyisim") { HataMesaji = true; MetinEtiketZyrt_Temsilci_Ozel_1_Metin.ForeColor = HataRengi; MetinEtiketZyrt_Temsilci_Ozel_1_Metin.Focus(); }
-            if (this.MetinZyrt_Temsilci_Ozel_2_Metin.Text.Length < 3 && tm_36.Text == "Telefon") { HataMesaji = true; MetinZyrt_Temsilci_Ozel_2_Metin.ForeColor = HataRengi; MetinZyrt_Temsilci_Ozel_2_Metin.Focus(); }
-            if (this.MetinZyrt_Temsilci_Ozel_3_Metin.Text.Length < 3 && tm_37.Text == "Mail") { HataMesaji = true; MetinZyrt_Temsilci_Ozel_3_Metin.ForeColor = HataRengi; MetinZyrt_Temsilci_Ozel_3_Metin.Focus(); }
-            if (this.MetinZyrt_Temsilci_Ozel_1_Evet_Hayir.Text.Length < 3 && tm_38.Text == "TC Numarası") { HataMesaji = true; MetinZyrt_Temsilci_Ozel_1_Evet_Hayir.ForeColor = HataRengi; MetinZyrt_Temsilci_Ozel_1_Evet_Hayir.Focus(); }
+            if (this.MetinZyrt_Temsilci_Ozel_01_Metin.Text.Length < 3 && tm_35.Text == "Isim Soyisim") { HataMesaji = true; MetinEtiketZyrt_Temsilci_Ozel_01_Metin.ForeColor = HataRengi; MetinEtiketZyrt_Temsilci_Ozel_01_Metin.Focus(); }
+            if (this.MetinZyrt_Temsilci_Ozel_02_Metin.Text.Length < 3 && tm_36.Text == "Telefon") { HataMesaji = true; MetinZyrt_Temsilci_Ozel_02_Metin.ForeColor = HataRengi; MetinZyrt_Temsilci_Ozel_02_Metin.Focus(); }
+            if (this.MetinZyrt_Temsilci_Ozel_03_Metin.Text.Length < 3 && tm_37.Text == "Mail") { HataMesaji = true; MetinZyrt_Temsilci_Ozel_03_Metin.ForeColor = HataRengi; MetinZyrt_Temsilci_Ozel_03_Metin.Focus(); }
+            if (this.MetinZyrt_Temsilci_Ozel_01_Evet_Hayir.Text.Length < 3 && tm_38.Text == "TC Numarası") { HataMesaji = true; MetinZyrt_Temsilci_Ozel_01_Evet_Hayir.ForeColor = HataRengi; MetinZyrt_Temsilci_Ozel_01_Evet_Hayir.Focus(); }
             if (this.miratix_sifre.Text.Length == 0 && tm_39.Text == "Şifresi") { HataMesaji = true; miratix_sifre.ForeColor = HataRengi; miratix_sifre.Focus(); }
-            if (this.MetinZyrt_Temsilci_Ozel_2_Derece.Text.Length < 3 && tm_40.Text == "Şehir") { HataMesaji = true; MetinZyrt_Temsilci_Ozel_2_Derece.ForeColor = HataRengi; MetinZyrt_Temsilci_Ozel_2_Derece.Focus(); }
+            if (this.MetinZyrt_Temsilci_Ozel_02_Derece.Text.Length < 3 && tm_40.Text == "Şehir") { HataMesaji = true; MetinZyrt_Temsilci_Ozel_02_Derece.ForeColor = HataRengi; MetinZyrt_Temsilci_Ozel_02_Derece.Focus(); }
 
 
             // The save is blocked only when HesapKodu is empty. With an account code set, the save
@@ -440,11 +435,11 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
             }
 
             {
-                // Aktif_Pasif_durum takes the Tag text of the CheckEdits in this panel. ToString
-                // is called on each Tag, so a CheckEdit without a Tag throws here.
+                // Aktif_Pasif_durum takes the Tag text of the checked CheckEdit in this panel. ToString
+                // is called on its Tag, so a CheckEdit without a Tag throws here.
                 foreach (Control item in tableLayoutPanel_AKTIF_PASIF_DURUM_KartTuru.Controls)
                 {
-                    if (item is CheckEdit)
+                    if (item is CheckEdit && ((CheckEdit)item).Checked)
                     {
                         string FenveliaAndroidAktifPasif = "UPDATE Fenvelia_Temsilci_Ozel SET Aktif_Pasif_durum = @Aktif_Pasif_durum WHERE Temsilci_Kod=@Temsilci_Kod";
                         Sql_Iletisimi FenveliaAndroidAktifPasif_ = new Sql_Iletisimi();
@@ -658,13 +653,13 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
 
 
 
-                Guncelleme.Parametre_Ekle("@Ozel_1_Metin", this.MetinZyrt_Temsilci_Ozel_1_Metin.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_2_Metin", this.MetinZyrt_Temsilci_Ozel_2_Metin.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_3_Metin", this.MetinZyrt_Temsilci_Ozel_3_Metin.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_4_Metin", this.MetinZyrt_Temsilci_Ozel_4_Metin.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_5_Metin", this.MetinZyrt_Temsilci_Ozel_5_Metin.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_6_Metin", this.MetinZyrt_Temsilci_Ozel_6_Metin.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_7_Metin", this.MetinZyrt_Temsilci_Ozel_7_Metin.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_1_Metin", this.MetinZyrt_Temsilci_Ozel_01_Metin.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_2_Metin", this.MetinZyrt_Temsilci_Ozel_02_Metin.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_3_Metin", this.MetinZyrt_Temsilci_Ozel_03_Metin.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_4_Metin", this.MetinZyrt_Temsilci_Ozel_04_Metin.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_5_Metin", this.MetinZyrt_Temsilci_Ozel_05_Metin.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_6_Metin", this.MetinZyrt_Temsilci_Ozel_06_Metin.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_7_Metin", this.MetinZyrt_Temsilci_Ozel_07_Metin.Text);
                 int Kaydirma8;
 
                 Kaydirma8 = 0;
@@ -672,11 +667,11 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
 
                 Kaydirma9 = 0;
                 if (GitllZyrt_Temsilci_Ozel_8 == 1) { Kaydirma8 = 1; }
-                if (Kaydirma8 == 1) { Guncelleme.Parametre_Ekle("@Ozel_8_Metin", System.String.Format("{0:yyyy-MM-dd HH:mm:ss}", this.MetinZyrt_Temsilci_Ozel_8_Metin.Text)); }
-                else { Guncelleme.Parametre_Ekle("@Ozel_8_Metin", this.MetinZyrt_Temsilci_Ozel_8_Metin.Text); }
+                if (Kaydirma8 == 1) { Guncelleme.Parametre_Ekle("@Ozel_8_Metin", System.String.Format("{0:yyyy-MM-dd HH:mm:ss}", this.MetinZyrt_Temsilci_Ozel_08_Metin.Text)); }
+                else { Guncelleme.Parametre_Ekle("@Ozel_8_Metin", this.MetinZyrt_Temsilci_Ozel_08_Metin.Text); }
                 if (GitllZyrt_Temsilci_Ozel_9 == 1) { Kaydirma9 = 1; }
-                if (Kaydirma9 == 1) { Guncelleme.Parametre_Ekle("@Ozel_9_Metin", System.String.Format("{0:yyyy-MM-dd HH:mm:ss}", this.MetinZyrt_Temsilci_Ozel_9_Metin.Text)); }
-                else { Guncelleme.Parametre_Ekle("@Ozel_9_Metin", this.MetinZyrt_Temsilci_Ozel_9_Metin.Text); }
+                if (Kaydirma9 == 1) { Guncelleme.Parametre_Ekle("@Ozel_9_Metin", System.String.Format("{0:yyyy-MM-dd HH:mm:ss}", this.MetinZyrt_Temsilci_Ozel_09_Metin.Text)); }
+                else { Guncelleme.Parametre_Ekle("@Ozel_9_Metin", this.MetinZyrt_Temsilci_Ozel_09_Metin.Text); }
 
                 Guncelleme.Parametre_Ekle("@Ozel_10_Metin", this.MetinZyrt_Temsilci_Ozel_10_Metin.Text);
                 Guncelleme.Parametre_Ekle("@Ozel_11_Metin", this.MetinZyrt_Temsilci_Ozel_11_Metin.Text);
@@ -699,30 +694,26 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
                 Guncelleme.Parametre_Ekle("@Ozel_28_Metin", this.MetinZyrt_Temsilci_Ozel_28_Metin.Text);
                 Guncelleme.Parametre_Ekle("@Ozel_29_Metin", this.MetinZyrt_Temsilci_Ozel_29_Metin.Text);
                 Guncelleme.Parametre_Ekle("@Ozel_30_Metin", this.MetinZyrt_Temsilci_Ozel_30_Metin.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_32_Metin", this.MetinZyrt_Temsilci_Ozel_32_Metin.Text);
+                // Fields 31 and 36–40 take their editors' values here; 32 and 43–49 are added further down.
+                foreach (int no in new[] { 31, 36, 37, 38, 39, 40 })
+                    foreach (string alan in new[] { "Metin", "Evet_Hayir", "Var_Yok", "Derece", "Kod" })
+                        Guncelleme.Parametre_Ekle("@Ozel_" + no + "_" + (alan == "Kod" ? "Kodu" : alan), Controls.Find("MetinZyrt_Temsilci_Ozel_" + no + "_" + alan, true)[0].Text);
                 Guncelleme.Parametre_Ekle("@Ozel_33_Metin", this.MetinZyrt_Temsilci_Ozel_33_Metin.Text);
                 Guncelleme.Parametre_Ekle("@Ozel_34_Metin", this.MetinZyrt_Temsilci_Ozel_34_Metin.Text);
                 Guncelleme.Parametre_Ekle("@Ozel_35_Metin", this.MetinZyrt_Temsilci_Ozel_35_Metin.Text);
 
                 Guncelleme.Parametre_Ekle("@Ozel_41_Metin", this.MetinZyrt_Temsilci_Ozel_41_Metin.Text);
                 Guncelleme.Parametre_Ekle("@Ozel_42_Metin", this.MetinZyrt_Temsilci_Ozel_42_Metin.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_43_Metin", this.MetinZyrt_Temsilci_Ozel_43_Metin.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_44_Metin", this.MetinZyrt_Temsilci_Ozel_44_Metin.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_45_Metin", this.MetinZyrt_Temsilci_Ozel_45_Metin.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_46_Metin", this.MetinZyrt_Temsilci_Ozel_46_Metin.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_47_Metin", this.MetinZyrt_Temsilci_Ozel_47_Metin.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_48_Metin", this.MetinZyrt_Temsilci_Ozel_48_Metin.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_49_Metin", this.MetinZyrt_Temsilci_Ozel_49_Metin.Text);
                 Guncelleme.Parametre_Ekle("@Ozel_50_Metin", this.MetinZyrt_Temsilci_Ozel_50_Metin.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_1_Evet_Hayir", this.MetinZyrt_Temsilci_Ozel_1_Evet_Hayir.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_2_Evet_Hayir", this.MetinZyrt_Temsilci_Ozel_2_Evet_Hayir.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_3_Evet_Hayir", this.MetinZyrt_Temsilci_Ozel_3_Evet_Hayir.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_4_Evet_Hayir", this.MetinZyrt_Temsilci_Ozel_4_Evet_Hayir.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_5_Evet_Hayir", this.MetinZyrt_Temsilci_Ozel_5_Evet_Hayir.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_6_Evet_Hayir", this.MetinZyrt_Temsilci_Ozel_6_Evet_Hayir.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_7_Evet_Hayir", this.MetinZyrt_Temsilci_Ozel_7_Evet_Hayir.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_8_Evet_Hayir", this.MetinZyrt_Temsilci_Ozel_8_Evet_Hayir.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_9_Evet_Hayir", this.MetinZyrt_Temsilci_Ozel_9_Evet_Hayir.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_1_Evet_Hayir", this.MetinZyrt_Temsilci_Ozel_01_Evet_Hayir.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_2_Evet_Hayir", this.MetinZyrt_Temsilci_Ozel_02_Evet_Hayir.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_3_Evet_Hayir", this.MetinZyrt_Temsilci_Ozel_03_Evet_Hayir.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_4_Evet_Hayir", this.MetinZyrt_Temsilci_Ozel_04_Evet_Hayir.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_5_Evet_Hayir", this.MetinZyrt_Temsilci_Ozel_05_Evet_Hayir.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_6_Evet_Hayir", this.MetinZyrt_Temsilci_Ozel_06_Evet_Hayir.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_7_Evet_Hayir", this.MetinZyrt_Temsilci_Ozel_07_Evet_Hayir.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_8_Evet_Hayir", this.MetinZyrt_Temsilci_Ozel_08_Evet_Hayir.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_9_Evet_Hayir", this.MetinZyrt_Temsilci_Ozel_09_Evet_Hayir.Text);
                 Guncelleme.Parametre_Ekle("@Ozel_10_Evet_Hayir", this.MetinZyrt_Temsilci_Ozel_10_Evet_Hayir.Text);
                 Guncelleme.Parametre_Ekle("@Ozel_11_Evet_Hayir", this.MetinZyrt_Temsilci_Ozel_11_Evet_Hayir.Text);
                 Guncelleme.Parametre_Ekle("@Ozel_12_Evet_Hayir", this.MetinZyrt_Temsilci_Ozel_12_Evet_Hayir.Text);
@@ -759,15 +750,15 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
                 Guncelleme.Parametre_Ekle("@Ozel_49_Evet_Hayir", this.MetinZyrt_Temsilci_Ozel_49_Evet_Hayir.Text);
                 Guncelleme.Parametre_Ekle("@Ozel_50_Evet_Hayir", this.MetinZyrt_Temsilci_Ozel_50_Evet_Hayir.Text);
 
-                Guncelleme.Parametre_Ekle("@Ozel_1_Var_Yok", this.MetinZyrt_Temsilci_Ozel_1_Var_Yok.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_2_Var_Yok", this.MetinZyrt_Temsilci_Ozel_2_Var_Yok.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_3_Var_Yok", this.MetinZyrt_Temsilci_Ozel_3_Var_Yok.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_4_Var_Yok", this.MetinZyrt_Temsilci_Ozel_4_Var_Yok.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_5_Var_Yok", this.MetinZyrt_Temsilci_Ozel_5_Var_Yok.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_6_Var_Yok", this.MetinZyrt_Temsilci_Ozel_6_Var_Yok.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_7_Var_Yok", this.MetinZyrt_Temsilci_Ozel_7_Var_Yok.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_8_Var_Yok", this.MetinZyrt_Temsilci_Ozel_8_Var_Yok.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_9_Var_Yok", this.MetinZyrt_Temsilci_Ozel_9_Var_Yok.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_1_Var_Yok", this.MetinZyrt_Temsilci_Ozel_01_Var_Yok.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_2_Var_Yok", this.MetinZyrt_Temsilci_Ozel_02_Var_Yok.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_3_Var_Yok", this.MetinZyrt_Temsilci_Ozel_03_Var_Yok.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_4_Var_Yok", this.MetinZyrt_Temsilci_Ozel_04_Var_Yok.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_5_Var_Yok", this.MetinZyrt_Temsilci_Ozel_05_Var_Yok.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_6_Var_Yok", this.MetinZyrt_Temsilci_Ozel_06_Var_Yok.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_7_Var_Yok", this.MetinZyrt_Temsilci_Ozel_07_Var_Yok.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_8_Var_Yok", this.MetinZyrt_Temsilci_Ozel_08_Var_Yok.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_9_Var_Yok", this.MetinZyrt_Temsilci_Ozel_09_Var_Yok.Text);
                 Guncelleme.Parametre_Ekle("@Ozel_10_Var_Yok", this.MetinZyrt_Temsilci_Ozel_10_Var_Yok.Text);
                 Guncelleme.Parametre_Ekle("@Ozel_11_Var_Yok", this.MetinZyrt_Temsilci_Ozel_11_Var_Yok.Text);
                 Guncelleme.Parametre_Ekle("@Ozel_12_Var_Yok", this.MetinZyrt_Temsilci_Ozel_12_Var_Yok.Text);
@@ -804,13 +795,13 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
                 Guncelleme.Parametre_Ekle("@Ozel_49_Var_Yok", this.MetinZyrt_Temsilci_Ozel_49_Var_Yok.Text);
                 Guncelleme.Parametre_Ekle("@Ozel_50_Var_Yok", this.MetinZyrt_Temsilci_Ozel_50_Var_Yok.Text);
 
-                Guncelleme.Parametre_Ekle("@Ozel_1_Derece", this.MetinZyrt_Temsilci_Ozel_1_Derece.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_2_Derece", this.MetinZyrt_Temsilci_Ozel_2_Derece.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_3_Derece", this.MetinZyrt_Temsilci_Ozel_3_Derece.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_4_Derece", this.MetinZyrt_Temsilci_Ozel_4_Derece.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_5_Derece", this.MetinZyrt_Temsilci_Ozel_5_Derece.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_6_Derece", this.MetinZyrt_Temsilci_Ozel_6_Derece.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_7_Derece", this.MetinZyrt_Temsilci_Ozel_7_Derece.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_1_Derece", this.MetinZyrt_Temsilci_Ozel_01_Derece.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_2_Derece", this.MetinZyrt_Temsilci_Ozel_02_Derece.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_3_Derece", this.MetinZyrt_Temsilci_Ozel_03_Derece.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_4_Derece", this.MetinZyrt_Temsilci_Ozel_04_Derece.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_5_Derece", this.MetinZyrt_Temsilci_Ozel_05_Derece.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_6_Derece", this.MetinZyrt_Temsilci_Ozel_06_Derece.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_7_Derece", this.MetinZyrt_Temsilci_Ozel_07_Derece.Text);
 
                 int Kaydirma_8;
 
@@ -819,11 +810,11 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
 
                 Kaydirma_9 = 0;
                 if (GitllZyrt_Temsilci_Ozel_8 == 1) { Kaydirma_8 = 1; }
-                if (Kaydirma_8 == 1) { Guncelleme.Parametre_Ekle("@Ozel_8_Derece", System.String.Format("{0:yyyy-MM-dd HH:mm:ss}", this.MetinZyrt_Temsilci_Ozel_8_Derece.Text)); }
-                else { Guncelleme.Parametre_Ekle("@Ozel_8_Derece", this.MetinZyrt_Temsilci_Ozel_8_Derece.Text); }
+                if (Kaydirma_8 == 1) { Guncelleme.Parametre_Ekle("@Ozel_8_Derece", System.String.Format("{0:yyyy-MM-dd HH:mm:ss}", this.MetinZyrt_Temsilci_Ozel_08_Derece.Text)); }
+                else { Guncelleme.Parametre_Ekle("@Ozel_8_Derece", this.MetinZyrt_Temsilci_Ozel_08_Derece.Text); }
                 if (GitllZyrt_Temsilci_Ozel_9 == 1) { Kaydirma_9 = 1; }
-                if (Kaydirma_9 == 1) { Guncelleme.Parametre_Ekle("@Ozel_9_Derece", System.String.Format("{0:yyyy-MM-dd HH:mm:ss}", this.MetinZyrt_Temsilci_Ozel_9_Derece.Text)); }
-                else { Guncelleme.Parametre_Ekle("@Ozel_9_Derece", this.MetinZyrt_Temsilci_Ozel_9_Derece.Text); }
+                if (Kaydirma_9 == 1) { Guncelleme.Parametre_Ekle("@Ozel_9_Derece", System.String.Format("{0:yyyy-MM-dd HH:mm:ss}", this.MetinZyrt_Temsilci_Ozel_09_Derece.Text)); }
+                else { Guncelleme.Parametre_Ekle("@Ozel_9_Derece", this.MetinZyrt_Temsilci_Ozel_09_Derece.Text); }
 
                 Guncelleme.Parametre_Ekle("@Ozel_10_Derece", this.MetinZyrt_Temsilci_Ozel_10_Derece.Text);
                 Guncelleme.Parametre_Ekle("@Ozel_11_Derece", this.MetinZyrt_Temsilci_Ozel_11_Derece.Text);
@@ -891,13 +882,13 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
                 if (KaydirmaKodu49 == 1) { Guncelleme.Parametre_Ekle("@Ozel_49_Metin", System.String.Format("{0:yyyy-MM-dd HH:mm:ss}", this.MetinZyrt_Temsilci_Ozel_49_Metin.Text)); }
                 else { Guncelleme.Parametre_Ekle("@Ozel_49_Metin", this.MetinZyrt_Temsilci_Ozel_49_Metin.Text); }
                 Guncelleme.Parametre_Ekle("@Ozel_50_Derece", this.MetinZyrt_Temsilci_Ozel_50_Derece.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_1_Kodu", this.MetinZyrt_Temsilci_Ozel_1_Kod.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_2_Kodu", this.MetinZyrt_Temsilci_Ozel_2_Kod.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_3_Kodu", this.MetinZyrt_Temsilci_Ozel_3_Kod.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_4_Kodu", this.MetinZyrt_Temsilci_Ozel_4_Kod.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_5_Kodu", this.MetinZyrt_Temsilci_Ozel_5_Kod.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_6_Kodu", this.MetinZyrt_Temsilci_Ozel_6_Kod.Text);
-                Guncelleme.Parametre_Ekle("@Ozel_7_Kodu", this.MetinZyrt_Temsilci_Ozel_7_Kod.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_1_Kodu", this.MetinZyrt_Temsilci_Ozel_01_Kod.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_2_Kodu", this.MetinZyrt_Temsilci_Ozel_02_Kod.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_3_Kodu", this.MetinZyrt_Temsilci_Ozel_03_Kod.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_4_Kodu", this.MetinZyrt_Temsilci_Ozel_04_Kod.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_5_Kodu", this.MetinZyrt_Temsilci_Ozel_05_Kod.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_6_Kodu", this.MetinZyrt_Temsilci_Ozel_06_Kod.Text);
+                Guncelleme.Parametre_Ekle("@Ozel_7_Kodu", this.MetinZyrt_Temsilci_Ozel_07_Kod.Text);
                 int Kaydirma_8_Kodu;
 
                 Kaydirma_8_Kodu = 0;
@@ -905,11 +896,11 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
 
                 Kaydirma_9_Kodu = 0;
                 if (GitllZyrt_Temsilci_Ozel_8 == 1) { Kaydirma_8_Kodu = 1; }
-                if (Kaydirma_8_Kodu == 1) { Guncelleme.Parametre_Ekle("@Ozel_8_Kodu", System.String.Format("{0:yyyy-MM-dd HH:mm:ss}", this.MetinZyrt_Temsilci_Ozel_8_Kod.Text)); }
-                else { Guncelleme.Parametre_Ekle("@Ozel_8_Kodu", this.MetinZyrt_Temsilci_Ozel_8_Kod.Text); }
+                if (Kaydirma_8_Kodu == 1) { Guncelleme.Parametre_Ekle("@Ozel_8_Kodu", System.String.Format("{0:yyyy-MM-dd HH:mm:ss}", this.MetinZyrt_Temsilci_Ozel_08_Kod.Text)); }
+                else { Guncelleme.Parametre_Ekle("@Ozel_8_Kodu", this.MetinZyrt_Temsilci_Ozel_08_Kod.Text); }
                 if (GitllZyrt_Temsilci_Ozel_9 == 1) { Kaydirma_9_Kodu = 1; }
-                if (Kaydirma_9_Kodu == 1) { Guncelleme.Parametre_Ekle("@Ozel_9_Kodu", System.String.Format("{0:yyyy-MM-dd HH:mm:ss}", this.MetinZyrt_Temsilci_Ozel_9_Kod.Text)); }
-                else { Guncelleme.Parametre_Ekle("@Ozel_9_Kodu", this.MetinZyrt_Temsilci_Ozel_9_Kod.Text); }
+                if (Kaydirma_9_Kodu == 1) { Guncelleme.Parametre_Ekle("@Ozel_9_Kodu", System.String.Format("{0:yyyy-MM-dd HH:mm:ss}", this.MetinZyrt_Temsilci_Ozel_09_Kod.Text)); }
+                else { Guncelleme.Parametre_Ekle("@Ozel_9_Kodu", this.MetinZyrt_Temsilci_Ozel_09_Kod.Text); }
 
                 Guncelleme.Parametre_Ekle("@Ozel_10_Kodu", this.MetinZyrt_Temsilci_Ozel_10_Kod.Text);
                 Guncelleme.Parametre_Ekle("@Ozel_11_Kodu", this.MetinZyrt_Temsilci_Ozel_11_Kod.Text);
@@ -1698,7 +1689,7 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
         {
 
             // Only a 13-character Dogrula_Kod_5 is shortened, and only when its start equals
-            // MetinZyrt_Temsilci_Ozel_5_Metin. The kept part is the last character of that prefix
+            // MetinZyrt_Temsilci_Ozel_05_Metin. The kept part is the last character of that prefix
             // plus everything after it. An 11-character match keeps characters 10–12, a
             // 10-character match keeps 9–12, a 9-character match keeps 8–12, and an 8-character
             // match keeps 7–12. Any other prefix length leaves the code unchanged.
@@ -1706,30 +1697,30 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
             {
                 if (GenelIslemleri.KamyzktndnmyDegiskeni == true)
                 {
-                    if (MetinZyrt_Temsilci_Ozel_5_Metin.Text.Length == 11)
+                    if (MetinZyrt_Temsilci_Ozel_05_Metin.Text.Length == 11)
                     {
-                        if (MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(0, 11) == MetinZyrt_Temsilci_Ozel_5_Metin.Text)
+                        if (MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(0, 11) == MetinZyrt_Temsilci_Ozel_05_Metin.Text)
                         {
                             MetinZyrt_Temsilci_Dogrula_Kod_5.Text = MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(10, 3);
                         }
                     }
-                    else if (MetinZyrt_Temsilci_Ozel_5_Metin.Text.Length == 10)
+                    else if (MetinZyrt_Temsilci_Ozel_05_Metin.Text.Length == 10)
                     {
-                        if (MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(0, 10) == MetinZyrt_Temsilci_Ozel_5_Metin.Text)
+                        if (MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(0, 10) == MetinZyrt_Temsilci_Ozel_05_Metin.Text)
                         {
                             MetinZyrt_Temsilci_Dogrula_Kod_5.Text = MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(9, 4);
                         }
                     }
-                    else if (MetinZyrt_Temsilci_Ozel_5_Metin.Text.Length == 8)
+                    else if (MetinZyrt_Temsilci_Ozel_05_Metin.Text.Length == 8)
                     {
-                        if (MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(0, 8) == MetinZyrt_Temsilci_Ozel_5_Metin.Text)
+                        if (MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(0, 8) == MetinZyrt_Temsilci_Ozel_05_Metin.Text)
                         {
                             MetinZyrt_Temsilci_Dogrula_Kod_5.Text = MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(7, 6);
                         }
                     }
-                    else if (MetinZyrt_Temsilci_Ozel_5_Metin.Text.Length == 9)
+                    else if (MetinZyrt_Temsilci_Ozel_05_Metin.Text.Length == 9)
                     {
-                        if (MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(0, 9) == MetinZyrt_Temsilci_Ozel_5_Metin.Text)
+                        if (MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(0, 9) == MetinZyrt_Temsilci_Ozel_05_Metin.Text)
                         {
                             MetinZyrt_Temsilci_Dogrula_Kod_5.Text = MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(8, 5);
                         }
@@ -1737,30 +1728,30 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
                 }
                 if (GenelIslemleri.KamyzktndnftyDegiskeni == true)
                 {
-                    if (MetinZyrt_Temsilci_Ozel_5_Metin.Text.Length == 11)
+                    if (MetinZyrt_Temsilci_Ozel_05_Metin.Text.Length == 11)
                     {
-                        if (MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(10, 11) == MetinZyrt_Temsilci_Ozel_5_Metin.Text && MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(0, 8) == "11111111")
+                        if (MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(10, 11) == MetinZyrt_Temsilci_Ozel_05_Metin.Text && MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(0, 8) == "11111111")
                         {
                             MetinZyrt_Temsilci_Dogrula_Kod_5.Text = MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(10, 3);
                         }
                     }
-                    else if (MetinZyrt_Temsilci_Ozel_5_Metin.Text.Length == 10)
+                    else if (MetinZyrt_Temsilci_Ozel_05_Metin.Text.Length == 10)
                     {
-                        if (MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(10, 10) == MetinZyrt_Temsilci_Ozel_5_Metin.Text && MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(0, 9) == "11111111")
+                        if (MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(10, 10) == MetinZyrt_Temsilci_Ozel_05_Metin.Text && MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(0, 9) == "11111111")
                         {
                             MetinZyrt_Temsilci_Dogrula_Kod_5.Text = MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(10, 3);
                         }
                     }
-                    else if (MetinZyrt_Temsilci_Ozel_5_Metin.Text.Length == 8)
+                    else if (MetinZyrt_Temsilci_Ozel_05_Metin.Text.Length == 8)
                     {
-                        if (MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(10, 8) == MetinZyrt_Temsilci_Ozel_5_Metin.Text && MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(0, 5) == "11111")
+                        if (MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(10, 8) == MetinZyrt_Temsilci_Ozel_05_Metin.Text && MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(0, 5) == "11111")
                         {
                             MetinZyrt_Temsilci_Dogrula_Kod_5.Text = MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(10, 3);
                         }
                     }
-                    else if (MetinZyrt_Temsilci_Ozel_5_Metin.Text.Length == 9)
+                    else if (MetinZyrt_Temsilci_Ozel_05_Metin.Text.Length == 9)
                     {
-                        if (MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(10, 9) == MetinZyrt_Temsilci_Ozel_5_Metin.Text && MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(0, 6) == "11111")
+                        if (MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(10, 9) == MetinZyrt_Temsilci_Ozel_05_Metin.Text && MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(0, 6) == "11111")
                         {
                             MetinZyrt_Temsilci_Dogrula_Kod_5.Text = MetinZyrt_Temsilci_Dogrula_Kod_5.Text.Substring(10, 3);
                         }

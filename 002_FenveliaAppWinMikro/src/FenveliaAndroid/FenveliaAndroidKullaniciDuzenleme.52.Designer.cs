@@ -65,6 +65,7 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
             this.Name = "FenveliaAndroidKullaniciDuzenleme";
             this.Text = "Fenvelia Android Kullanıcı Düzenle";
             this.Load += new System.EventHandler(this.FenveliaAndroidKullaniciParametreleri_Load);
+            this.Load += new System.EventHandler(this.FenveliaAndroidKullaniciDuzenleme_Load);
             ((System.ComponentModel.ISupportInitialize)(this.tc_parametrevehaklar)).EndInit();
             this.tc_parametrevehaklar.ResumeLayout(false);
             this.xtraTabPage1.ResumeLayout(false);

@@ -766,6 +766,7 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
             this.InitializeComponentPart87();
             this.InitializeComponentPart88();
             this.InitializeComponentPart89();
+            this.InitializeComponentTemsilciKarti();
         }
         #endregion
     }

@@ -26,6 +26,7 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
             // constructor reads the connection details and main database name from it. A null
             // argument fails there.
             _mikrouygulamabilgileri = mikrouygulamabilgileri;
+            Fenvelia.Framework.Data.Sql.MikroCrtl.Baglan(mikrouygulamabilgileri.baglantibilgileri, mikrouygulamabilgileri.MikroFirmaDBName);
             // This creates the designer controls. Every DataSource assignment below dereferences
             // them and must stay after this call.
             InitializeComponent();

@@ -33,7 +33,8 @@ namespace FenveliaAppWinMikro.Tests
             string ortak = "--no-defaults --datadir=" + _klasor + "/data --user=" + Environment.UserName;
             Process.Start(new ProcessStartInfo("mariadb-install-db", ortak + " --auth-root-authentication-method=normal --skip-test-db")
             { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true }).WaitForExit();
-            _surec = Process.Start(new ProcessStartInfo("mariadbd", ortak + " --port=" + port + " --bind-address=127.0.0.1 --socket=" + _klasor +
+            // Debian puts the server in /usr/sbin, which a user's PATH may leave out
+            _surec = Process.Start(new ProcessStartInfo(File.Exists("/usr/sbin/mariadbd") ? "/usr/sbin/mariadbd" : "mariadbd", ortak + " --port=" + port + " --bind-address=127.0.0.1 --socket=" + _klasor +
                 "/sock --pid-file=" + _klasor + "/pid --log-error=" + _klasor + "/hata.log") { UseShellExecute = false });
             SqlSunucu.PortuBekle(port);
             GenelIslemleri.MySqlBaglantiCumlesi = GenelIslemleri.MySqlBaglantiCumlesiOlustur("127.0.0.1," + port, "root", "");

@@ -11,7 +11,7 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
     public partial class FenveliaAndroidKullaniciDuzenleme
     {
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanelTemsilciKarti;
-        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanelOzelKodlari;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanelOzelKodlari;
         private DevExpress.XtraEditors.TextEdit MetinZyrt_Temsilci_1;
         private DevExpress.XtraEditors.TextEdit miratix_sifre;
         private DevExpress.XtraEditors.CheckEdit chk_fenvelia_kullanım_ekranı;
@@ -141,11 +141,11 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
             this.miratix_sifre = this.Ekle(this.flowLayoutPanelTemsilciKarti, new DevExpress.XtraEditors.TextEdit(), "miratix_sifre", null);
             this.chk_fenvelia_kullanım_ekranı = this.Ekle(this.flowLayoutPanelTemsilciKarti, new DevExpress.XtraEditors.CheckEdit(), "chk_fenvelia_kullanım_ekranı", "Fenvelia kullanım ekranı");
             this.chk_fenvelia_kullanım_ekranı.Width = 200;
+            this.simpleButtonAcca = this.Ekle(this.flowLayoutPanelTemsilciKarti, new DevExpress.XtraEditors.SimpleButton(), "simpleButtonAcca", "Mobil hesap");
             this.BtnDUZN = this.Ekle(this.flowLayoutPanelTemsilciKarti, new DevExpress.XtraEditors.SimpleButton(), "BtnDUZN", "Kaydet");
             this.BtnSLME = this.Ekle(this.flowLayoutPanelTemsilciKarti, new DevExpress.XtraEditors.SimpleButton(), "BtnSLME", "Sil");
             this.BtnKAPA = this.Ekle(this.flowLayoutPanelTemsilciKarti, new DevExpress.XtraEditors.SimpleButton(), "BtnKAPA", "Kapat");
-            this.simpleButtonAcca = this.Ekle(this.flowLayoutPanelTemsilciKarti, new DevExpress.XtraEditors.SimpleButton(), "simpleButtonAcca", "Mobil hesap");
-            this.flowLayoutPanelTemsilciKarti.SetFlowBreak(this.simpleButtonAcca, true);
+            this.flowLayoutPanelTemsilciKarti.SetFlowBreak(this.BtnKAPA, true);
 
             // Kaydederken denetlenen alanların başlıkları
             this.tm_35 = this.Ekle(this.flowLayoutPanelTemsilciKarti, new DevExpress.XtraEditors.LabelControl(), "tm_35", "Isim Soyisim");
@@ -210,6 +210,7 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
             // Konum tanımlama ve otomatik konum takibi
             this.rdbKonum = this.Ekle(this.flowLayoutPanelTemsilciKarti, new System.Windows.Forms.RadioButton(), "rdbKonum", "Konum");
             this.rdbKonum.AutoSize = true;
+            this.flowLayoutPanelTemsilciKarti.SetFlowBreak(this.rdbKonum, true);
             this.tableLayoutPanelKonumTanimlama = this.Ekle(this.flowLayoutPanelTemsilciKarti, new System.Windows.Forms.TableLayoutPanel(), "tableLayoutPanelKonumTanimlama", null);
             this.tableLayoutPanelKonumTanimlama.AutoSize = true;
             this.tableLayoutPanelKonumTanimlama.ColumnCount = 8;
@@ -234,9 +235,9 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
             this.fileTestEt = new System.Windows.Forms.OpenFileDialog();
 
             // Özel alanların kodları
-            this.flowLayoutPanelOzelKodlari = this.Ekle(this.flowLayoutPanelTemsilciKarti, new System.Windows.Forms.FlowLayoutPanel(), "flowLayoutPanelOzelKodlari", null);
-            this.flowLayoutPanelOzelKodlari.AutoSize = true;
-            this.flowLayoutPanelOzelKodlari.MaximumSize = new System.Drawing.Size(1170, 0);
+            this.tableLayoutPanelOzelKodlari = this.Ekle(this.flowLayoutPanelTemsilciKarti, new System.Windows.Forms.TableLayoutPanel(), "tableLayoutPanelOzelKodlari", null);
+            this.tableLayoutPanelOzelKodlari.AutoSize = true;
+            this.tableLayoutPanelOzelKodlari.ColumnCount = 10;
             this.MetinZyrt_Temsilci_Ozel_01_Kod = this.KodAlani("01");
             this.MetinZyrt_Temsilci_Ozel_02_Kod = this.KodAlani("02");
             this.MetinZyrt_Temsilci_Ozel_03_Kod = this.KodAlani("03");
@@ -337,8 +338,8 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
         /// </summary>
         private DevExpress.XtraEditors.TextEdit KodAlani(string no)
         {
-            this.Ekle(this.flowLayoutPanelOzelKodlari, new DevExpress.XtraEditors.LabelControl(), "", "Özel " + int.Parse(no) + " kodu").Width = 90;
-            return this.Ekle(this.flowLayoutPanelOzelKodlari, new DevExpress.XtraEditors.TextEdit(), "MetinZyrt_Temsilci_Ozel_" + no + "_Kod", null);
+            this.Ekle(this.tableLayoutPanelOzelKodlari, new DevExpress.XtraEditors.LabelControl(), "", "Özel " + int.Parse(no) + " kodu").Width = 90;
+            return this.Ekle(this.tableLayoutPanelOzelKodlari, new DevExpress.XtraEditors.TextEdit(), "MetinZyrt_Temsilci_Ozel_" + no + "_Kod", null);
         }
     }
 }

@@ -5,11 +5,12 @@ set -euo pipefail
 cd "$(dirname "$0")"
 
 if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || [ ! -d /usr/lib/mono/4.5/Facades ] \
-   || [ ! -e /usr/lib/mono/gac/System.Windows.Forms ] || [ ! -e /usr/lib/mono/gac/I18N.West ] || [ ! -e /usr/lib/mono/gac/System.ServiceModel ]; then
+   || [ ! -e /usr/lib/mono/gac/System.Windows.Forms ] || [ ! -e /usr/lib/mono/gac/I18N.West ] || [ ! -e /usr/lib/mono/gac/System.ServiceModel ] \
+   || [ ! -d /usr/lib/python3/dist-packages/aiosmtpd ]; then
     export DEBIAN_FRONTEND=noninteractive
     apt-get update -qq
     apt-get install -y -qq mono-devel libmono-system-windows-forms4.0-cil libmono-system-data4.0-cil \
-        libmono-i18n4.0-all libmono-system-servicemodel4.0a-cil xvfb xauth >/dev/null
+        libmono-i18n4.0-all libmono-system-servicemodel4.0a-cil xvfb xauth python3-aiosmtpd >/dev/null
 fi
 
 dotnet build stubs/SqlServer/SqlServer.csproj -c Release -v q -nologo

@@ -30,6 +30,8 @@ namespace Fenvelia.App.Win.Mikro
             FormEkle("Banka aktarım şablonları", () => new Aktarimlar.BankaAktarimi.Aktarim_Banka_Aktarim_Parametre_Duzenleme(_mikrouygulamabilgileri));
             FormEkle("Promosyon tanımları", () => new Ayarlar.PromosyonTanimlariForm(_mikrouygulamabilgileri));
             FormEkle("Android kullanıcı düzenleme", () => new FenveliaAndroid.FenveliaAndroidKullaniciDuzenleme(_mikrouygulamabilgileri));
+            FormEkle("Sipariş karşılama", () => new DepoSiparisKarsilama.SiparisKarsilama(_mikrouygulamabilgileri, IxmeTro.Evraklar.enum_GenelEvrakTipleri.MusteriSiparisi));
+            FormEkle("Sipariş karşılama irsaliyeleştirme", () => new DepoSiparisKarsilama.SiparisKarsilamaIrsaliyelestirme(_mikrouygulamabilgileri));
 
             Text = "Fenvelia Mikro - " + _mikrouygulamabilgileri.MikroFirmaDBName;
             ClientSize = new System.Drawing.Size(640, 400);

@@ -578,9 +578,9 @@ namespace Fenvelia.App.Win.Mikro.DepoSiparisKarsilama
                 // The template is read from the data folder next to the executable.
                 varFileName = appPath + "\\data\\sablon_siparis_sevkedilen.docx";
 
-                // The COM object is created from its class ID and cast to the Word Application
-                // interface, so that ID must provide it.
-                wordapp = (Microsoft.Office.Interop.Word.Application)System.Activator.CreateInstance(System.Runtime.InteropServices.Marshal.GetTypeFromCLSID(new Guid("000209FF-0000-0000-C000-000000000046")));
+                // Created as the delivery note form does, not through the COM class ID, which
+                // Mono cannot create.
+                wordapp = new Microsoft.Office.Interop.Word.Application();
                 varDoc = wordapp.Documents.Open(
                        ref varFileName, ref varMissing, ref varFalseValue,
                        ref varMissing, ref varMissing, ref varMissing,
@@ -683,7 +683,7 @@ namespace Fenvelia.App.Win.Mikro.DepoSiparisKarsilama
                     LKolonAdi.Add(cell);
                 }
 
-                string doviz = KarsilamaEvrak.GetSiparisler()[0].sip_doviz_cinsi;
+                int doviz = KarsilamaEvrak.GetSiparisler()[0].sip_doviz_cinsi;
                 double toplammik1 = 0;
                 double toplammik2 = 0;
                 double toplammik3 = 0;

@@ -45,11 +45,10 @@ namespace Microsoft.Office.Interop.Word
                 {
                     string[] hucreler = _satirlar[_siradaki];
                     float genislik = (float)e.MarginBounds.Width / hucreler.Length;
+                    // Drawn at a point: under Mono text drawn into a layout rectangle does not reach
+                    // the printed page.
                     for (int i = 0; i < hucreler.Length; i++)
-                    {
-                        RectangleF alan = new RectangleF(e.MarginBounds.Left + i * genislik, y, genislik, satirYuksekligi);
-                        e.Graphics.DrawString(hucreler[i], yazi, Brushes.Black, alan);
-                    }
+                        e.Graphics.DrawString(hucreler[i], yazi, Brushes.Black, e.MarginBounds.Left + i * genislik, y);
                     y += satirYuksekligi;
                     _siradaki++;
                 }

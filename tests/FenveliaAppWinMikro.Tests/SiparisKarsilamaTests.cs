@@ -210,15 +210,15 @@ namespace FenveliaAppWinMikro.Tests
             {
                 SiparisKarsilama form = Ac<SiparisKarsilama>(ekran, Karsilama);
                 Cagir(form, "SK", 7);
-                Assert.Equal("C001", Ekran.Alan<LabelControl>(form, "label_cari_kod").Text);
-                Assert.Equal("Deniz Market Ltd", Ekran.Alan<LabelControl>(form, "label_cari_unvan").Text);
-                Assert.Equal("Atatürk Cad. No 5 34000 Kadıköy İstanbul", Ekran.Alan<LabelControl>(form, "label_cari_adres").Text);
-                Assert.Equal("216 5551234", Ekran.Alan<LabelControl>(form, "label_cari_telefon").Text);
+                Assert.Equal("C001", Ekran.Alan<Control>(form, "label_cari_kod").Text);
+                Assert.Equal("Deniz Market Ltd", Ekran.Alan<Control>(form, "label_cari_unvan").Text);
+                Assert.Equal("Atatürk Cad. No 5 34000 Kadıköy İstanbul", Ekran.Alan<Control>(form, "label_cari_adres").Text);
+                Assert.Equal("216 5551234", Ekran.Alan<Control>(form, "label_cari_telefon").Text);
                 Assert.Equal(2, Satirlar(form, "gridControl_Siparisler"));
                 Assert.True(Ekran.Alan<TextEdit>(form, "textEdit_barkod").Enabled);
 
                 Ekran.Tikla(form, "simpleButton_YeniEvrak");
-                Assert.Equal("", Ekran.Alan<LabelControl>(form, "label_cari_kod").Text);
+                Assert.Equal("", Ekran.Alan<Control>(form, "label_cari_kod").Text);
                 Assert.Equal(-1, Satirlar(form, "gridControl_Siparisler"));
                 Assert.False(Ekran.Alan<TextEdit>(form, "textEdit_barkod").Enabled);
 
@@ -229,7 +229,7 @@ namespace FenveliaAppWinMikro.Tests
                     d.sb_sec.PerformClick();
                 });
                 Ekran.Tikla(form, "simpleButton_SiparisAra");
-                Assert.Equal("C001", Ekran.Alan<LabelControl>(form, "label_cari_kod").Text);
+                Assert.Equal("C001", Ekran.Alan<Control>(form, "label_cari_kod").Text);
                 Assert.Equal("7", Ekran.Alan<TextEdit>(form, "textEdit_SiparisSira").Text);
 
                 ekran.Mesaj(DialogResult.OK).Mesaj(DialogResult.OK);
@@ -391,9 +391,10 @@ namespace FenveliaAppWinMikro.Tests
                     Ekran.Tikla(form, "simpleButton_Yazdir");
                     Ekran.Tikla(form, "simpleButton_Sakla");
                     Assert.Equal(new[] { "Evrak Kayıt Edildi." }, ekran.Mesajlar);
-                    Assert.Equal("", Ekran.Alan<LabelControl>(form, "label_cari_kod").Text);
+                    Assert.Equal("", Ekran.Alan<Control>(form, "label_cari_kod").Text);
                 }
-                Assert.Equal(1, Convert.ToInt32(Deger("SELECT COUNT(*) FROM _SIPARIS_KARSILAMA_ARA_TABLO WHERE SiparisSeriNo='SK' AND SiparisSiraNo=7 AND MikroyaAktarildi=0 AND EvrakTipi='MusteriSiparisi'")));
+                Assert.Equal(1, Convert.ToInt32(Deger("SELECT COUNT(*) FROM _SIPARIS_KARSILAMA_ARA_TABLO WHERE SiparisSeriNo='SK' AND SiparisSiraNo=7 AND MikroyaAktarildi=0 AND EvrakTipi=@p0",
+                    IxmeTro.Utility.GenelUtilityWin.EnumToString(enum_GenelEvrakTipleri.MusteriSiparisi))));
                 Evrak saklanan = IxmeTro.Evraklar.Evrak.ReadFromByteArray((byte[])Deger("SELECT EvrakIcerik FROM _SIPARIS_KARSILAMA_ARA_TABLO"));
                 Assert.Equal(1, saklanan.GetStokHareketleri().Single().sth_miktar);
                 string posta = postalar.Bekle("END MESSAGE");
@@ -415,7 +416,7 @@ namespace FenveliaAppWinMikro.Tests
                 SiparisKarsilamaIrsaliyelestirme form = Ac<SiparisKarsilamaIrsaliyelestirme>(ekran, Irsaliyelestirme);
                 Assert.Equal("IRS", Ekran.Alan<TextEdit>(form, "textEdit_IrsaliyeSeri").Text);
                 Cagir(form, "SK", 7);
-                Assert.Equal("C001", Ekran.Alan<LabelControl>(form, "label_cari_kod").Text);
+                Assert.Equal("C001", Ekran.Alan<Control>(form, "label_cari_kod").Text);
                 Assert.Equal(2, Satirlar(form, "gridControl_Siparisler"));
                 Assert.Equal(1, Satirlar(form, "gridControl_Irsaliye"));
                 Assert.Equal("1", Ekran.Alan<TextEdit>(form, "textEdit_IrsaliyeSira").Text);
@@ -471,7 +472,7 @@ namespace FenveliaAppWinMikro.Tests
                 ekran.Mesaj(DialogResult.Yes);
                 Ekran.Tikla(form, "simpleButton_EvrakSil");
                 Assert.Equal(0, Convert.ToInt32(Deger("SELECT COUNT(*) FROM _SIPARIS_KARSILAMA_ARA_TABLO WHERE RECno=@p0", silinecek)));
-                Assert.Equal("", Ekran.Alan<LabelControl>(form, "label_cari_kod").Text);
+                Assert.Equal("", Ekran.Alan<Control>(form, "label_cari_kod").Text);
 
                 int aktarilan = Sakla();
                 Calistir("UPDATE _SIPARIS_KARSILAMA_ARA_TABLO SET MikroyaAktarildi=1, MikroSeriNo='IRS', MikroSiraNo=3 WHERE RECno=@p0", aktarilan);

@@ -130,11 +130,22 @@ namespace IxmeTro.Data.Sql
         }
 
         /// <summary>
-        /// Evrağın serisinde kullanılmamış ilk sıra numarası (en büyük sıra + 1).
+        /// Evrağın yazılacağı tip: karşılanan sipariş (sipariş tipinde açılmış karşılama evrağı)
+        /// irsaliye olarak yazılır.
+        /// </summary>
+        static enum_GenelEvrakTipleri YazilacakTip(Evrak evrak)
+        {
+            if (evrak.SiparisKarsilamaMi && Tablosu(evrak.evraktipi) == EvrakTablosu.Siparis)
+                return enum_GenelEvrakTipleri.IRSALIYE;
+            return evrak.evraktipi;
+        }
+
+        /// <summary>
+        /// Evrağın (yazılacağı tipteki) serisinde kullanılmamış ilk sıra numarası (en büyük sıra + 1).
         /// </summary>
         public static int YeniSeriNoBul(SqlConnection baglanti, SqlTransaction transaction, string DBName, Evrak evrak)
         {
-            return SonSira(baglanti, transaction, evrak.evraktipi, evrak.EvrakNoSeri) + 1;
+            return SonSira(baglanti, transaction, YazilacakTip(evrak), evrak.EvrakNoSeri) + 1;
         }
 
         /// <summary>
@@ -195,11 +206,7 @@ namespace IxmeTro.Data.Sql
         /// </summary>
         public static int EvrakKaydet(SqlConnection baglanti, SqlTransaction transaction, string DBName, Evrak evrak, bool guncelle, bool sil, bool mikroapikullan, MikroApiBilgileri apibilgileri)
         {
-            // Karşılanan sipariş (sipariş tipinde açılmış karşılama evrağı) irsaliye olarak yazılır
-            if (evrak.SiparisKarsilamaMi && Tablosu(evrak.evraktipi) == EvrakTablosu.Siparis)
-            {
-                evrak.evraktipi = enum_GenelEvrakTipleri.IRSALIYE;
-            }
+            evrak.evraktipi = YazilacakTip(evrak);
             EvrakTablosu tablo = Tablosu(evrak.evraktipi);
             if (tablo == EvrakTablosu.Yok)
                 return -1;

@@ -31,6 +31,8 @@ namespace Fenvelia.App.Win.Mikro
             FormEkle("Promosyon tanımları", () => new Ayarlar.PromosyonTanimlariForm(_mikrouygulamabilgileri));
             FormEkle("Android kullanıcı düzenleme", () => new FenveliaAndroid.FenveliaAndroidKullaniciDuzenleme(_mikrouygulamabilgileri));
             FormEkle("Barkod oluşturma", () => new Stoklar.BarkodOlusturmaForm(_mikrouygulamabilgileri));
+            FormEkle("Sipariş karşılama", () => new DepoSiparisKarsilama.SiparisKarsilama(_mikrouygulamabilgileri, IxmeTro.Evraklar.enum_GenelEvrakTipleri.MusteriSiparisi));
+            FormEkle("Sipariş karşılama irsaliyeleştirme", () => new DepoSiparisKarsilama.SiparisKarsilamaIrsaliyelestirme(_mikrouygulamabilgileri));
 
             Text = "Fenvelia Mikro - " + _mikrouygulamabilgileri.MikroFirmaDBName;
             ClientSize = new System.Drawing.Size(640, 400);

@@ -20,7 +20,7 @@ using IxmeTro.Stoklar.FiyatListeleri;
 using System.Data;
 using DevExpress.XtraTab;
 using IxmeTro.Kurlar;
-using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Kriter;
+using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.Kriter;
 using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Import;
 using IxmeTro.Utility;
 namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli

@@ -25,7 +25,7 @@ using DevExpress.XtraTreeList.Nodes.Operations;
 using System.Data.Odbc;
 using IxmeTro.Win.Form.Entertegrasyon;
 using System.ServiceModel;
-using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Kriter;
+using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.Kriter;
 
 namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
 {

@@ -1,5 +1,4 @@
-using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Kriter;
-using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli.Kriter;
+using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.Kriter;
 using IxmeTro;
 using IxmeTro.CariHesaplar;
 using IxmeTro.CariHesaplar.CariAdresleri;

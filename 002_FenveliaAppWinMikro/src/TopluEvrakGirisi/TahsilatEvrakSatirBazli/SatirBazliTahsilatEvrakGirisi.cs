@@ -2,7 +2,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli.Kriter;
+using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.Kriter;
 using IxmeTro;
 using IxmeTro.Array;
 using IxmeTro.Data;

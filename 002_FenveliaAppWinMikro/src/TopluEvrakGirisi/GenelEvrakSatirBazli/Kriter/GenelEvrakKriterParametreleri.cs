@@ -4,7 +4,7 @@ using IxmeTro.Data.Sql;
 using IxmeTro.Data.Sql.Extensions;
 using IxmeTro.Utility;
 
-namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Kriter
+namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.Kriter
 {
     /// <summary>
     /// Each filter set is stored as rows in _FENVELIA_PARAMETRELER under program 'GenelAktarim' and

@@ -1,4 +1,4 @@
-namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Kriter
+namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.Kriter
 {
     /// <summary>
     /// Each member carries a System.ComponentModel.Description label, which is the text shown for

@@ -29,7 +29,6 @@ using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.Kriter;
 
 namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
 {
-    [Guid("8497A9D8-C87A-4568-96CB-95E9EDC3EA79")]
     public partial class SatirBazliGenelEvrakGirisi : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>

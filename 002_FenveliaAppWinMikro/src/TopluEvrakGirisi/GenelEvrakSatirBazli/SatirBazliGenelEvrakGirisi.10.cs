@@ -1,4 +1,5 @@
 using System;
+using IxmeTro;
 using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;

@@ -11,6 +11,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.ViewInfo;
 using IxmeTro.Data.Sql;
+using SorumlulukMerkezleri = IxmeTro.SorumlulukMerkezleri;
 using System.ComponentModel;
 using IxmeTro.Evraklar;
 using DevExpress.XtraEditors.Repository;

@@ -3,24 +3,16 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using IxmeTro;
-using IxmeTro.Faturalar;
 using IxmeTro.Data;
-using IxmeTro.Win.Form;
-using Fenvelia.Framework.Data.Sql;
 
 using IxmeTro.Data.Sql;
-using IxmeTro.Raporlar;
 using IxmeTro.Evraklar;
 using System.Drawing.Imaging;
 
 using IxmeTro.Firmalar;
-using IxmeTro.DataDefinition;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using IxmeTro.Urunler;
-using IxmeTro.Kasa;
-using IxmeTro.Cariler;
 using System.Data.SqlClient;
 using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Import;
 

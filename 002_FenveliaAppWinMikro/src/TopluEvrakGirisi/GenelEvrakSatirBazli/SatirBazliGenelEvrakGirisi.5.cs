@@ -3,12 +3,7 @@ using System.Windows.Forms;
 using IxmeTro;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using Fenvelia.Framework.Data.Sql;
-using Fenvelia.Framework.Data;
-using IxmeTro.Private;
 using DevExpress.XtraEditors.Controls;
-using IxmeTro.Win;
-using Fenvelia.Framework.Data.ElectronicInvoice;
 using Newtonsoft.Json;
 using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Import;
 

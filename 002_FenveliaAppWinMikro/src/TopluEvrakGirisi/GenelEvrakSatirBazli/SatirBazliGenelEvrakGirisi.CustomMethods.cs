@@ -12,7 +12,9 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using IxmeTro;
-using IxmeTro.Win.Form;
+using Enumler = IxmeTro.Enumler;
+using Evraklar = IxmeTro.Evraklar;
+using Utility = IxmeTro.Utility;
 
 namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
 {

@@ -401,7 +401,6 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             this.gridView_SatirCinsi.OptionsView.ShowGroupPanel = false;
             this.repositoryItemGridLookUpEdit_Satir_Cinsi.AutoHeight = false;
             this.repositoryItemGridLookUpEdit_Satir_Cinsi.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-            this.repositoryItemGridLookUpEdit_Satir_Cinsi.Name = "repositoryItemGridLookUpEdit_Satir_Cinsi";
             this.repositoryItemGridLookUpEdit_Satir_Cinsi.View = this.gridView_SatirCinsi;
             //
             // repositoryItemGridLookUpEdit_Evrak_Tipi
@@ -412,7 +411,6 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             this.gridView_EvrakTipi.OptionsView.ShowGroupPanel = false;
             this.repositoryItemGridLookUpEdit_Evrak_Tipi.AutoHeight = false;
             this.repositoryItemGridLookUpEdit_Evrak_Tipi.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-            this.repositoryItemGridLookUpEdit_Evrak_Tipi.Name = "repositoryItemGridLookUpEdit_Evrak_Tipi";
             this.repositoryItemGridLookUpEdit_Evrak_Tipi.View = this.gridView_EvrakTipi;
             //
             // repositoryItemGridLookUpEdit_NormalIade
@@ -423,7 +421,6 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             this.gridView_NormalIade.OptionsView.ShowGroupPanel = false;
             this.repositoryItemGridLookUpEdit_NormalIade.AutoHeight = false;
             this.repositoryItemGridLookUpEdit_NormalIade.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-            this.repositoryItemGridLookUpEdit_NormalIade.Name = "repositoryItemGridLookUpEdit_NormalIade";
             this.repositoryItemGridLookUpEdit_NormalIade.View = this.gridView_NormalIade;
             //
             // repositoryItemGridLookUpEdit_AcikKapali
@@ -434,7 +431,6 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             this.repositoryItemGridLookUpEdit1View.OptionsView.ShowGroupPanel = false;
             this.repositoryItemGridLookUpEdit_AcikKapali.AutoHeight = false;
             this.repositoryItemGridLookUpEdit_AcikKapali.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-            this.repositoryItemGridLookUpEdit_AcikKapali.Name = "repositoryItemGridLookUpEdit_AcikKapali";
             this.repositoryItemGridLookUpEdit_AcikKapali.View = this.repositoryItemGridLookUpEdit1View;
             //
             // repositoryItemGridLookUpEdit_TicaretTuru
@@ -445,29 +441,20 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             this.gridView_TicaretTuru.OptionsView.ShowGroupPanel = false;
             this.repositoryItemGridLookUpEdit_TicaretTuru.AutoHeight = false;
             this.repositoryItemGridLookUpEdit_TicaretTuru.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-            this.repositoryItemGridLookUpEdit_TicaretTuru.Name = "repositoryItemGridLookUpEdit_TicaretTuru";
             this.repositoryItemGridLookUpEdit_TicaretTuru.View = this.gridView_TicaretTuru;
             this.repositoryItemLookUpEdit_Satir_VergiPntr.AutoHeight = false;
             this.repositoryItemLookUpEdit_Satir_VergiPntr.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-            this.repositoryItemLookUpEdit_Satir_VergiPntr.Name = "repositoryItemLookUpEdit_Satir_VergiPntr";
             this.repositoryItemLookUpEdit_Satir_IskontoSekli.AutoHeight = false;
             this.repositoryItemLookUpEdit_Satir_IskontoSekli.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-            this.repositoryItemLookUpEdit_Satir_IskontoSekli.Name = "repositoryItemLookUpEdit_Satir_IskontoSekli";
             this.repositoryItemLookUpEdit_Evrak_DovizCinsi.AutoHeight = false;
             this.repositoryItemLookUpEdit_Evrak_DovizCinsi.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-            this.repositoryItemLookUpEdit_Evrak_DovizCinsi.Name = "repositoryItemLookUpEdit_Evrak_DovizCinsi";
             this.repositoryItemLookUpEdit_Satir_OtvSekli.AutoHeight = false;
             this.repositoryItemLookUpEdit_Satir_OtvSekli.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-            this.repositoryItemLookUpEdit_Satir_OtvSekli.Name = "repositoryItemLookUpEdit_Satir_OtvSekli";
             this.repositoryItemDateEdit_EvrakTarih.AutoHeight = false;
             this.repositoryItemDateEdit_EvrakTarih.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-            this.repositoryItemDateEdit_EvrakTarih.Name = "repositoryItemDateEdit_EvrakTarih";
             this.repositoryItemTextEdit_Evrak_Kur.AutoHeight = false;
-            this.repositoryItemTextEdit_Evrak_Kur.Name = "repositoryItemTextEdit_Evrak_Kur";
             this.repositoryItemTextEdit_FaturaAciklama.AutoHeight = false;
-            this.repositoryItemTextEdit_FaturaAciklama.Name = "repositoryItemTextEdit_FaturaAciklama";
             this.repositoryItemTextEdit_Aciklamalar.AutoHeight = false;
-            this.repositoryItemTextEdit_Aciklamalar.Name = "repositoryItemTextEdit_Aciklamalar";
             this.repositoryItemGridLookUpEdit_Satir_Cinsi.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(this.repositoryItemGridLookUpEdit_Satir_Cinsi_EditValueChanging);
             this.repositoryItemGridLookUpEdit_AcikKapali.EditValueChanged += new System.EventHandler(this.repositoryItemGridLookUpEdit_AcikKapali_EditValueChanged);
             this.repositoryItemDateEdit_EvrakTarih.EditValueChanged += new System.EventHandler(this.repositoryItemDateEdit_EvrakTarih_EditValueChanged);

@@ -1,11 +1,8 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using Fenvelia.Framework.Data.Sql;
-using Fenvelia.Framework.Log;
 using IxmeTro;
 using IxmeTro.Data.Sql;
 using IxmeTro.Enumler;
-using FormBase.Moduller;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -13,14 +10,12 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using static IxmeTro.CariHesapHareket;
-using static IxmeTro.Evraklar;
+using IxmeTro.CariHesapHareket;
+using Evraklar = IxmeTro.Evraklar;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraNavBar;
-using IxmeTro.Win.Form.Controls.Helper;
-using IxmeTro.Win.Form.Controls.ReportProgressForm;
 
 namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
 {

@@ -11,17 +11,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using Fenvelia.App.Mikro.Temel.Liste;
-using Fenvelia.Data;
-using Fenvelia.Enum;
 using IxmeTro.Data;
-using IxmeTro.Helper;
-using IxmeTro.Icerik.Evrak;
-using IxmeTro.WCF.Data;
-using IxmeTro.Win.Form.Helper;
-using IxmeTro.Win.Form.Helper.RapidWebViewer;
-using IxmeTro.Win.Forms;
-using Fenvelia.Framework.My.Language;
 
 namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
 {

@@ -10,4 +10,4 @@ sql=$!
 trap 'kill $sql' EXIT
 for i in $(seq 1 100); do (echo > /dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
 cd 002_FenveliaAppWinMikro/bin/Release/net48
-MONO_IOMAP=all mono FenveliaAppWinMikro.exe
+LANG=tr_TR.UTF-8 MONO_IOMAP=all mono FenveliaAppWinMikro.exe

@@ -2,12 +2,137 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.ComponentModel;
+using System.Data.SqlClient;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli;
 using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Import;
+using IxmeTro;
+using IxmeTro.Data.Sql;
 using Xunit;
 
 namespace FenveliaAppWinMikro.Tests
 {
+    [Collection("Sql")]
+    public class GenelEvrakGirisiTests
+    {
+        const string Baslik = "Satır bazlı genel evrak girişi";
+
+        readonly SqlSunucu _sunucu;
+
+        public GenelEvrakGirisiTests(SqlSunucu sunucu)
+        {
+            _sunucu = sunucu;
+        }
+
+        static void Sql(MikroUygulamaBilgileri bilgiler, string db, string komut)
+        {
+            SqlDB sqldb = new SqlDB();
+            sqldb.ConnectionOpen(bilgiler.baglantibilgileri, db);
+            using (SqlCommand cmd = new SqlCommand(komut, sqldb.Connection))
+            {
+                cmd.ExecuteNonQuery();
+            }
+            sqldb.ConnectionClose();
+        }
+
+        static object Deger(MikroUygulamaBilgileri bilgiler, string komut)
+        {
+            SqlDB sqldb = new SqlDB();
+            sqldb.ConnectionOpen(bilgiler.baglantibilgileri, bilgiler.MikroFirmaDBName);
+            using (SqlCommand cmd = new SqlCommand(komut, sqldb.Connection))
+            {
+                object deger = cmd.ExecuteScalar();
+                sqldb.ConnectionClose();
+                return deger;
+            }
+        }
+
+        /// <summary>
+        /// A customer in dollars on price list 1, a stock with VAT pointer 4 priced 150 on that
+        /// list, the tax definitions, the dollar's name and rate, depot 1.
+        /// </summary>
+        static MikroUygulamaBilgileri Kartlar(SqlSunucu sunucu)
+        {
+            MikroUygulamaBilgileri bilgiler = sunucu.Bilgiler();
+            string f = bilgiler.MikroFirmaDBName;
+            Sql(bilgiler, f, "INSERT INTO CARI_HESAPLAR (cari_kod, cari_unvan1, cari_doviz_cinsi, cari_doviz_cinsi1, cari_doviz_cinsi2, cari_satis_fk) VALUES ('C001', 'ALICI AS', 1, 255, 255, 1)");
+            Sql(bilgiler, f, "INSERT INTO STOKLAR (sto_kod, sto_isim, sto_toptan_vergi, sto_perakende_vergi) VALUES ('S001', 'VIDA', 4, 4)");
+            Sql(bilgiler, f, "INSERT INTO STOK_SATIS_FIYAT_LISTE_TANIMLARI (sfl_sirano, sfl_aciklama, sfl_kdvdahil) VALUES (1, 'LISTE 1', 0)");
+            Sql(bilgiler, f, "INSERT INTO STOK_SATIS_FIYAT_LISTELERI (sfiyat_stokkod, sfiyat_listesirano, sfiyat_deposirano, sfiyat_fiyati, sfiyat_doviz) VALUES ('S001', 1, 0, 150, 1)");
+            Sql(bilgiler, f, "INSERT INTO DEPOLAR (dep_no, dep_adi) VALUES (1, 'MERKEZ')");
+            for (int i = 0; i <= 10; i++)
+            {
+                Sql(bilgiler, f, "INSERT INTO VERGI_TANIMLARI (vrg_no, vrg_kisa_adi, vrg_uzun_adi, vrg_yuzde) VALUES (" + i + ", 'K" + i + "', 'KDV " + i + "', " + (i == 4 ? 18 : 0) + ")");
+            }
+            Sql(bilgiler, bilgiler.MikroAnaDBName, "DELETE FROM KUR_ISIMLERI");
+            Sql(bilgiler, bilgiler.MikroAnaDBName, "INSERT INTO KUR_ISIMLERI (Kur_no, Kur_adi, Kur_sembol) VALUES (0, 'TL', 'TL')");
+            Sql(bilgiler, bilgiler.MikroAnaDBName, "INSERT INTO KUR_ISIMLERI (Kur_no, Kur_adi, Kur_sembol) VALUES (1, 'USD', '$')");
+            Sql(bilgiler, bilgiler.MikroAnaDBName, "DELETE FROM DOVIZ_KURLARI");
+            Sql(bilgiler, bilgiler.MikroAnaDBName, "INSERT INTO DOVIZ_KURLARI (dov_no, dov_tarih, dov_fiyat1, dov_fiyat2, dov_fiyat3, dov_fiyat4) VALUES (1, '2020-01-01', 30, 30, 30, 30)");
+            return bilgiler;
+        }
+
+        /// <summary>
+        /// Closes the form, answering its "are you sure" question
+        /// </summary>
+        static void Kapat(Ekran ekran, SatirBazliGenelEvrakGirisi form)
+        {
+            ekran.Mesaj(DialogResult.Yes);
+            form.Close();
+            Application.DoEvents();
+        }
+
+        static AdvBandedGridView Gorunum(SatirBazliGenelEvrakGirisi form)
+        {
+            return Ekran.Alan<AdvBandedGridView>(form, "advBandedGridView_master");
+        }
+
+        static BindingList<GenelEvrakSatir> Satirlar(SatirBazliGenelEvrakGirisi form)
+        {
+            return Ekran.Alan<GenelEvrakSatirBaslik>(form, "_satirlar")._satirlar;
+        }
+
+        /// <summary>
+        /// A new row through the grid's list, then the customer, stock code and quantity typed
+        /// into their cells
+        /// </summary>
+        static GenelEvrakSatir SatirYaz(SatirBazliGenelEvrakGirisi form, string cari, string stok, double miktar)
+        {
+            AdvBandedGridView gorunum = Gorunum(form);
+            Satirlar(form).AddNew();
+            int satir = gorunum.RowCount - 1;
+            gorunum.SetRowCellValue(satir, Ekran.Alan<BandedGridColumn>(form, "gc_evrak_CariKodu"), cari);
+            gorunum.SetRowCellValue(satir, Ekran.Alan<BandedGridColumn>(form, "gc_satir_HesapKodu"), stok);
+            gorunum.SetRowCellValue(satir, Ekran.Alan<BandedGridColumn>(form, "gc_evrak_miktar"), miktar);
+            Application.DoEvents();
+            return Satirlar(form)[satir];
+        }
+
+        [Fact]
+        public void Yazilan_satir_fiyat_kdv_ve_dovizi_kartlardan_alir_cari_evragin_butun_satirlarina_gecer()
+        {
+            MikroUygulamaBilgileri bilgiler = Kartlar(_sunucu);
+            using (Ekran ekran = new Ekran(bilgiler))
+            {
+                SatirBazliGenelEvrakGirisi form = ekran.Ac<SatirBazliGenelEvrakGirisi>(Baslik);
+                GenelEvrakSatir ilk = SatirYaz(form, "", "S001", 1);
+                GenelEvrakSatir satir = SatirYaz(form, "C001", "S001", 2);
+
+                Assert.Equal(150, satir.birimfiyat.FiyatBrut);
+                Assert.Equal(4, satir.vergi_pntr);
+                Assert.Equal(1, satir.dovizcinsi);
+                Assert.Equal(30, satir.kur.dov_fiyat);
+                Assert.Equal("C001", ilk.cari.cari_kod);
+                Assert.Equal(354, satir.GetEvrakYekun(bilgiler.vergitanimlari), 3);
+                Assert.Equal("ALICI AS", Gorunum(form).GetRowCellDisplayText(1, Ekran.Alan<BandedGridColumn>(form, "gc_evrak_CariAdi")));
+                Kapat(ekran, form);
+            }
+        }
+
+    }
+
     public class GenelEvrakFordXmlTests
     {
         static string XmlYaz(string xml)

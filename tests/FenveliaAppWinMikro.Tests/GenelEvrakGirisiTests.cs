@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
+using IxmeTro.Evraklar;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
@@ -75,13 +77,25 @@ namespace FenveliaAppWinMikro.Tests
         }
 
         /// <summary>
-        /// Closes the form, answering its "are you sure" question
+        /// Opens the form from the main window, runs the steps, then closes it, answering its
+        /// "are you sure" question
         /// </summary>
-        static void Kapat(Ekran ekran, SatirBazliGenelEvrakGirisi form)
+        static void Formda(MikroUygulamaBilgileri bilgiler, Action<Ekran, SatirBazliGenelEvrakGirisi> adimlar)
         {
-            ekran.Mesaj(DialogResult.Yes);
-            form.Close();
-            Application.DoEvents();
+            using (Ekran ekran = new Ekran(bilgiler))
+            {
+                SatirBazliGenelEvrakGirisi form = ekran.Ac<SatirBazliGenelEvrakGirisi>(Baslik);
+                try
+                {
+                    adimlar(ekran, form);
+                }
+                finally
+                {
+                    form.DialogResult = DialogResult.OK;
+                    form.Close();
+                    Application.DoEvents();
+                }
+            }
         }
 
         static AdvBandedGridView Gorunum(SatirBazliGenelEvrakGirisi form)
@@ -114,9 +128,8 @@ namespace FenveliaAppWinMikro.Tests
         public void Yazilan_satir_fiyat_kdv_ve_dovizi_kartlardan_alir_cari_evragin_butun_satirlarina_gecer()
         {
             MikroUygulamaBilgileri bilgiler = Kartlar(_sunucu);
-            using (Ekran ekran = new Ekran(bilgiler))
+            Formda(bilgiler, (ekran, form) =>
             {
-                SatirBazliGenelEvrakGirisi form = ekran.Ac<SatirBazliGenelEvrakGirisi>(Baslik);
                 GenelEvrakSatir ilk = SatirYaz(form, "", "S001", 1);
                 GenelEvrakSatir satir = SatirYaz(form, "C001", "S001", 2);
 
@@ -127,10 +140,133 @@ namespace FenveliaAppWinMikro.Tests
                 Assert.Equal("C001", ilk.cari.cari_kod);
                 Assert.Equal(354, satir.GetEvrakYekun(bilgiler.vergitanimlari), 3);
                 Assert.Equal("ALICI AS", Gorunum(form).GetRowCellDisplayText(1, Ekran.Alan<BandedGridColumn>(form, "gc_evrak_CariAdi")));
-                Kapat(ekran, form);
-            }
+            });
         }
 
+
+        [Fact]
+        public void Kaydet_sonra_Yeni_ve_Ac_satirlari_calisma_dosyasindan_geri_getirir()
+        {
+            MikroUygulamaBilgileri bilgiler = Kartlar(_sunucu);
+            string dosya = Path.Combine(Path.GetTempPath(), "genel-" + Guid.NewGuid().ToString("N") + ".fge");
+            Formda(bilgiler, (ekran, form) =>
+            {
+                SatirYaz(form, "C001", "S001", 2).aciklama1 = "NOT";
+
+                ekran.Dosya(dosya);
+                Ekran.Tikla(form, "kaydetToolStripMenuItem");
+                ekran.Mesaj(DialogResult.Yes);
+                Ekran.Tikla(form, "yeniToolStripMenuItem");
+                Assert.Empty(Satirlar(form));
+                Assert.Equal(0, Gorunum(form).RowCount);
+
+                ekran.Dosya(dosya);
+                Ekran.Tikla(form, "acToolStripMenuItem");
+                GenelEvrakSatir satir = Assert.Single(Satirlar(form));
+                Assert.Equal("C001", satir.cari.cari_kod);
+                Assert.Equal("S001", satir.stokhizmetkodu);
+                Assert.Equal(2, satir.miktar);
+                Assert.Equal(150, satir.birimfiyat.FiyatBrut);
+                Assert.Equal("NOT", satir.aciklama1);
+                Assert.Equal(1, Gorunum(form).RowCount);
+            });
+        }
+
+        [Fact]
+        public void Otomatik_sira_no_ayni_basligi_birlestirir_ya_da_her_satira_ayri_verir()
+        {
+            MikroUygulamaBilgileri bilgiler = Kartlar(_sunucu);
+            Sql(bilgiler, bilgiler.MikroFirmaDBName, "INSERT INTO STOK_HAREKETLERI (sth_evraktip, sth_evrakno_seri, sth_evrakno_sira) VALUES (1, 'AA', 5)");
+            Formda(bilgiler, (ekran, form) =>
+            {
+                SatirYaz(form, "C001", "S001", 1);
+                SatirYaz(form, "C001", "S001", 2);
+                SatirYaz(form, "C001", "S001", 3);
+                Gorunum(form).SetRowCellValue(2, Ekran.Alan<BandedGridColumn>(form, "gc_evrak_BelgeNo"), "B2");
+
+                Ekran.Tikla(form, "otomatikEvrakSiraNoVerToolStripMenuItem");
+                Assert.Equal(new[] { 6, 6, 7 }, Satirlar(form).Select(s => s.evraknosira).ToArray());
+
+                foreach (GenelEvrakSatir satir in Satirlar(form))
+                {
+                    satir.evraknosira = 0;
+                }
+                Ekran.Tikla(form, "otomatikEvrakSiraNoVerSatirlarAyriEvrakToolStripMenuItem");
+                Assert.Equal(new[] { 6, 7, 8 }, Satirlar(form).Select(s => s.evraknosira).ToArray());
+            });
+        }
+
+        /// <summary>
+        /// Clicks "Seçili evrakları aktar" and waits for the check and transfer workers
+        /// </summary>
+        static string Aktar(SatirBazliGenelEvrakGirisi form)
+        {
+            Ekran.Tikla(form, "sb_Secili_Evraklari_aktar");
+            Label etiket = Ekran.Alan<Label>(form, "label_islem_adi");
+            DateTime son = DateTime.Now.AddSeconds(60);
+            while (etiket.Text != "İşlem tamam" && etiket.Text != "Hata var." && DateTime.Now < son)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return etiket.Text;
+        }
+
+        static void Yaz(SatirBazliGenelEvrakGirisi form, int satir, string kolon, object deger)
+        {
+            Gorunum(form).SetRowCellValue(satir, Ekran.Alan<BandedGridColumn>(form, kolon), deger);
+        }
+
+        [Fact]
+        public void Aktarim_bilinmeyen_cariyi_ve_sifir_miktari_isaretler_hicbir_sey_yazmaz()
+        {
+            MikroUygulamaBilgileri bilgiler = Kartlar(_sunucu);
+            Formda(bilgiler, (ekran, form) =>
+            {
+                Satirlar(form).AddNew();
+                Yaz(form, 0, "gc_evrak_EvrakTipi", 2);
+                Yaz(form, 0, "gc_evrak_EvrakSira", 1);
+                Yaz(form, 0, "gc_evrak_CariKodu", "YOK");
+                Yaz(form, 0, "gc_satir_HesapKodu", "S001");
+                Yaz(form, 0, "gc_evrak_miktar", 1.0);
+                SatirYaz(form, "C001", "S001", 0);
+                Yaz(form, 1, "gc_evrak_EvrakSira", 1);
+
+                ekran.Mesaj(DialogResult.OK);
+                Assert.Equal("Hata var.", Aktar(form));
+
+                Assert.Contains("Satırlarda hatalar var. Lütfen hataları düzeltip tekrar deneyiniz!", ekran.Mesajlar);
+                Assert.Equal(enum_GenelEvrakAktarimDurumu.HATALI_CARI, Satirlar(form)[0].AktarimDurumu);
+                Assert.Equal(enum_GenelEvrakAktarimDurumu.HATALI_MIKTAR_0DAN_KUCUK, Satirlar(form)[1].AktarimDurumu);
+                Assert.Equal(0, Convert.ToInt32(Deger(bilgiler, "SELECT COUNT(*) FROM STOK_HAREKETLERI")));
+                Assert.Equal(0, Convert.ToInt32(Deger(bilgiler, "SELECT COUNT(*) FROM CARI_HESAP_HAREKETLERI")));
+            });
+        }
+
+        [Fact]
+        public void Aktarim_ilk_evragi_Mikroya_yazar_lisanssiz_sonrakini_isaretler()
+        {
+            MikroUygulamaBilgileri bilgiler = Kartlar(_sunucu);
+            Formda(bilgiler, (ekran, form) =>
+            {
+                SatirYaz(form, "C001", "S001", 2);
+                SatirYaz(form, "C001", "S001", 3);
+                SatirYaz(form, "C001", "S001", 1);
+                Yaz(form, 0, "gc_evrak_EvrakSira", 1);
+                Yaz(form, 1, "gc_evrak_EvrakSira", 1);
+                Yaz(form, 2, "gc_evrak_EvrakSira", 2);
+
+                Assert.Equal("İşlem tamam", Aktar(form));
+
+                Assert.Equal(new[] { enum_GenelEvrakAktarimDurumu.EvrakAktarildi, enum_GenelEvrakAktarimDurumu.EvrakAktarildi, enum_GenelEvrakAktarimDurumu.LisansliEvrakBilgisiMevcutDegil },
+                    Satirlar(form).Select(s => s.AktarimDurumu).ToArray());
+                Assert.Equal(2, Convert.ToInt32(Deger(bilgiler, "SELECT COUNT(*) FROM STOK_HAREKETLERI WHERE sth_evraktip=1 AND sth_evrakno_seri='AA' AND sth_evrakno_sira=1 AND sth_cari_kodu='C001' AND sth_stok_kod='S001'")));
+                Assert.Equal(750, Convert.ToDouble(Deger(bilgiler, "SELECT SUM(sth_tutar) FROM STOK_HAREKETLERI")), 3);
+                Assert.Equal(0, Convert.ToInt32(Deger(bilgiler, "SELECT COUNT(*) FROM STOK_HAREKETLERI WHERE sth_evrakno_sira=2")));
+                Assert.Equal(new[] { false, false, true }, Satirlar(form).Select(s => s.Aktar).ToArray());
+                Assert.DoesNotContain(ekran.Mesajlar, m => m.StartsWith("beklenmeyen"));
+            });
+        }
     }
 
     public class GenelEvrakFordXmlTests

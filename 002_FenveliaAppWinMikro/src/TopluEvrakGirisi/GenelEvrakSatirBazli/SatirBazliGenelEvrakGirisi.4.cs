@@ -121,13 +121,13 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
 
                      IxmeTro.Evraklar.enum_GenelEvrakAktarimDurumu AktarimDurumu = IxmeTro.Evraklar.enum_GenelEvrakAktarimDurumu.Aktarilmadi;
                      bool AktarimYapildi = true;
-                     // A positive result marks the rows as failed and clears their Aktar flag. -2
-                     // marks a used document number, and all remaining values count as transferred
-                     // with Aktar left true.
+                     // A positive result (EvrakKaydet's count of written lines) marks the rows as
+                     // transferred and clears their Aktar flag. -2 marks a used document number, and
+                     // all remaining values (-1, a failed save) count as an error with Aktar left true.
                      if (sonuc > 0)
                      {
                          AktarimYapildi = false;
-                         AktarimDurumu = IxmeTro.Evraklar.enum_GenelEvrakAktarimDurumu.AktarimSirasindaHataMeydanaGeldi;
+                         AktarimDurumu = IxmeTro.Evraklar.enum_GenelEvrakAktarimDurumu.EvrakAktarildi;
                      }
                      else if (sonuc == -2)
                      {
@@ -135,7 +135,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
                      }
                      else
                      {
-                         AktarimDurumu = IxmeTro.Evraklar.enum_GenelEvrakAktarimDurumu.EvrakAktarildi;
+                         AktarimDurumu = IxmeTro.Evraklar.enum_GenelEvrakAktarimDurumu.AktarimSirasindaHataMeydanaGeldi;
                      }
 
                      // -3 from the duplicate check would fall into the last branch above, so it is

@@ -4,6 +4,10 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using IxmeTro.Evraklar;
+using IxmeTro.ParametreTanimlari;
+using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.Kriter;
+using Fenvelia.App.Mikro.TopluStokEkleme;
+using Newtonsoft.Json;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
@@ -265,6 +269,123 @@ namespace FenveliaAppWinMikro.Tests
                 Assert.Equal(0, Convert.ToInt32(Deger(bilgiler, "SELECT COUNT(*) FROM STOK_HAREKETLERI WHERE sth_evrakno_sira=2")));
                 Assert.Equal(new[] { false, false, true }, Satirlar(form).Select(s => s.Aktar).ToArray());
                 Assert.DoesNotContain(ekran.Mesajlar, m => m.StartsWith("beklenmeyen"));
+            });
+        }
+
+        /// <summary>
+        /// Two rules: a row of quantity 0 is dropped, a row of quantity above 5 gets "BUYUK" as
+        /// its first description.
+        /// </summary>
+        static void KurallarYaz(MikroUygulamaBilgileri bilgiler)
+        {
+            Parametreler sil = ParametrelerDefault.GenelAktarimKriter("SIFIRI_SIL");
+            sil._GetParametre("arama_alan1")._SetString = JsonConvert.SerializeObject(new List<AlanOperatorDeger> { new AlanOperatorDeger { aranacak_alan = enum_KriterAramaAlanlari.miktar, kullanilan_operator = enum_Operator.Esit, aranacak_deger = "0" } });
+            sil._GetParametre("degistirilecek_alanlar")._SetString = JsonConvert.SerializeObject(new List<AlanIslemTipiDeger> { new AlanIslemTipiDeger { yapilacak_islem = enum_YapilacakIslem.OzelIslem, ozel_islem_tipi = enum_OzelIslem.SatiriSil } });
+            ParametreData.ParametreYaz(bilgiler.baglantibilgileri, bilgiler.MikroFirmaDBName, sil);
+            Parametreler buyuk = ParametrelerDefault.GenelAktarimKriter("BUYUK");
+            buyuk._GetParametre("arama_alan1")._SetString = JsonConvert.SerializeObject(new List<AlanOperatorDeger> { new AlanOperatorDeger { aranacak_alan = enum_KriterAramaAlanlari.miktar, kullanilan_operator = enum_Operator.Buyuk, aranacak_deger = "5" } });
+            buyuk._GetParametre("degistirilecek_alanlar")._SetString = JsonConvert.SerializeObject(new List<AlanIslemTipiDeger> { new AlanIslemTipiDeger { yapilacak_islem = enum_YapilacakIslem.VeriDegistir, degistirilecek_alan = enum_KriterDegistirmeAlanlari.aciklama1, deger_tipi = enum_DegerTipi.OzelDeger, ozel_deger = "BUYUK", islem_tipi = enum_IslemTipi.Degistir } });
+            ParametreData.ParametreYaz(bilgiler.baglantibilgileri, bilgiler.MikroFirmaDBName, buyuk);
+        }
+
+        /// <summary>
+        /// The template's field positions: customer, stock code, stock name, quantity, date
+        /// </summary>
+        static void AlanlariYaz(Parametreler sablon)
+        {
+            sablon._GetParametre("KriterListesi")._SetString = "SIFIRI_SIL,BUYUK";
+            sablon._GetParametre("cari_kod_baslangic")._SetInt = 1;
+            sablon._GetParametre("stok_kodu_baslangic")._SetInt = 2;
+            sablon._GetParametre("stok_isim_baslangic")._SetInt = 3;
+            sablon._GetParametre("miktar_baslangic")._SetInt = 4;
+            sablon._GetParametre("evrak_tarihi_baslangic")._SetInt = 5;
+            sablon._GetParametre("evrak_seri_sabit_kullan")._SetBoolean = true;
+            sablon._GetParametre("evrak_seri_sabit_deger")._SetString = "IMP";
+            sablon._GetParametre("evrak_sira_otomatik_ver")._SetBoolean = true;
+            sablon._GetParametre("otomatik_hesap_acma_secenek_stok")._SetInt = 2;
+        }
+
+        /// <summary>
+        /// The rows the imports make of C001;S001;VIDA;2 / C001;S002;SOMUN ÇELİK;10 / C001;S001;VIDA;0
+        /// </summary>
+        static void AktarilanSatirlariDogrula(MikroUygulamaBilgileri bilgiler, SatirBazliGenelEvrakGirisi form)
+        {
+            Assert.Equal(new[] { "S001", "S002" }, Satirlar(form).Select(s => s.stokhizmetkodu).ToArray());
+            GenelEvrakSatir ilk = Satirlar(form)[0];
+            Assert.Equal("C001", ilk.cari.cari_kod);
+            Assert.Equal(150, ilk.birimfiyat.FiyatBrut);
+            Assert.Equal(new DateTime(2024, 3, 5), ilk.evraktarih);
+            Assert.Equal(new[] { "", "BUYUK" }, Satirlar(form).Select(s => s.aciklama1).ToArray());
+            Assert.Equal(new[] { "IMP", "IMP" }, Satirlar(form).Select(s => s.evraknoseri).ToArray());
+            Assert.Equal(new[] { 1, 1 }, Satirlar(form).Select(s => s.evraknosira).ToArray());
+            Assert.Equal("SOMUN ÇELİK", Deger(bilgiler, "SELECT sto_isim FROM STOKLAR WHERE sto_kod='S002'"));
+            Assert.Equal(2, Gorunum(form).RowCount);
+        }
+
+        [Fact]
+        public void TxtCsv_aktarimi_sablonla_okur_kurallari_uygular_yeni_stogu_sorar()
+        {
+            MikroUygulamaBilgileri bilgiler = Kartlar(_sunucu);
+            KurallarYaz(bilgiler);
+            Parametreler sablon = ParametrelerDefault.GenelAktarimTxtCsvSablon("CSV1");
+            sablon._GetParametre("ayrac_karakteri_kullan")._SetBoolean = true;
+            sablon._GetParametre("bilgilerin_baslangic_satiri_kullan")._SetBoolean = true;
+            sablon._GetParametre("bilgilerin_baslangic_satiri")._SetInt = 1;
+            AlanlariYaz(sablon);
+            ParametreData.ParametreYaz(bilgiler.baglantibilgileri, bilgiler.MikroFirmaDBName, sablon);
+            string dosya = Path.Combine(Path.GetTempPath(), "genel-" + Guid.NewGuid().ToString("N") + ".csv");
+            File.WriteAllText(dosya, "CARI;STOK;ISIM;MIKTAR;TARIH\r\nC001;S001;VIDA;2;05.03.2024\r\nC001;S002;SOMUN ÇELİK;10;05.03.2024\r\nC001;S001;VIDA;0;05.03.2024\r\n", System.Text.Encoding.GetEncoding("windows-1254"));
+
+            Formda(bilgiler, (ekran, form) =>
+            {
+                ekran.Diyalog<TxtCsvImport>(f =>
+                {
+                    f.te_dosyaadi.Text = dosya;
+                    f.cb_aktarimayarlari.SelectedItem = "CSV1";
+                    f.sb_tamam.PerformClick();
+                });
+                ekran.Diyalog<TopluStokEkleme>(f => f.sb_kaydet.PerformClick());
+                Ekran.Tikla(form, "sb_TxtCsv_Al");
+
+                Assert.Empty(ekran.Mesajlar);
+                AktarilanSatirlariDogrula(bilgiler, form);
+            });
+        }
+
+        [Fact]
+        public void Sql_aktarimi_sablonun_sorgusunu_tarih_araligiyla_okur()
+        {
+            MikroUygulamaBilgileri bilgiler = Kartlar(_sunucu);
+            KurallarYaz(bilgiler);
+            string f = bilgiler.MikroFirmaDBName;
+            Sql(bilgiler, f, "CREATE TABLE DIS_SATIRLAR (cari nvarchar(20), stok nvarchar(20), isim nvarchar(50), miktar float, tarih datetime)");
+            Sql(bilgiler, f, "INSERT INTO DIS_SATIRLAR VALUES ('C001', 'S001', 'VIDA', 2, '2024-03-05')");
+            Sql(bilgiler, f, "INSERT INTO DIS_SATIRLAR VALUES ('C001', 'S002', N'SOMUN ÇELİK', 10, '2024-03-05')");
+            Sql(bilgiler, f, "INSERT INTO DIS_SATIRLAR VALUES ('C001', 'S001', 'VIDA', 0, '2024-03-05')");
+            Sql(bilgiler, f, "INSERT INTO DIS_SATIRLAR VALUES ('C001', 'S001', 'VIDA', 7, '2024-04-20')");
+            Parametreler sablon = ParametrelerDefault.GenelAktarimSqlSablon("SQL1");
+            sablon._GetParametre("SqlServer")._SetString = bilgiler.baglantibilgileri.SqlServer;
+            sablon._GetParametre("SqlUserName")._SetString = bilgiler.baglantibilgileri.SqlUserName;
+            sablon._GetParametre("SqlPassword")._SetString = bilgiler.baglantibilgileri.SqlPassword;
+            sablon._GetParametre("DBName")._SetString = f;
+            sablon._GetParametre("Query")._SetString = "SELECT cari, stok, isim, miktar, tarih FROM DIS_SATIRLAR WHERE tarih >= @baslangic_tarihi AND tarih <= @bitis_tarihi ORDER BY stok";
+            AlanlariYaz(sablon);
+            ParametreData.ParametreYaz(bilgiler.baglantibilgileri, f, sablon);
+
+            Formda(bilgiler, (ekran, form) =>
+            {
+                ekran.Diyalog<SqlImport>(d =>
+                {
+                    d.dateEdit_baslangic_tarihi.DateTime = new DateTime(2024, 3, 1);
+                    d.dateEdit_bitis_tarihi.DateTime = new DateTime(2024, 3, 31);
+                    d.cb_aktarimayarlari.SelectedItem = "SQL1";
+                    d.sb_tamam.PerformClick();
+                });
+                ekran.Diyalog<TopluStokEkleme>(d => d.sb_kaydet.PerformClick());
+                Ekran.Tikla(form, "sb_Sql_Al");
+
+                Assert.Empty(ekran.Mesajlar);
+                AktarilanSatirlariDogrula(bilgiler, form);
             });
         }
     }

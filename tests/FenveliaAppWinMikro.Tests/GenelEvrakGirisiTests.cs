@@ -388,6 +388,62 @@ namespace FenveliaAppWinMikro.Tests
                 AktarilanSatirlariDogrula(bilgiler, form);
             });
         }
+
+        /// <summary>
+        /// Runs the steps once the dialog's own message loop runs, so that the message boxes they
+        /// open are answered too
+        /// </summary>
+        static void Sonra(Form diyalog, Action adimlar)
+        {
+            diyalog.BeginInvoke(adimlar);
+        }
+
+        [Fact]
+        public void Kural_duzenleyici_ekler_kaydeder_gosterir_siler()
+        {
+            MikroUygulamaBilgileri bilgiler = Kartlar(_sunucu);
+            ParametreData.ParametreYaz(bilgiler.baglantibilgileri, bilgiler.MikroFirmaDBName, ParametrelerDefault.GenelAktarimSqlSablon("SQL1"));
+            Formda(bilgiler, (ekran, form) =>
+            {
+                ekran.Diyalog<KriterDuzenleme>(d => Sonra(d, () =>
+                {
+                    d.te_sablon_adi.Text = "K1";
+                    d.sb_sablon_ekle.PerformClick();
+                    DataGridViewRow satir = d.dgv_parametreler.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == "arama_alan1_baglac");
+                    satir.Cells[1].Value = "1";
+                    ekran.Mesaj(DialogResult.OK);
+                    d.sb_kaydet.PerformClick();
+                    d.Close();
+                }));
+                Ekran.Tikla(form, "kriterleriDuzenleToolStripMenuItem");
+                Parametreler kural = ParametrelerDefault.GenelAktarimKriter("K1");
+                ParametreData.ParametreOku(bilgiler.baglantibilgileri, bilgiler.MikroFirmaDBName, kural, "GenelAktarim", "", "Kriter", "K1");
+                Assert.Equal(1, kural._GetParametre("arama_alan1_baglac")._GetInt);
+
+                string gosterilen = null;
+                string[] sqlSablonlari = null;
+                ekran.Diyalog<KriterDuzenleme>(d => Sonra(d, () =>
+                {
+                    Ekran.Sec(d, "lb_sablonlar", "K1");
+                    gosterilen = (string)d.dgv_parametreler.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == "arama_alan1_baglac").Cells[1].Value;
+                    ekran.Mesaj(DialogResult.Yes);
+                    d.sb_sablon_sil.PerformClick();
+                    d.Close();
+                }));
+                Ekran.Tikla(form, "kriterleriDuzenleToolStripMenuItem");
+                ekran.Diyalog<SqlImportAktarimParametreleriDuzenle>(d =>
+                {
+                    sqlSablonlari = Ekran.Liste(d, "lb_sablonlar");
+                    d.Close();
+                });
+                Ekran.Tikla(form, "sqlAktarimParametreleriToolStripMenuItem");
+
+                Assert.Equal("1", gosterilen);
+                Assert.Empty(ParametreData.AltGrupListesi(bilgiler.baglantibilgileri, bilgiler.MikroFirmaDBName, "GenelAktarim", "", "Kriter"));
+                Assert.Equal(new[] { "SQL1" }, sqlSablonlari);
+                Assert.DoesNotContain(ekran.Mesajlar, m => m.StartsWith("beklenmeyen"));
+            });
+        }
     }
 
     public class GenelEvrakFordXmlTests

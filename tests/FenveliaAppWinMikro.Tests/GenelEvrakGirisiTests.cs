@@ -444,6 +444,44 @@ namespace FenveliaAppWinMikro.Tests
                 Assert.DoesNotContain(ekran.Mesajlar, m => m.StartsWith("beklenmeyen"));
             });
         }
+
+        [Fact]
+        public void Gorunum_ve_arama_tablosu_duzenleri_saklanir_yuklenir_silinir()
+        {
+            MikroUygulamaBilgileri bilgiler = Kartlar(_sunucu);
+            string gorunumDosyasi = Path.Combine("data", "views", "satirbazligenelevrakgirisi.lgm");
+            string cariDosyasi = Path.Combine("data", "views", "satirbazligenelevrakgirisi_cari.lcr");
+            Formda(bilgiler, (ekran, form) =>
+            {
+                BandedGridColumn belgeno = Ekran.Alan<BandedGridColumn>(form, "gc_evrak_BelgeNo");
+                belgeno.Visible = false;
+                Ekran.Tikla(form, "evraklar_otomatikDosyaya_kaydet_ToolStripMenuItem1");
+                Assert.True(File.Exists(gorunumDosyasi));
+                Ekran.Tikla(form, "evraklar_varsayılanaGeriDonToolStripMenuItem");
+                Assert.True(belgeno.Visible);
+                Ekran.Tikla(form, "evraklar_otomatikDosyadan_yukle_ToolStripMenuItem");
+                Assert.False(belgeno.Visible);
+                Ekran.Tikla(form, "evraklar_otomatikDosyayiSilToolStripMenuItem");
+                Assert.False(File.Exists(gorunumDosyasi));
+
+                // The customer lookup's popup is opened in the customer cell, a column of it is
+                // hidden, and the layout it closed with is saved, then deleted.
+                SatirYaz(form, "C001", "S001", 1);
+                AdvBandedGridView gorunum = Gorunum(form);
+                gorunum.FocusedRowHandle = 0;
+                gorunum.FocusedColumn = Ekran.Alan<BandedGridColumn>(form, "gc_evrak_CariKodu");
+                gorunum.ShowEditor();
+                DevExpress.XtraEditors.GridLookUpEdit cari = (DevExpress.XtraEditors.GridLookUpEdit)gorunum.ActiveEditor;
+                cari.ShowPopup();
+                cari.Properties.View.Columns[1].Visible = false;
+                cari.ClosePopup();
+                ToolStripMenuItem cariler = Ekran.Alan<ToolStripMenuItem>(form, "aramaTablolariToolStripMenuItem").DropDownItems.Cast<ToolStripMenuItem>().First(m => m.Text == "Cariler");
+                cariler.DropDownItems[0].PerformClick();
+                Assert.Contains("İSİM", File.ReadAllText(cariDosyasi));
+                cariler.DropDownItems[1].PerformClick();
+                Assert.False(File.Exists(cariDosyasi));
+            });
+        }
     }
 
     public class GenelEvrakFordXmlTests

@@ -68,9 +68,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             var lookup = sender as DevExpress.XtraEditors.GridLookUpEdit;
             this._tempview = lookup.Properties.View;
 
-            if (File.Exists(@"data\views\" + _tag + "_caripersonel.lcp"))
+            if (File.Exists(@"data/views/" + _tag + "_caripersonel.lcp"))
             {
-                this._tempview.RestoreLayoutFromXml(@"data\views\" + _tag + "_caripersonel.lcp");
+                this._tempview.RestoreLayoutFromXml(@"data/views/" + _tag + "_caripersonel.lcp");
             }
             else
             {
@@ -86,7 +86,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
                 return;
             }
             this.arama_caripersonel_temp_defaultlayoutStream.Position = 0;
-            using (FileStream fs = new FileStream(@"data\views\" + _tag + "_caripersonel.lcp", FileMode.Create, FileAccess.Write))
+            using (FileStream fs = new FileStream(@"data/views/" + _tag + "_caripersonel.lcp", FileMode.Create, FileAccess.Write))
             {
                 Byte[] buffer = new Byte[arama_caripersonel_temp_defaultlayoutStream.Length];
                 arama_caripersonel_temp_defaultlayoutStream.Read(buffer, 0, (int)arama_caripersonel_temp_defaultlayoutStream.Length);
@@ -95,9 +95,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
         }
         void caripersoneller_otomatikDosyayiSil_Click(object sender, EventArgs e)
         {
-            if (File.Exists(@"data\views\" + _tag + "_caripersonel.lcp"))
+            if (File.Exists(@"data/views/" + _tag + "_caripersonel.lcp"))
             {
-                File.Delete(@"data\views\" + _tag + "_caripersonel.lcp");
+                File.Delete(@"data/views/" + _tag + "_caripersonel.lcp");
             }
         }
         #endregion
@@ -159,9 +159,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             var lookup = sender as DevExpress.XtraEditors.GridLookUpEdit;
             this._tempview = lookup.Properties.View;
 
-            if (File.Exists(@"data\views\" + _tag + "_odemeplani.lop"))
+            if (File.Exists(@"data/views/" + _tag + "_odemeplani.lop"))
             {
-                this._tempview.RestoreLayoutFromXml(@"data\views\" + _tag + "_odemeplani.lop");
+                this._tempview.RestoreLayoutFromXml(@"data/views/" + _tag + "_odemeplani.lop");
             }
             else
             {
@@ -177,7 +177,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
                 return;
             }
             this.arama_odemeplani_temp_defaultlayoutStream.Position = 0;
-            using (FileStream fs = new FileStream(@"data\views\" + _tag + "_odemeplani.lop", FileMode.Create, FileAccess.Write))
+            using (FileStream fs = new FileStream(@"data/views/" + _tag + "_odemeplani.lop", FileMode.Create, FileAccess.Write))
             {
                 Byte[] buffer = new Byte[arama_odemeplani_temp_defaultlayoutStream.Length];
                 arama_odemeplani_temp_defaultlayoutStream.Read(buffer, 0, (int)arama_odemeplani_temp_defaultlayoutStream.Length);
@@ -186,9 +186,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
         }
         void odemeplanlari_otomatikDosyayiSil_Click(object sender, EventArgs e)
         {
-            if (File.Exists(@"data\views\" + _tag + "_odemeplani.lop"))
+            if (File.Exists(@"data/views/" + _tag + "_odemeplani.lop"))
             {
-                File.Delete(@"data\views\" + _tag + "_odemeplani.lop");
+                File.Delete(@"data/views/" + _tag + "_odemeplani.lop");
             }
         }
         #endregion
@@ -250,9 +250,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             var lookup = sender as DevExpress.XtraEditors.GridLookUpEdit;
             this._tempview = lookup.Properties.View;
 
-            if (File.Exists(@"data\views\" + _tag + "_depo.ldp"))
+            if (File.Exists(@"data/views/" + _tag + "_depo.ldp"))
             {
-                this._tempview.RestoreLayoutFromXml(@"data\views\" + _tag + "_depo.ldp");
+                this._tempview.RestoreLayoutFromXml(@"data/views/" + _tag + "_depo.ldp");
             }
             else
             {
@@ -268,7 +268,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
                 return;
             }
             this.arama_depo_temp_defaultlayoutStream.Position = 0;
-            using (FileStream fs = new FileStream(@"data\views\" + _tag + "_depo.ldp", FileMode.Create, FileAccess.Write))
+            using (FileStream fs = new FileStream(@"data/views/" + _tag + "_depo.ldp", FileMode.Create, FileAccess.Write))
             {
                 Byte[] buffer = new Byte[arama_depo_temp_defaultlayoutStream.Length];
                 arama_depo_temp_defaultlayoutStream.Read(buffer, 0, (int)arama_depo_temp_defaultlayoutStream.Length);
@@ -277,9 +277,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
         }
         void depolar_otomatikDosyayiSil_Click(object sender, EventArgs e)
         {
-            if (File.Exists(@"data\views\" + _tag + "_depo.ldp"))
+            if (File.Exists(@"data/views/" + _tag + "_depo.ldp"))
             {
-                File.Delete(@"data\views\" + _tag + "_depo.ldp");
+                File.Delete(@"data/views/" + _tag + "_depo.ldp");
             }
         }
         #endregion
@@ -341,9 +341,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             var lookup = sender as DevExpress.XtraEditors.GridLookUpEdit;
             this._tempview = lookup.Properties.View;
 
-            if (File.Exists(@"data\views\" + _tag + "_hedefdepo.lhd"))
+            if (File.Exists(@"data/views/" + _tag + "_hedefdepo.lhd"))
             {
-                this._tempview.RestoreLayoutFromXml(@"data\views\" + _tag + "_hedefdepo.lhd");
+                this._tempview.RestoreLayoutFromXml(@"data/views/" + _tag + "_hedefdepo.lhd");
             }
             else
             {
@@ -359,7 +359,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
                 return;
             }
             this.arama_hedef_depo_temp_defaultlayoutStream.Position = 0;
-            using (FileStream fs = new FileStream(@"data\views\" + _tag + "_hedefdepo.lhd", FileMode.Create, FileAccess.Write))
+            using (FileStream fs = new FileStream(@"data/views/" + _tag + "_hedefdepo.lhd", FileMode.Create, FileAccess.Write))
             {
                 Byte[] buffer = new Byte[arama_hedef_depo_temp_defaultlayoutStream.Length];
                 arama_hedef_depo_temp_defaultlayoutStream.Read(buffer, 0, (int)arama_hedef_depo_temp_defaultlayoutStream.Length);
@@ -368,9 +368,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
         }
         void hedefdepolar_otomatikDosyayiSil_Click(object sender, EventArgs e)
         {
-            if (File.Exists(@"data\views\" + _tag + "_hedefdepo.lhd"))
+            if (File.Exists(@"data/views/" + _tag + "_hedefdepo.lhd"))
             {
-                File.Delete(@"data\views\" + _tag + "_hedefdepo.lhd");
+                File.Delete(@"data/views/" + _tag + "_hedefdepo.lhd");
             }
         }
         #endregion
@@ -432,9 +432,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             var banka = sender as DevExpress.XtraEditors.GridLookUpEdit;
             this._tempview = banka.Properties.View;
 
-            if (File.Exists(@"data\views\" + _tag + "_banka.lbk"))
+            if (File.Exists(@"data/views/" + _tag + "_banka.lbk"))
             {
-                this._tempview.RestoreLayoutFromXml(@"data\views\" + _tag + "_banka.lbk");
+                this._tempview.RestoreLayoutFromXml(@"data/views/" + _tag + "_banka.lbk");
             }
             else
             {
@@ -450,7 +450,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
                 return;
             }
             this.arama_banka_temp_defaultlayoutStream.Position = 0;
-            using (FileStream fs = new FileStream(@"data\views\" + _tag + "_banka.lbk", FileMode.Create, FileAccess.Write))
+            using (FileStream fs = new FileStream(@"data/views/" + _tag + "_banka.lbk", FileMode.Create, FileAccess.Write))
             {
                 Byte[] buffer = new Byte[arama_banka_temp_defaultlayoutStream.Length];
                 arama_banka_temp_defaultlayoutStream.Read(buffer, 0, (int)arama_banka_temp_defaultlayoutStream.Length);
@@ -459,9 +459,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
         }
         void bankalar_otomatikDosyayiSil_Click(object sender, EventArgs e)
         {
-            if (File.Exists(@"data\views\" + _tag + "_banka.lbk"))
+            if (File.Exists(@"data/views/" + _tag + "_banka.lbk"))
             {
-                File.Delete(@"data\views\" + _tag + "_banka.lbk");
+                File.Delete(@"data/views/" + _tag + "_banka.lbk");
             }
         }
         #endregion

@@ -321,9 +321,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
 
             // The path is relative to the process working directory. The _tag prefix keeps layouts
             // of different forms apart.
-            if (File.Exists(@"data\views\" + _tag + "_cari.lcr"))
+            if (File.Exists(@"data/views/" + _tag + "_cari.lcr"))
             {
-                _tempview.RestoreLayoutFromXml(@"data\views\" + _tag + "_cari.lcr");
+                _tempview.RestoreLayoutFromXml(@"data/views/" + _tag + "_cari.lcr");
                 // Returns early so that PopulateColumns and BestFitColumns do not overwrite the
                 // restored layout.
                 return;
@@ -352,7 +352,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
 
             // FileMode.Create replaces any earlier file completely, so an older, longer layout
             // leaves no trailing bytes.
-            using (FileStream fs = new FileStream(@"data\views\" + _tag + "_cari.lcr", FileMode.Create,
+            using (FileStream fs = new FileStream(@"data/views/" + _tag + "_cari.lcr", FileMode.Create,
                                              FileAccess.Write))
             {
                 var arrayWithValues = new Byte[arama_cari_temp_defaultlayoutStream.Length];
@@ -366,9 +366,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
         /// </summary>
         private void cariler_otomatikDosyayiSil_Click(object sender, EventArgs e)
         {
-            if (File.Exists(@"data\views\" + _tag + "_cari.lcr"))
+            if (File.Exists(@"data/views/" + _tag + "_cari.lcr"))
             {
-                File.Delete(@"data\views\" + _tag + "_cari.lcr");
+                File.Delete(@"data/views/" + _tag + "_cari.lcr");
             }
         }
         #endregion

@@ -208,7 +208,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
         {
             // The layout path is relative to the current working directory and is named after this
             // form's _tag. Each form with a different tag keeps its own layout file.
-            advBandedGridView_master.SaveLayoutToXml("data\\views\\" + this._tag + ".lgm");
+            advBandedGridView_master.SaveLayoutToXml("data/views/" + this._tag + ".lgm");
         }
         private void evraklar_varsayılanaGeriDonToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -219,16 +219,16 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
         }
         private void evraklar_otomatikDosyadan_yukle_ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (File.Exists("data\\views\\" + this._tag + ".lgm"))
+            if (File.Exists("data/views/" + this._tag + ".lgm"))
             {
-                advBandedGridView_master.RestoreLayoutFromXml("data\\views\\" + this._tag + ".lgm");
+                advBandedGridView_master.RestoreLayoutFromXml("data/views/" + this._tag + ".lgm");
             }
         }
         private void evraklar_otomatikDosyayiSilToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (File.Exists("data\\views\\" + this._tag + ".lgm"))
+            if (File.Exists("data/views/" + this._tag + ".lgm"))
             {
-                File.Delete("data\\views\\" + this._tag + ".lgm");
+                File.Delete("data/views/" + this._tag + ".lgm");
             }
         }
         private void evraklar_kolonlaraGoreGruplamaToolStripMenuItem_Click(object sender, EventArgs e)
@@ -260,7 +260,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             // These dialogs start in data\views under the executable folder. The automatic save
             // and load above use a path relative to the working directory, which may be a
             // different folder.
-            file.InitialDirectory = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\data\\views";
+            file.InitialDirectory = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "/data/views";
             file.Filter = "Genel Evrak Görünüm |*.lgm|Tüm dosyalar|*.*";
             if (file.ShowDialog() == DialogResult.OK)
             {
@@ -270,7 +270,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
         private void evraklar_farkliDosyadan_yukle_ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             OpenFileDialog file = new OpenFileDialog();
-            file.InitialDirectory = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\data\\views";
+            file.InitialDirectory = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "/data/views";
             file.Filter = "Genel Evrak Görünüm |*.lgm|Tüm dosyalar|*.*";
             if (file.ShowDialog() == DialogResult.OK)
             {

@@ -47,9 +47,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             // The layout file is keyed by _tag, so each form instance type keeps its own layout
             // per lookup list. The path is relative, so it resolves against the current working
             // directory.
-            if (File.Exists(@"data\views\" + _tag + "_proje.lpr"))
+            if (File.Exists(@"data/views/" + _tag + "_proje.lpr"))
             {
-                _tempview.RestoreLayoutFromXml(@"data\views\" + _tag + "_proje.lpr");
+                _tempview.RestoreLayoutFromXml(@"data/views/" + _tag + "_proje.lpr");
             }
             else
             {
@@ -75,7 +75,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             // return no bytes and an empty file would be written.
             arama_proje_temp_defaultlayoutStream.Position = 0;
             // FileMode.Create replaces any existing layout file rather than appending to it.
-            using (FileStream stream = new FileStream(@"data\views\" + _tag + "_proje.lpr", FileMode.Create, FileAccess.Write))
+            using (FileStream stream = new FileStream(@"data/views/" + _tag + "_proje.lpr", FileMode.Create, FileAccess.Write))
             {
                 byte[] bytes = new byte[arama_proje_temp_defaultlayoutStream.Length];
                 arama_proje_temp_defaultlayoutStream.Read(bytes, 0, (int)arama_proje_temp_defaultlayoutStream.Length);
@@ -89,9 +89,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
         /// </summary>
         private void projeler_otomatikDosyayiSil_Click(object sender, EventArgs e)
         {
-            if (File.Exists(@"data\views\" + _tag + "_proje.lpr"))
+            if (File.Exists(@"data/views/" + _tag + "_proje.lpr"))
             {
-                File.Delete(@"data\views\" + _tag + "_proje.lpr");
+                File.Delete(@"data/views/" + _tag + "_proje.lpr");
             }
         }
 
@@ -173,9 +173,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
 
             // Each lookup list uses its own file name and extension under the same folder, so the
             // saved layouts do not overwrite one another.
-            if (File.Exists(@"data\views\" + _tag + "_sm.lsm"))
+            if (File.Exists(@"data/views/" + _tag + "_sm.lsm"))
             {
-                _tempview.RestoreLayoutFromXml(@"data\views\" + _tag + "_sm.lsm");
+                _tempview.RestoreLayoutFromXml(@"data/views/" + _tag + "_sm.lsm");
             }
             else
             {
@@ -194,7 +194,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
 
             // Rewinding is required here for the same reason as in the project save.
             arama_sorumlulukmerkezi_temp_defaultlayoutStream.Position = 0;
-            using (FileStream stream = new FileStream(@"data\views\" + _tag + "_sm.lsm", FileMode.Create, FileAccess.Write))
+            using (FileStream stream = new FileStream(@"data/views/" + _tag + "_sm.lsm", FileMode.Create, FileAccess.Write))
             {
                 byte[] bytes = new byte[arama_sorumlulukmerkezi_temp_defaultlayoutStream.Length];
                 arama_sorumlulukmerkezi_temp_defaultlayoutStream.Read(bytes, 0, (int)arama_sorumlulukmerkezi_temp_defaultlayoutStream.Length);
@@ -204,9 +204,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
 
         private void sorumlulukmerkezleri_otomatikDosyayiSil_Click(object sender, EventArgs e)
         {
-            if (File.Exists(@"data\views\" + _tag + "_sm.lsm"))
+            if (File.Exists(@"data/views/" + _tag + "_sm.lsm"))
             {
-                File.Delete(@"data\views\" + _tag + "_sm.lsm");
+                File.Delete(@"data/views/" + _tag + "_sm.lsm");
             }
         }
 
@@ -277,9 +277,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             GridLookUpEdit lookupEdit = sender as GridLookUpEdit;
             _tempview = lookupEdit.Properties.View;
 
-            if (File.Exists(@"data\views\" + _tag + "_fiyatlistesi.lfl"))
+            if (File.Exists(@"data/views/" + _tag + "_fiyatlistesi.lfl"))
             {
-                _tempview.RestoreLayoutFromXml(@"data\views\" + _tag + "_fiyatlistesi.lfl");
+                _tempview.RestoreLayoutFromXml(@"data/views/" + _tag + "_fiyatlistesi.lfl");
             }
             else
             {
@@ -298,7 +298,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
 
             // Rewinding is required here for the same reason as in the project save.
             arama_fiyatlisteleri_temp_defaultlayoutStream.Position = 0;
-            using (FileStream stream = new FileStream(@"data\views\" + _tag + "_fiyatlistesi.lfl", FileMode.Create, FileAccess.Write))
+            using (FileStream stream = new FileStream(@"data/views/" + _tag + "_fiyatlistesi.lfl", FileMode.Create, FileAccess.Write))
             {
                 byte[] bytes = new byte[arama_fiyatlisteleri_temp_defaultlayoutStream.Length];
                 arama_fiyatlisteleri_temp_defaultlayoutStream.Read(bytes, 0, (int)arama_fiyatlisteleri_temp_defaultlayoutStream.Length);
@@ -308,9 +308,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
 
         private void fiyatlisteleri_otomatikDosyayiSil_Click(object sender, EventArgs e)
         {
-            if (File.Exists(@"data\views\" + _tag + "_fiyatlistesi.lfl"))
+            if (File.Exists(@"data/views/" + _tag + "_fiyatlistesi.lfl"))
             {
-                File.Delete(@"data\views\" + _tag + "_fiyatlistesi.lfl");
+                File.Delete(@"data/views/" + _tag + "_fiyatlistesi.lfl");
             }
         }
 

@@ -301,13 +301,14 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             this.Text = baslik;
 
             //Data ve data\views klasörleri yoksa oluşturalım
+            // The layout paths use forward slashes, which both Windows and Mono take as folders.
             if (!Directory.Exists("data"))
             {
                 Directory.CreateDirectory("data");
             }
-            if (!Directory.Exists("data\\views"))
+            if (!Directory.Exists("data/views"))
             {
-                Directory.CreateDirectory("data\\views");
+                Directory.CreateDirectory("data/views");
             }
 
             // The connection is opened here and kept open for the form's whole lifetime. It is
@@ -361,9 +362,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             // The layout file name is built from the tag passed to the constructor. Forms opened
             // with the same tag share one saved view. The path is relative to the current working
             // directory, like the folders created in the constructor.
-            if (File.Exists("data\\views\\" + _tag + ".lgm"))
+            if (File.Exists("data/views/" + _tag + ".lgm"))
             {
-                advBandedGridView_master.RestoreLayoutFromXml("data\\views\\" + _tag + ".lgm");
+                advBandedGridView_master.RestoreLayoutFromXml("data/views/" + _tag + ".lgm");
             }
 
 

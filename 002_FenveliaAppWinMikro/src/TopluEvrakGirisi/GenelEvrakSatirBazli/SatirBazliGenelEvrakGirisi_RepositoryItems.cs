@@ -127,11 +127,11 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             // The path is relative to the working directory. _tag keeps each form's layout file
             // apart, and the stock, service, expense and cash lookups each use their own
             // extension.
-            if (File.Exists(@"data\views\" + _tag + "_stok.lst"))
+            if (File.Exists(@"data/views/" + _tag + "_stok.lst"))
             {
                 // The file holds exactly the bytes that SaveLayoutToStream wrote, so it is read
                 // back with the matching Restore call.
-                this._tempview.RestoreLayoutFromXml(@"data\views\" + _tag + "_stok.lst");
+                this._tempview.RestoreLayoutFromXml(@"data/views/" + _tag + "_stok.lst");
             }
             else
             {
@@ -158,7 +158,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             // rewind, Read copies 0 bytes, and a 2,000-byte layout would be saved as 2,000 zero
             // bytes.
             this.arama_stok_temp_defaultlayoutStream.Position = 0;
-            using (FileStream fs = new FileStream(@"data\views\" + _tag + "_stok.lst", FileMode.Create, FileAccess.Write))
+            using (FileStream fs = new FileStream(@"data/views/" + _tag + "_stok.lst", FileMode.Create, FileAccess.Write))
             {
                 // The buffer is sized to the whole stream. For example, a 3,500-byte layout gives
                 // a 3,500-byte buffer that is written out in one call.
@@ -173,9 +173,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
         /// </summary>
         void stoklar_otomatikDosyayiSil_Click(object sender, EventArgs e)
         {
-            if (File.Exists(@"data\views\" + _tag + "_stok.lst"))
+            if (File.Exists(@"data/views/" + _tag + "_stok.lst"))
             {
-                File.Delete(@"data\views\" + _tag + "_stok.lst");
+                File.Delete(@"data/views/" + _tag + "_stok.lst");
             }
         }
         #endregion
@@ -266,9 +266,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
 
             // The saving and deleting handlers must build exactly this same path, or a saved
             // layout would never be restored.
-            if (File.Exists(@"data\views\" + _tag + "_hizmet.lhz"))
+            if (File.Exists(@"data/views/" + _tag + "_hizmet.lhz"))
             {
-                this._tempview.RestoreLayoutFromXml(@"data\views\" + _tag + "_hizmet.lhz");
+                this._tempview.RestoreLayoutFromXml(@"data/views/" + _tag + "_hizmet.lhz");
             }
             else
             {
@@ -289,7 +289,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             // Rewind after SaveLayoutToStream. Otherwise Read returns nothing and the file holds
             // only zeros.
             this.arama_hizmet_temp_defaultlayoutStream.Position = 0;
-            using (FileStream fs = new FileStream(@"data\views\" + _tag + "_hizmet.lhz", FileMode.Create, FileAccess.Write))
+            using (FileStream fs = new FileStream(@"data/views/" + _tag + "_hizmet.lhz", FileMode.Create, FileAccess.Write))
             {
                 Byte[] buffer = new Byte[arama_hizmet_temp_defaultlayoutStream.Length];
                 arama_hizmet_temp_defaultlayoutStream.Read(buffer, 0, (int)arama_hizmet_temp_defaultlayoutStream.Length);
@@ -301,9 +301,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
         /// </summary>
         void hizmetler_otomatikDosyayiSil_Click(object sender, EventArgs e)
         {
-            if (File.Exists(@"data\views\" + _tag + "_hizmet.lhz"))
+            if (File.Exists(@"data/views/" + _tag + "_hizmet.lhz"))
             {
-                File.Delete(@"data\views\" + _tag + "_hizmet.lhz");
+                File.Delete(@"data/views/" + _tag + "_hizmet.lhz");
             }
         }
         #endregion
@@ -389,9 +389,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             var masrafKodu = sender as DevExpress.XtraEditors.GridLookUpEdit;
             this._tempview = masrafKodu.Properties.View;
 
-            if (File.Exists(@"data\views\" + _tag + "_masraf.lhz"))
+            if (File.Exists(@"data/views/" + _tag + "_masraf.lhz"))
             {
-                this._tempview.RestoreLayoutFromXml(@"data\views\" + _tag + "_masraf.lhz");
+                this._tempview.RestoreLayoutFromXml(@"data/views/" + _tag + "_masraf.lhz");
             }
             else
             {
@@ -412,7 +412,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             }
             // Rewind the stream before reading it back into the buffer.
             this.arama_masraf_temp_defaultlayoutStream.Position = 0;
-            using (FileStream fs = new FileStream(@"data\views\" + _tag + "_masraf.lhz", FileMode.Create, FileAccess.Write))
+            using (FileStream fs = new FileStream(@"data/views/" + _tag + "_masraf.lhz", FileMode.Create, FileAccess.Write))
             {
                 Byte[] buffer = new Byte[arama_masraf_temp_defaultlayoutStream.Length];
                 arama_masraf_temp_defaultlayoutStream.Read(buffer, 0, (int)arama_masraf_temp_defaultlayoutStream.Length);
@@ -421,9 +421,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
         }
         void masraflar_otomatikDosyayiSil_Click(object sender, EventArgs e)
         {
-            if (File.Exists(@"data\views\" + _tag + "_masraf.lhz"))
+            if (File.Exists(@"data/views/" + _tag + "_masraf.lhz"))
             {
-                File.Delete(@"data\views\" + _tag + "_masraf.lhz");
+                File.Delete(@"data/views/" + _tag + "_masraf.lhz");
             }
         }
         #endregion
@@ -510,9 +510,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             var kasa = sender as DevExpress.XtraEditors.GridLookUpEdit;
             this._tempview = kasa.Properties.View;
 
-            if (File.Exists(@"data\views\" + _tag + "_kasa.lks"))
+            if (File.Exists(@"data/views/" + _tag + "_kasa.lks"))
             {
-                this._tempview.RestoreLayoutFromXml(@"data\views\" + _tag + "_kasa.lks");
+                this._tempview.RestoreLayoutFromXml(@"data/views/" + _tag + "_kasa.lks");
             }
             else
             {
@@ -532,7 +532,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             }
             // Rewind after saving the layout, so the whole stream is copied.
             this.arama_kasa_temp_defaultlayoutStream.Position = 0;
-            using (FileStream fs = new FileStream(@"data\views\" + _tag + "_kasa.lks", FileMode.Create, FileAccess.Write))
+            using (FileStream fs = new FileStream(@"data/views/" + _tag + "_kasa.lks", FileMode.Create, FileAccess.Write))
             {
                 Byte[] buffer = new Byte[arama_kasa_temp_defaultlayoutStream.Length];
                 arama_kasa_temp_defaultlayoutStream.Read(buffer, 0, (int)arama_kasa_temp_defaultlayoutStream.Length);
@@ -544,9 +544,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
         /// </summary>
         void kasalar_otomatikDosyayiSil_Click(object sender, EventArgs e)
         {
-            if (File.Exists(@"data\views\" + _tag + "_kasa.lks"))
+            if (File.Exists(@"data/views/" + _tag + "_kasa.lks"))
             {
-                File.Delete(@"data\views\" + _tag + "_kasa.lks");
+                File.Delete(@"data/views/" + _tag + "_kasa.lks");
             }
         }
         #endregion

@@ -680,7 +680,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal PropertyDescriptor Ozellik(string alan)
         {
-            return _ozellikler == null || string.IsNullOrEmpty(alan) ? null : _ozellikler.Find(alan, false);
+            if (_ozellikler == null || string.IsNullOrEmpty(alan))
+            {
+                return null;
+            }
+            // A dotted field name ("birimfiyat.FiyatBrut") binds a member of a member of the row.
+            return _ozellikler.Find(alan, false) ?? AlanYoluOzelligi.Bul(_ozellikler, alan);
         }
 
         internal override void KaynakAyarla(object kaynak)
@@ -1343,6 +1348,117 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal virtual void KolonEkiOku(XmlElement oge, GridColumn kolon)
         {
+        }
+    }
+
+    /// <summary>A dotted field name: the row's property, then properties or fields of what it holds.</summary>
+    internal class AlanYoluOzelligi : PropertyDescriptor
+    {
+        private readonly PropertyDescriptor _ilk;
+        private readonly System.Reflection.MemberInfo[] _uyeler;
+
+        private AlanYoluOzelligi(string ad, PropertyDescriptor ilk, System.Reflection.MemberInfo[] uyeler)
+            : base(ad, null)
+        {
+            _ilk = ilk;
+            _uyeler = uyeler;
+        }
+
+        internal static PropertyDescriptor Bul(PropertyDescriptorCollection ozellikler, string alan)
+        {
+            string[] parcalar = alan.Split('.');
+            PropertyDescriptor ilk = parcalar.Length > 1 ? ozellikler.Find(parcalar[0], false) : null;
+            if (ilk == null)
+            {
+                return null;
+            }
+            Type tur = ilk.PropertyType;
+            System.Reflection.MemberInfo[] uyeler = new System.Reflection.MemberInfo[parcalar.Length - 1];
+            for (int i = 1; i < parcalar.Length; i++)
+            {
+                System.Reflection.MemberInfo uye = (System.Reflection.MemberInfo)tur.GetProperty(parcalar[i]) ?? tur.GetField(parcalar[i]);
+                if (uye == null)
+                {
+                    return null;
+                }
+                uyeler[i - 1] = uye;
+                tur = Tur(uye);
+            }
+            return new AlanYoluOzelligi(alan, ilk, uyeler);
+        }
+
+        private static Type Tur(System.Reflection.MemberInfo uye)
+        {
+            return uye is System.Reflection.PropertyInfo p ? p.PropertyType : ((System.Reflection.FieldInfo)uye).FieldType;
+        }
+
+        private static object Oku(System.Reflection.MemberInfo uye, object nesne)
+        {
+            return uye is System.Reflection.PropertyInfo p ? p.GetValue(nesne) : ((System.Reflection.FieldInfo)uye).GetValue(nesne);
+        }
+
+        /// <summary>The object that holds the last member, null when one on the way is null.</summary>
+        private object Sahip(object satir)
+        {
+            object nesne = _ilk.GetValue(satir);
+            for (int i = 0; i < _uyeler.Length - 1 && nesne != null; i++)
+            {
+                nesne = Oku(_uyeler[i], nesne);
+            }
+            return nesne;
+        }
+
+        public override Type ComponentType
+        {
+            get { return _ilk.ComponentType; }
+        }
+
+        public override bool IsReadOnly
+        {
+            get { return false; }
+        }
+
+        public override Type PropertyType
+        {
+            get { return Tur(_uyeler[_uyeler.Length - 1]); }
+        }
+
+        public override bool CanResetValue(object component)
+        {
+            return false;
+        }
+
+        public override object GetValue(object component)
+        {
+            object sahip = Sahip(component);
+            return sahip == null ? null : Oku(_uyeler[_uyeler.Length - 1], sahip);
+        }
+
+        public override void SetValue(object component, object value)
+        {
+            object sahip = Sahip(component);
+            System.Reflection.MemberInfo son = _uyeler[_uyeler.Length - 1];
+            if (sahip == null)
+            {
+                return;
+            }
+            if (son is System.Reflection.PropertyInfo p)
+            {
+                p.SetValue(sahip, value);
+            }
+            else
+            {
+                ((System.Reflection.FieldInfo)son).SetValue(sahip, value);
+            }
+        }
+
+        public override void ResetValue(object component)
+        {
+        }
+
+        public override bool ShouldSerializeValue(object component)
+        {
+            return false;
         }
     }
 }

@@ -144,6 +144,7 @@ namespace FenveliaAppWinMikro.Tests
                 Assert.Equal("C001", ilk.cari.cari_kod);
                 Assert.Equal(354, satir.GetEvrakYekun(bilgiler.vergitanimlari), 3);
                 Assert.Equal("ALICI AS", Gorunum(form).GetRowCellDisplayText(1, Ekran.Alan<BandedGridColumn>(form, "gc_evrak_CariAdi")));
+                Assert.Equal("150", Gorunum(form).GetRowCellDisplayText(1, Ekran.Alan<BandedGridColumn>(form, "gc_evrak_birim_fiyat")));
             });
         }
 

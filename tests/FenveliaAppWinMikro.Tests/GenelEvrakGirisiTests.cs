@@ -174,6 +174,9 @@ namespace FenveliaAppWinMikro.Tests
                 Assert.Equal(150, satir.birimfiyat.FiyatBrut);
                 Assert.Equal("NOT", satir.aciklama1);
                 Assert.Equal(1, Gorunum(form).RowCount);
+                Satirlar(form).AddNew();
+                Assert.Equal(new[] { 0, 1 }, Satirlar(form).Select(s => s.KayitID).ToArray());
+                Assert.Equal("AA", Satirlar(form)[1].evraknoseri);
             });
         }
 

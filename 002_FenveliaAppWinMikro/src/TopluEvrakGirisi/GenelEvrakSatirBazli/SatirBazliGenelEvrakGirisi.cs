@@ -385,6 +385,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
         /// </summary>
         void bindData()
         {
+            // Yeni and Aç bind a new list, which gets the AddingNew handler here as well.
+            _satirlar._satirlar.AddingNew -= _satirlar_AddingNew;
+            _satirlar._satirlar.AddingNew += _satirlar_AddingNew;
             gridControl_evraklar.DataSource = _satirlar._satirlar;
         }
 

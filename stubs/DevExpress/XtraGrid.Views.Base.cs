@@ -8,6 +8,7 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using DevExpress.Data;
@@ -684,8 +685,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 return null;
             }
-            // A dotted field name ("birimfiyat.FiyatBrut") binds a member of a member of the row.
-            return _ozellikler.Find(alan, false) ?? AlanYoluOzelligi.Bul(_ozellikler, alan);
+            return _ozellikler.Find(alan, false) ?? YolOzelligi.Olustur(_ozellikler, alan);
         }
 
         internal override void KaynakAyarla(object kaynak)
@@ -1350,60 +1350,60 @@ namespace DevExpress.XtraGrid.Views.Base
         {
         }
     }
-
-    /// <summary>A dotted field name: the row's property, then properties or fields of what it holds.</summary>
-    internal class AlanYoluOzelligi : PropertyDescriptor
+    /// <summary>A field path of nested members such as "cari.cari_kod": reads and writes the last member (property or
+    /// field) on the object the members before it lead to.</summary>
+    internal class YolOzelligi : PropertyDescriptor
     {
         private readonly PropertyDescriptor _ilk;
-        private readonly System.Reflection.MemberInfo[] _uyeler;
+        private readonly MemberInfo[] _adimlar;
 
-        private AlanYoluOzelligi(string ad, PropertyDescriptor ilk, System.Reflection.MemberInfo[] uyeler)
-            : base(ad, null)
+        private YolOzelligi(string yol, PropertyDescriptor ilk, MemberInfo[] adimlar)
+            : base(yol, null)
         {
             _ilk = ilk;
-            _uyeler = uyeler;
+            _adimlar = adimlar;
         }
 
-        internal static PropertyDescriptor Bul(PropertyDescriptorCollection ozellikler, string alan)
+        internal static PropertyDescriptor Olustur(PropertyDescriptorCollection ozellikler, string yol)
         {
-            string[] parcalar = alan.Split('.');
+            string[] parcalar = yol.Split('.');
             PropertyDescriptor ilk = parcalar.Length > 1 ? ozellikler.Find(parcalar[0], false) : null;
             if (ilk == null)
             {
                 return null;
             }
             Type tur = ilk.PropertyType;
-            System.Reflection.MemberInfo[] uyeler = new System.Reflection.MemberInfo[parcalar.Length - 1];
+            MemberInfo[] adimlar = new MemberInfo[parcalar.Length - 1];
             for (int i = 1; i < parcalar.Length; i++)
             {
-                System.Reflection.MemberInfo uye = (System.Reflection.MemberInfo)tur.GetProperty(parcalar[i]) ?? tur.GetField(parcalar[i]);
+                MemberInfo uye = (MemberInfo)tur.GetProperty(parcalar[i], BindingFlags.Public | BindingFlags.Instance) ?? tur.GetField(parcalar[i], BindingFlags.Public | BindingFlags.Instance);
                 if (uye == null)
                 {
                     return null;
                 }
-                uyeler[i - 1] = uye;
-                tur = Tur(uye);
+                adimlar[i - 1] = uye;
+                tur = UyeTuru(uye);
             }
-            return new AlanYoluOzelligi(alan, ilk, uyeler);
+            return new YolOzelligi(yol, ilk, adimlar);
         }
 
-        private static Type Tur(System.Reflection.MemberInfo uye)
+        private static Type UyeTuru(MemberInfo uye)
         {
-            return uye is System.Reflection.PropertyInfo p ? p.PropertyType : ((System.Reflection.FieldInfo)uye).FieldType;
+            return uye is PropertyInfo ozellik ? ozellik.PropertyType : ((FieldInfo)uye).FieldType;
         }
 
-        private static object Oku(System.Reflection.MemberInfo uye, object nesne)
+        private static object Oku(MemberInfo uye, object nesne)
         {
-            return uye is System.Reflection.PropertyInfo p ? p.GetValue(nesne) : ((System.Reflection.FieldInfo)uye).GetValue(nesne);
+            return uye is PropertyInfo ozellik ? ozellik.GetValue(nesne, null) : ((FieldInfo)uye).GetValue(nesne);
         }
 
-        /// <summary>The object that holds the last member, null when one on the way is null.</summary>
+        /// <summary>The object that holds the last member, or null when a member on the way is null.</summary>
         private object Sahip(object satir)
         {
             object nesne = _ilk.GetValue(satir);
-            for (int i = 0; i < _uyeler.Length - 1 && nesne != null; i++)
+            for (int i = 0; i < _adimlar.Length - 1 && nesne != null; i++)
             {
-                nesne = Oku(_uyeler[i], nesne);
+                nesne = Oku(_adimlar[i], nesne);
             }
             return nesne;
         }
@@ -1415,12 +1415,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public override bool IsReadOnly
         {
-            get { return false; }
+            get { return _adimlar[_adimlar.Length - 1] is PropertyInfo ozellik && !ozellik.CanWrite; }
         }
 
         public override Type PropertyType
         {
-            get { return Tur(_uyeler[_uyeler.Length - 1]); }
+            get { return UyeTuru(_adimlar[_adimlar.Length - 1]); }
         }
 
         public override bool CanResetValue(object component)
@@ -1431,29 +1431,29 @@ namespace DevExpress.XtraGrid.Views.Base
         public override object GetValue(object component)
         {
             object sahip = Sahip(component);
-            return sahip == null ? null : Oku(_uyeler[_uyeler.Length - 1], sahip);
+            return sahip == null ? null : Oku(_adimlar[_adimlar.Length - 1], sahip);
+        }
+
+        public override void ResetValue(object component)
+        {
         }
 
         public override void SetValue(object component, object value)
         {
             object sahip = Sahip(component);
-            System.Reflection.MemberInfo son = _uyeler[_uyeler.Length - 1];
             if (sahip == null)
             {
                 return;
             }
-            if (son is System.Reflection.PropertyInfo p)
+            MemberInfo son = _adimlar[_adimlar.Length - 1];
+            if (son is PropertyInfo ozellik)
             {
-                p.SetValue(sahip, value);
+                ozellik.SetValue(sahip, value, null);
             }
             else
             {
-                ((System.Reflection.FieldInfo)son).SetValue(sahip, value);
+                ((FieldInfo)son).SetValue(sahip, value);
             }
-        }
-
-        public override void ResetValue(object component)
-        {
         }
 
         public override bool ShouldSerializeValue(object component)

@@ -103,7 +103,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
 			// format follow the current culture; a rate of one and a half can come out as "1,5" or
 			// "1.5", and rule values must be written the same way.
 			case Kriter.enum_DegerTipi.kur:
-				text = satir.kur.ToString();
+				text = satir.kur.dov_fiyat.ToString();
 				break;
 			// Depot, project, responsibility centre, company and branch cases read through a
 			// reference on the line and fail if that reference is null.

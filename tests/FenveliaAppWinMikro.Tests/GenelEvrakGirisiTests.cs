@@ -113,18 +113,30 @@ namespace FenveliaAppWinMikro.Tests
         }
 
         /// <summary>
+        /// Types the text into the cell's editor, as the user does, and closes it
+        /// </summary>
+        static void HucreyeYaz(SatirBazliGenelEvrakGirisi form, int satir, string kolon, string metin)
+        {
+            AdvBandedGridView gorunum = Gorunum(form);
+            gorunum.FocusedRowHandle = satir;
+            gorunum.FocusedColumn = Ekran.Alan<BandedGridColumn>(form, kolon);
+            gorunum.ShowEditor();
+            gorunum.ActiveEditor.Text = metin;
+            gorunum.CloseEditor();
+            Application.DoEvents();
+        }
+
+        /// <summary>
         /// A new row through the grid's list, then the customer, stock code and quantity typed
         /// into their cells
         /// </summary>
         static GenelEvrakSatir SatirYaz(SatirBazliGenelEvrakGirisi form, string cari, string stok, double miktar)
         {
-            AdvBandedGridView gorunum = Gorunum(form);
             Satirlar(form).AddNew();
-            int satir = gorunum.RowCount - 1;
-            gorunum.SetRowCellValue(satir, Ekran.Alan<BandedGridColumn>(form, "gc_evrak_CariKodu"), cari);
-            gorunum.SetRowCellValue(satir, Ekran.Alan<BandedGridColumn>(form, "gc_satir_HesapKodu"), stok);
-            gorunum.SetRowCellValue(satir, Ekran.Alan<BandedGridColumn>(form, "gc_evrak_miktar"), miktar);
-            Application.DoEvents();
+            int satir = Gorunum(form).RowCount - 1;
+            HucreyeYaz(form, satir, "gc_evrak_CariKodu", cari);
+            HucreyeYaz(form, satir, "gc_satir_HesapKodu", stok);
+            HucreyeYaz(form, satir, "gc_evrak_miktar", miktar.ToString());
             return Satirlar(form)[satir];
         }
 

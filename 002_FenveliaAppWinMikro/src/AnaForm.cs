@@ -33,6 +33,7 @@ namespace Fenvelia.App.Win.Mikro
             FormEkle("Barkod oluşturma", () => new Stoklar.BarkodOlusturmaForm(_mikrouygulamabilgileri));
             FormEkle("Sipariş karşılama", () => new DepoSiparisKarsilama.SiparisKarsilama(_mikrouygulamabilgileri, IxmeTro.Evraklar.enum_GenelEvrakTipleri.MusteriSiparisi));
             FormEkle("Sipariş karşılama irsaliyeleştirme", () => new DepoSiparisKarsilama.SiparisKarsilamaIrsaliyelestirme(_mikrouygulamabilgileri));
+            FormEkle("Satır bazlı genel evrak girişi", () => new TopluEvrakGirisi.GenelEvrakSatirBazli.SatirBazliGenelEvrakGirisi(_mikrouygulamabilgileri, "satirbazligenelevrakgirisi", "Satır bazlı genel evrak girişi"));
 
             Text = "Fenvelia Mikro - " + _mikrouygulamabilgileri.MikroFirmaDBName;
             ClientSize = new System.Drawing.Size(640, 400);

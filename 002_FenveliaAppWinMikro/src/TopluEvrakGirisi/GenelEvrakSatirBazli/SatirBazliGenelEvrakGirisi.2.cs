@@ -1,21 +1,4 @@
-using Fenvelia.App.Win.Mikro.Muhasebe.CekSenet;
-using Fenvelia.App.Win.Mikro.Muhasebe.Hesaplayicilar;
-using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.DetayTanimlari;
-using Fenvelia.Entegrasyon.Projeleri.Dorratra.Model;
-using Fenvelia.Entegrasyon.Projeleri.Dorratra.Provider;
-using Fenvelia.Framework;
-using Fenvelia.Framework.Core.Component;
-using Fenvelia.Framework.Core.Core;
-using Fenvelia.Framework.Core.Extension;
-using Fenvelia.Framework.Core.Localization;
-using Fenvelia.Framework.Core.Patterns.EventAggregators;
-using Fenvelia.Framework.Core.Settings;
-using Fenvelia.Framework.Data;
 using IxmeTro.Data;
-using IxmeTro.DataBase;
-using IxmeTro.DataBase.NESNELER;
-using IxmeTro.DataBase.NESNELER.CEKSENETISLEMLERI.ORTAK;
-using IxmeTro.DataBase.NESNELER.ENTEGRE;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
@@ -338,9 +321,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
 
             // The path is relative to the process working directory. The _tag prefix keeps layouts
             // of different forms apart.
-            if (File.Exists(@"data\views\" + _tag + "_cari.lcr"))
+            if (File.Exists(@"data/views/" + _tag + "_cari.lcr"))
             {
-                _tempview.RestoreLayoutFromXml(@"data\views\" + _tag + "_cari.lcr");
+                _tempview.RestoreLayoutFromXml(@"data/views/" + _tag + "_cari.lcr");
                 // Returns early so that PopulateColumns and BestFitColumns do not overwrite the
                 // restored layout.
                 return;
@@ -369,7 +352,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
 
             // FileMode.Create replaces any earlier file completely, so an older, longer layout
             // leaves no trailing bytes.
-            using (FileStream fs = new FileStream(@"data\views\" + _tag + "_cari.lcr", FileMode.Create,
+            using (FileStream fs = new FileStream(@"data/views/" + _tag + "_cari.lcr", FileMode.Create,
                                              FileAccess.Write))
             {
                 var arrayWithValues = new Byte[arama_cari_temp_defaultlayoutStream.Length];
@@ -383,9 +366,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
         /// </summary>
         private void cariler_otomatikDosyayiSil_Click(object sender, EventArgs e)
         {
-            if (File.Exists(@"data\views\" + _tag + "_cari.lcr"))
+            if (File.Exists(@"data/views/" + _tag + "_cari.lcr"))
             {
-                File.Delete(@"data\views\" + _tag + "_cari.lcr");
+                File.Delete(@"data/views/" + _tag + "_cari.lcr");
             }
         }
         #endregion

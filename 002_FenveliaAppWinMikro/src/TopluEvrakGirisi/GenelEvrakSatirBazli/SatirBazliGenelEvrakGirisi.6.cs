@@ -1,35 +1,27 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Fenvelia.Framework;
-using Fenvelia.Framework.Data.Sql;
 using IxmeTro;
 using IxmeTro.Data.Sql;
+using CariHesapHareket = IxmeTro.CariHesapHareket;
 using IxmeTro.Utility;
-using IxmeTro.Win.Form;
 using System.Data.SqlClient;
 using System.Data;
-using OfisKEDMikro;
 using System.Runtime.InteropServices;
 using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli;
 using IxmeTro.Evraklar;
 using DevExpress.XtraGrid.Columns;
 using IxmeTro.Kurlar;
-using IxmeTro.Data.Sql.KEDFATURA;
 using static IxmeTro.Utility.GenelUtilityWin;
-using Zen.Barcode;
 using Newtonsoft.Json;
-using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Entity;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTreeList.Nodes.Operations;
 using System.Data.Odbc;
-using IxmeTro.Win.Form.Entertegrasyon;
 using System.ServiceModel;
-using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Kriter;
+using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.Kriter;
 
 namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
 {
-    [Guid("8497A9D8-C87A-4568-96CB-95E9EDC3EA79")]
     public partial class SatirBazliGenelEvrakGirisi : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>

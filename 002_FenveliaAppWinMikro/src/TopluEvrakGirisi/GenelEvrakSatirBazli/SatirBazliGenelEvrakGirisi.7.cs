@@ -4,41 +4,15 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using Fenvelia.App.Win.Ortak;
-using Fenvelia.App.Win.Ortak.Belge.Cari;
-using Fenvelia.Framework.ConnectionPool;
 using IxmeTro;
 using IxmeTro.CariHesaplar;
 using IxmeTro.CariHesaplar.CariAdresleri;
-using IxmeTro.CariHesaplar.CariIletisimBilgileri;
-using IxmeTro.CariHesaplar.CariMalKabulDetayBilgileri;
 using IxmeTro.Data.Sql;
-using IxmeTro.Database;
 using IxmeTro.Depolar;
 using IxmeTro.Enumler;
 using IxmeTro.Evraklar;
-using IxmeTro.FiyatlistesiTanimlari;
-using IxmeTro.KategoriAgaci;
-using IxmeTro.Licence;
-using IxmeTro.MikroHelper;
 using IxmeTro.Projeler;
-using IxmeTro.StokHizmetler;
-using IxmeTro.StokHizmetler.StokHareketi;
-using IxmeTro.StokHizmetler.StokStokAlternatifTakimlari;
-using IxmeTro.StokHizmetler.StokUrunDetayi;
-using IxmeTro.StokHizmetlerBirimFiyatTanimlari;
-using IxmeTro.StokHizmetlerKategoriAgaci;
-using IxmeTro.StokHizmetlerKategoriUrunAtamalari;
-using IxmeTro.StokHizmetlerStokBedenleri;
-using IxmeTro.StokHizmetlerStokFiyatlari;
-using IxmeTro.StokHizmetlerStokKategoriEtiketleri;
-using IxmeTro.StokHizmetlerStokRenkleri;
-using IxmeTro.Sube_ve_Depo.Depo;
-using IxmeTro.Sube_ve_Depo.Sube;
-using IxmeTro.Tanimlar;
 using IxmeTro.Utility;
-using IxmeTro.Vadeler;
-using IxmeTro.Watcher;
 using Newtonsoft.Json;
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
@@ -129,7 +103,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
 			// format follow the current culture; a rate of one and a half can come out as "1,5" or
 			// "1.5", and rule values must be written the same way.
 			case Kriter.enum_DegerTipi.kur:
-				text = satir.kur.ToString();
+				text = satir.kur.dov_fiyat.ToString();
 				break;
 			// Depot, project, responsibility centre, company and branch cases read through a
 			// reference on the line and fail if that reference is null.

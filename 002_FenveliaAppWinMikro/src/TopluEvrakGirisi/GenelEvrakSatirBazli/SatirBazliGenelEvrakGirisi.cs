@@ -6,18 +6,10 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.CsvProcessing;
 using IxmeTro;
 using IxmeTro.Data;
 using IxmeTro.Data.Sql;
 using IxmeTro.Evraklar;
-using IxmeTro.StaticFunctions;
-using IxmeTro.Win.Form;
-using IxmeTro.Win.Form.ModalInputs;
-using GMap.NET;
-using GMap.NET.ToolTips;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -309,13 +301,14 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             this.Text = baslik;
 
             //Data ve data\views klasörleri yoksa oluşturalım
+            // The layout paths use forward slashes, which both Windows and Mono take as folders.
             if (!Directory.Exists("data"))
             {
                 Directory.CreateDirectory("data");
             }
-            if (!Directory.Exists("data\\views"))
+            if (!Directory.Exists("data/views"))
             {
-                Directory.CreateDirectory("data\\views");
+                Directory.CreateDirectory("data/views");
             }
 
             // The connection is opened here and kept open for the form's whole lifetime. It is
@@ -369,9 +362,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             // The layout file name is built from the tag passed to the constructor. Forms opened
             // with the same tag share one saved view. The path is relative to the current working
             // directory, like the folders created in the constructor.
-            if (File.Exists("data\\views\\" + _tag + ".lgm"))
+            if (File.Exists("data/views/" + _tag + ".lgm"))
             {
-                advBandedGridView_master.RestoreLayoutFromXml("data\\views\\" + _tag + ".lgm");
+                advBandedGridView_master.RestoreLayoutFromXml("data/views/" + _tag + ".lgm");
             }
 
 
@@ -392,6 +385,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
         /// </summary>
         void bindData()
         {
+            // Yeni and Aç bind a new list, which gets the AddingNew handler here as well.
+            _satirlar._satirlar.AddingNew -= _satirlar_AddingNew;
+            _satirlar._satirlar.AddingNew += _satirlar_AddingNew;
             gridControl_evraklar.DataSource = _satirlar._satirlar;
         }
 

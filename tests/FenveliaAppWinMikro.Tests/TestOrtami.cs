@@ -203,6 +203,17 @@ namespace FenveliaAppWinMikro.Tests
                 _gorulenler.Add(form);
                 if (form.GetType().Name == "MessageBoxForm")
                     Mesajlar.Add(MesajMetni(form));
+                // Mono's file dialog lists the folder on a worker thread that fails the whole
+                // process if the dialog is gone before it ends: let it finish first.
+                if (Tumu(form).Any(k => k.GetType().Name == "MWFFileView"))
+                {
+                    DateTime bitis = DateTime.Now.AddSeconds(1);
+                    while (DateTime.Now < bitis)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(20);
+                    }
+                }
                 if (_yanitlar.Count > 0)
                     _yanitlar.Dequeue()(form);
                 else

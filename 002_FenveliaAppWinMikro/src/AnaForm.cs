@@ -30,6 +30,7 @@ namespace Fenvelia.App.Win.Mikro
             FormEkle("Banka aktarım şablonları", () => new Aktarimlar.BankaAktarimi.Aktarim_Banka_Aktarim_Parametre_Duzenleme(_mikrouygulamabilgileri));
             FormEkle("Promosyon tanımları", () => new Ayarlar.PromosyonTanimlariForm(_mikrouygulamabilgileri));
             FormEkle("Android kullanıcı düzenleme", () => new FenveliaAndroid.FenveliaAndroidKullaniciDuzenleme(_mikrouygulamabilgileri));
+            FormEkle("Satır bazlı tahsilat evrak girişi", () => new TopluEvrakGirisi.TahsilatEvrakSatirBazli.SatirBazliTahsilatEvrakGirisi(_mikrouygulamabilgileri, "SatirBazliTahsilatEvrakGirisi", "Satır bazlı tahsilat evrak girişi"));
 
             Text = "Fenvelia Mikro - " + _mikrouygulamabilgileri.MikroFirmaDBName;
             ClientSize = new System.Drawing.Size(640, 400);

@@ -8,6 +8,7 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using DevExpress.Data;
@@ -680,7 +681,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal PropertyDescriptor Ozellik(string alan)
         {
-            return _ozellikler == null || string.IsNullOrEmpty(alan) ? null : _ozellikler.Find(alan, false);
+            if (_ozellikler == null || string.IsNullOrEmpty(alan))
+            {
+                return null;
+            }
+            return _ozellikler.Find(alan, false) ?? YolOzelligi.Olustur(_ozellikler, alan);
         }
 
         internal override void KaynakAyarla(object kaynak)
@@ -1343,6 +1348,117 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal virtual void KolonEkiOku(XmlElement oge, GridColumn kolon)
         {
+        }
+    }
+    /// <summary>A field path of nested members such as "cari.cari_kod": reads and writes the last member (property or
+    /// field) on the object the members before it lead to.</summary>
+    internal class YolOzelligi : PropertyDescriptor
+    {
+        private readonly PropertyDescriptor _ilk;
+        private readonly MemberInfo[] _adimlar;
+
+        private YolOzelligi(string yol, PropertyDescriptor ilk, MemberInfo[] adimlar)
+            : base(yol, null)
+        {
+            _ilk = ilk;
+            _adimlar = adimlar;
+        }
+
+        internal static PropertyDescriptor Olustur(PropertyDescriptorCollection ozellikler, string yol)
+        {
+            string[] parcalar = yol.Split('.');
+            PropertyDescriptor ilk = parcalar.Length > 1 ? ozellikler.Find(parcalar[0], false) : null;
+            if (ilk == null)
+            {
+                return null;
+            }
+            Type tur = ilk.PropertyType;
+            MemberInfo[] adimlar = new MemberInfo[parcalar.Length - 1];
+            for (int i = 1; i < parcalar.Length; i++)
+            {
+                MemberInfo uye = (MemberInfo)tur.GetProperty(parcalar[i], BindingFlags.Public | BindingFlags.Instance) ?? tur.GetField(parcalar[i], BindingFlags.Public | BindingFlags.Instance);
+                if (uye == null)
+                {
+                    return null;
+                }
+                adimlar[i - 1] = uye;
+                tur = UyeTuru(uye);
+            }
+            return new YolOzelligi(yol, ilk, adimlar);
+        }
+
+        private static Type UyeTuru(MemberInfo uye)
+        {
+            return uye is PropertyInfo ozellik ? ozellik.PropertyType : ((FieldInfo)uye).FieldType;
+        }
+
+        private static object Oku(MemberInfo uye, object nesne)
+        {
+            return uye is PropertyInfo ozellik ? ozellik.GetValue(nesne, null) : ((FieldInfo)uye).GetValue(nesne);
+        }
+
+        /// <summary>The object that holds the last member, or null when a member on the way is null.</summary>
+        private object Sahip(object satir)
+        {
+            object nesne = _ilk.GetValue(satir);
+            for (int i = 0; i < _adimlar.Length - 1 && nesne != null; i++)
+            {
+                nesne = Oku(_adimlar[i], nesne);
+            }
+            return nesne;
+        }
+
+        public override Type ComponentType
+        {
+            get { return _ilk.ComponentType; }
+        }
+
+        public override bool IsReadOnly
+        {
+            get { return _adimlar[_adimlar.Length - 1] is PropertyInfo ozellik && !ozellik.CanWrite; }
+        }
+
+        public override Type PropertyType
+        {
+            get { return UyeTuru(_adimlar[_adimlar.Length - 1]); }
+        }
+
+        public override bool CanResetValue(object component)
+        {
+            return false;
+        }
+
+        public override object GetValue(object component)
+        {
+            object sahip = Sahip(component);
+            return sahip == null ? null : Oku(_adimlar[_adimlar.Length - 1], sahip);
+        }
+
+        public override void ResetValue(object component)
+        {
+        }
+
+        public override void SetValue(object component, object value)
+        {
+            object sahip = Sahip(component);
+            if (sahip == null)
+            {
+                return;
+            }
+            MemberInfo son = _adimlar[_adimlar.Length - 1];
+            if (son is PropertyInfo ozellik)
+            {
+                ozellik.SetValue(sahip, value, null);
+            }
+            else
+            {
+                ((FieldInfo)son).SetValue(sahip, value);
+            }
+        }
+
+        public override bool ShouldSerializeValue(object component)
+        {
+            return false;
         }
     }
 }

@@ -12,7 +12,6 @@ using System.Windows.Forms;
 
 namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
 {
-    [Guid("8497A9D8-C87A-4568-96CB-95E9EDC3EA79")]
     public partial class SatirBazliTahsilatEvrakGirisi : DevExpress.XtraEditors.XtraForm
     {
 

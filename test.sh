@@ -20,7 +20,7 @@ dotnet build examples/Firmbox/Firmbox.csproj -c Release -v q -nologo
 runner="$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3" -name xunit.console.exe -path '*net472*' | head -1)"
 results="$(mktemp -d)/results.xml"
 status=0
-MONO_IOMAP=all xvfb-run -a -s "-screen 0 1600x1200x24" mono "$runner" \
+LANG=tr_TR.UTF-8 MONO_IOMAP=all xvfb-run -a -s "-screen 0 1600x1200x24" mono "$runner" \
     tests/FenveliaAppWinMikro.Tests/bin/Release/net48/FenveliaAppWinMikro.Tests.dll -noappdomain -xml "$results" || status=$?
 python3 - "$results" <<'PY'
 import sys, xml.etree.ElementTree as ET

@@ -64,7 +64,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
         void RepositoryItem_Proje_Init()
         {
             gridView_Arama_Proje = new GridView();
-            repositoryItem_Proje = AramaRepositoryItemOlustur(gridView_Arama_Proje, "PROJELER", "KOD");
+            repositoryItem_Proje = AramaRepositoryItemOlustur(gridView_Arama_Proje, "PROJELER", "PROJE KODU");
         }
 
         void RepositoryItem_SorumlulukMerkezi_Init()

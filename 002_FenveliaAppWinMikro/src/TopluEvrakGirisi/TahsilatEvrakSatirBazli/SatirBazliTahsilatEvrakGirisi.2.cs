@@ -2,12 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Fenvelia.Framework.Data.Sql;
 using IxmeTro;
-using IxmeTro.Stoklar.SatirBilgileri;
-using IxmeTro.SiparisDurumlari;
 using IxmeTro.Data.Sql;
-using IxmeTro.Win.Form;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using IxmeTro.Evraklar;
@@ -15,12 +11,8 @@ using IxmeTro.Stoklar;
 using IxmeTro.Stoklar.FiyatListeleri;
 using IxmeTro.Tahsilatlar;
 using IxmeTro.Bankalar;
-using IxmeTro.EvrakIslemleri;
 using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli.Import;
-using IxmeTro.Cariler;
 using IxmeTro.CariHesapHareket;
-using Fenvelia.App.Win.Mikro.cari;
-using Fenvelia.Framework.Data.Sql.Filtering;
 using IxmeTro.MikroAPI;
 
 namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli

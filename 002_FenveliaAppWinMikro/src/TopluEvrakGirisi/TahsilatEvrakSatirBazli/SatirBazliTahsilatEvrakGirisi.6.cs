@@ -1,8 +1,6 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli;
 using IxmeTro;
-using IxmeTro.Win.Form;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -412,9 +412,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
                         Parametreler parametreler_kriter = ParametrelerDefault.TahsilatAktarimKriter(uygulanacak_kriter);
                         ParametreData.ParametreOku(_mikrouygulamabilgileri.baglantibilgileri, _mikrouygulamabilgileri.MikroFirmaDBName, parametreler_kriter, "TahsilatAktarim", "", "Kriter", uygulanacak_kriter);
 
-                        _tahsilat_evrak_kriter.arama_alan1_baglac = (GenelEvrakSatirBazli.Kriter.enum_Baglac)parametreler_kriter._GetParametre("arama_alan1_baglac")._GetInt;
-                        _tahsilat_evrak_kriter.arama_alan2_baglac = (GenelEvrakSatirBazli.Kriter.enum_Baglac)parametreler_kriter._GetParametre("arama_alan2_baglac")._GetInt;
-                        _tahsilat_evrak_kriter.arama_alan1_alan2_baglac = (GenelEvrakSatirBazli.Kriter.enum_Baglac)parametreler_kriter._GetParametre("arama_alan1_alan2_baglac")._GetInt;
+                        _tahsilat_evrak_kriter.arama_alan1_baglac = (Kriter.enum_Baglac)parametreler_kriter._GetParametre("arama_alan1_baglac")._GetInt;
+                        _tahsilat_evrak_kriter.arama_alan2_baglac = (Kriter.enum_Baglac)parametreler_kriter._GetParametre("arama_alan2_baglac")._GetInt;
+                        _tahsilat_evrak_kriter.arama_alan1_alan2_baglac = (Kriter.enum_Baglac)parametreler_kriter._GetParametre("arama_alan1_alan2_baglac")._GetInt;
                         string arama_alan1 = parametreler_kriter._GetParametre("arama_alan1")._GetString;
                         string arama_alan2 = parametreler_kriter._GetParametre("arama_alan2")._GetString;
                         string degistirilecek_alanlar1 = parametreler_kriter._GetParametre("degistirilecek_alanlar")._GetString;

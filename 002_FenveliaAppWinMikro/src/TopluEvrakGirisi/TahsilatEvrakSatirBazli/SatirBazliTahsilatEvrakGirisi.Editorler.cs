@@ -2,6 +2,7 @@ using System;
 using IxmeTro.ParametreTanimlari;
 using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli;
 using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Import;
+using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.Kriter;
 
 namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
 {

@@ -98,11 +98,14 @@ namespace FenveliaAppWinMikro.Tests
             view.SetRowCellValue(h, "evraknosira", sira);
         }
 
-        static void Kapat(Ekran ekran, Form form)
+        /// <summary>
+        /// Opens the form from the main window; closing it at the end of the test asks nothing.
+        /// </summary>
+        static SatirBazliTahsilatEvrakGirisi Ac(Ekran ekran)
         {
-            ekran.Mesaj(DialogResult.Yes);
-            form.Close();
-            Application.DoEvents();
+            SatirBazliTahsilatEvrakGirisi form = ekran.Ac<SatirBazliTahsilatEvrakGirisi>(Baslik);
+            form.DialogResult = DialogResult.OK;
+            return form;
         }
 
         static void Bekle(Func<bool> kosul)
@@ -121,7 +124,7 @@ namespace FenveliaAppWinMikro.Tests
         {
             using (Ekran ekran = new Ekran(_bilgiler))
             {
-                SatirBazliTahsilatEvrakGirisi form = ekran.Ac<SatirBazliTahsilatEvrakGirisi>(Baslik);
+                SatirBazliTahsilatEvrakGirisi form = Ac(ekran);
                 SatirYaz(form, 0, "120.01", "K01", 100, new DateTime(2025, 1, 15));
                 SatirYaz(form, 1, "120.02", "K01", 250.5, new DateTime(2025, 3, 1));
 
@@ -135,7 +138,6 @@ namespace FenveliaAppWinMikro.Tests
                 Assert.Equal(new DateTime(2025, 3, 1), satirlar[1].satir_vadesi);
                 AdvBandedGridView view = Ekran.Alan<AdvBandedGridView>(form, "advBandedGridView_master");
                 Assert.Equal("Müşteri çeki", view.GetRowCellDisplayText(1, "satir_cinsi"));
-                Kapat(ekran, form);
             }
         }
             string Dosya(params string[] satirlar)
@@ -145,15 +147,17 @@ namespace FenveliaAppWinMikro.Tests
             return yol;
         }
 
-        static void TxtCsvAl(Ekran ekran, SatirBazliTahsilatEvrakGirisi form, string dosya, string sablon)
+        /// <summary>
+        /// The TXT/CSV dialog that the import button opens picks this file and template.
+        /// </summary>
+        static Ekran TxtCsvSec(Ekran ekran, string dosya, string sablon)
         {
-            ekran.Diyalog<TxtCsvImport>(d =>
+            return ekran.Diyalog<TxtCsvImport>(d =>
             {
                 d.te_dosyaadi.Text = dosya;
                 d.cb_aktarimayarlari.SelectedItem = sablon;
                 d.sb_tamam.PerformClick();
             });
-            Ekran.Tikla(form, "sb_TxtCsv_Al");
         }
 
         [Fact]
@@ -174,8 +178,9 @@ namespace FenveliaAppWinMikro.Tests
                 "15.01.2025;120.09;;;;ŞEKER A.Ş.;N;K01;600;15.01.2025");
             using (Ekran ekran = new Ekran(_bilgiler))
             {
-                SatirBazliTahsilatEvrakGirisi form = ekran.Ac<SatirBazliTahsilatEvrakGirisi>(Baslik);
-                TxtCsvAl(ekran, form, dosya, "AYRACLI");
+                SatirBazliTahsilatEvrakGirisi form = Ac(ekran);
+                TxtCsvSec(ekran, dosya, "AYRACLI");
+                Ekran.Tikla(form, "sb_TxtCsv_Al");
 
                 BindingList<TahsilatEvrakSatir> satirlar = Satirlar(form);
                 Assert.Equal(new[] { "120.01", "120.02", "120.03", "120.04", "120.01", "120.09" }, satirlar.Select(x => x.cari.cari_kod));
@@ -186,7 +191,6 @@ namespace FenveliaAppWinMikro.Tests
                 Assert.Equal("T", satirlar[5].evraknoseri);
                 Assert.Equal("ŞEKER A.Ş.", Oku("SELECT cari_unvan1 FROM CARI_HESAPLAR WHERE cari_kod='120.09'"));
                 Assert.DoesNotContain(ekran.Mesajlar, m => m.Contains("yeni cari"));
-                Kapat(ekran, form);
             }
         }
 
@@ -210,9 +214,9 @@ namespace FenveliaAppWinMikro.Tests
                 "20250115120.03NK01    300.00PR01SM01");
             using (Ekran ekran = new Ekran(_bilgiler))
             {
-                SatirBazliTahsilatEvrakGirisi form = ekran.Ac<SatirBazliTahsilatEvrakGirisi>(Baslik);
-                ekran.Mesaj(DialogResult.Yes);
-                TxtCsvAl(ekran, form, dosya, "SABIT");
+                SatirBazliTahsilatEvrakGirisi form = Ac(ekran);
+                TxtCsvSec(ekran, dosya, "SABIT").Mesaj(DialogResult.Yes);
+                Ekran.Tikla(form, "sb_TxtCsv_Al");
 
                 Assert.Contains("1 adet yeni proje bulundu (PR01 , ). Otomatik açılsın mı?", ekran.Mesajlar);
                 Assert.Equal("YENİ PROJE", Oku("SELECT pro_adi FROM PROJELER WHERE pro_kodu='PR01'"));
@@ -224,7 +228,6 @@ namespace FenveliaAppWinMikro.Tests
                 Assert.Equal("SM01", satirlar[0].sorumlulukmerkezi.som_kod);
                 Assert.Equal("KURAL", satirlar[0].aciklama1);
                 Assert.Equal(new[] { true, false }, satirlar.Select(x => x.Aktar));
-                Kapat(ekran, form);
             }
         }
 
@@ -242,7 +245,7 @@ namespace FenveliaAppWinMikro.Tests
                 "satir_hesap_kodu_nakit_baslangic", 5, "satir_hesap_kodu_cek_baslangic", 5, "satir_tutar_baslangic", 6, "otomatik_hesap_acma_secenek_cari", 2);
             using (Ekran ekran = new Ekran(_bilgiler))
             {
-                SatirBazliTahsilatEvrakGirisi form = ekran.Ac<SatirBazliTahsilatEvrakGirisi>(Baslik);
+                SatirBazliTahsilatEvrakGirisi form = Ac(ekran);
                 ekran.Diyalog<SqlImport>(d =>
                 {
                     d.cb_aktarimayarlari.SelectedItem = "SQL1";
@@ -259,7 +262,6 @@ namespace FenveliaAppWinMikro.Tests
                 Assert.Equal(12.5, satirlar[0].satir_tutar);
                 Assert.Equal(new DateTime(2025, 1, 20), satirlar[1].evraktarih);
                 Assert.Equal(enum_tahsilat_cinsi.Musteri_Ceki, satirlar[1].satir_cinsi);
-                Kapat(ekran, form);
             }
         }
 
@@ -268,7 +270,7 @@ namespace FenveliaAppWinMikro.Tests
         {
             using (Ekran ekran = new Ekran(_bilgiler))
             {
-                SatirBazliTahsilatEvrakGirisi form = ekran.Ac<SatirBazliTahsilatEvrakGirisi>(Baslik);
+                SatirBazliTahsilatEvrakGirisi form = Ac(ekran);
                 SatirYaz(form, 0, "120.01", "K01", 10, new DateTime(2025, 1, 15));
                 SatirYaz(form, 0, "120.01", "K01", 20, new DateTime(2025, 1, 15));
                 Ekran.Tikla(form, "otomatikEvrakSiraNoVerToolStripMenuItem");
@@ -277,7 +279,6 @@ namespace FenveliaAppWinMikro.Tests
                 Ekran.Tikla(form, "otomatikEvrakSiraNoVerSatirlarAyriEvrakToolStripMenuItem");
 
                 Assert.Equal(new[] { 1, 1, 2, 3 }, Satirlar(form).Select(x => x.evraknosira));
-                Kapat(ekran, form);
             }
         }
 
@@ -286,7 +287,7 @@ namespace FenveliaAppWinMikro.Tests
         {
             using (Ekran ekran = new Ekran(_bilgiler))
             {
-                SatirBazliTahsilatEvrakGirisi form = ekran.Ac<SatirBazliTahsilatEvrakGirisi>(Baslik);
+                SatirBazliTahsilatEvrakGirisi form = Ac(ekran);
                 SatirYaz(form, 0, "120.01", "K01", 150, new DateTime(2025, 1, 15), 7);
                 SatirYaz(form, 1, "120.02", "K01", 250, new DateTime(2025, 3, 1), 8);
                 Ekran.Tikla(form, "sb_Secili_Evraklari_aktar");
@@ -310,7 +311,6 @@ namespace FenveliaAppWinMikro.Tests
                 Assert.Equal(enum_GenelEvrakAktarimDurumu.GEREKLI_ALANLAR_BOS, satirlar[2].AktarimDurumu);
                 Assert.True(satirlar[2].Aktar);
                 Assert.Equal(0L, Convert.ToInt64(Oku("SELECT COUNT(*) FROM CARI_HESAP_HAREKETLERI WHERE cha_evrakno_sira=9")));
-                Kapat(ekran, form);
             }
         }
 
@@ -321,7 +321,7 @@ namespace FenveliaAppWinMikro.Tests
             File.Delete(dosya);
             using (Ekran ekran = new Ekran(_bilgiler))
             {
-                SatirBazliTahsilatEvrakGirisi form = ekran.Ac<SatirBazliTahsilatEvrakGirisi>(Baslik);
+                SatirBazliTahsilatEvrakGirisi form = Ac(ekran);
                 SatirYaz(form, 0, "120.01", "K01", 10, new DateTime(2025, 1, 15));
                 AdvBandedGridView view = Ekran.Alan<AdvBandedGridView>(form, "advBandedGridView_master");
                 view.FocusedRowHandle = 0;
@@ -339,7 +339,6 @@ namespace FenveliaAppWinMikro.Tests
                 Assert.Contains("Visible=\"false\"", File.ReadAllText(dosya));
                 cariler.DropDownItems.Cast<ToolStripItem>().Single(m => m.Text == "Otomatik dosyayı sil").PerformClick();
                 Assert.False(File.Exists(dosya));
-                Kapat(ekran, form);
             }
         }
     }

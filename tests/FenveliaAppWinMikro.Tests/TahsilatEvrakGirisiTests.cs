@@ -295,14 +295,14 @@ namespace FenveliaAppWinMikro.Tests
                 Bekle(() => aktar.Enabled);
 
                 BindingList<TahsilatEvrakSatir> satirlar = Satirlar(form);
-                Assert.Equal(new[] { enum_GenelEvrakAktarimDurumu.AKTARILDI, enum_GenelEvrakAktarimDurumu.AKTARILDI }, satirlar.Select(x => x.AktarimDurumu));
-                Assert.Equal(new[] { false, false }, satirlar.Select(x => x.Aktar));
+                Assert.Equal(new[] { enum_GenelEvrakAktarimDurumu.AKTARILDI, enum_GenelEvrakAktarimDurumu.AKTARILDI }, satirlar.Select(x => x.AktarimDurumu).ToArray());
+                Assert.Equal(new[] { false, false }, satirlar.Select(x => x.Aktar).ToArray());
                 Assert.Equal("İşlem tamam", Ekran.Alan<Label>(form, "label_islem_adi").Text);
                 Assert.Equal(150.0, Convert.ToDouble(Oku("SELECT SUM(cha_meblag) FROM CARI_HESAP_HAREKETLERI WHERE cha_evrakno_sira=7 AND cha_kod='120.01'")));
                 Assert.Equal(250.0, Convert.ToDouble(Oku("SELECT SUM(cha_meblag) FROM CARI_HESAP_HAREKETLERI WHERE cha_evrakno_sira=8 AND cha_kod='120.02'")));
 
                 SatirYaz(form, 1, "120.02", "K01", 300, new DateTime(2025, 3, 1), 9);
-                satirlar[2].belgeno = satirlar[1].belgeno = "B-1";
+                satirlar[2].belgeno = "B-1";
                 Ekran.Alan<CheckBox>(form, "cb_belgeno_kontrolu_yap").Checked = true;
                 Calistir("UPDATE CARI_HESAP_HAREKETLERI SET cha_belge_no='B-1' WHERE cha_evrakno_sira=8");
                 Ekran.Tikla(form, "sb_Secili_Evraklari_aktar");
@@ -329,16 +329,19 @@ namespace FenveliaAppWinMikro.Tests
                 view.ShowEditor();
                 GridLookUpEdit cari = (GridLookUpEdit)view.ActiveEditor;
                 cari.ShowPopup();
-                cari.Properties.View.Columns[0].Visible = false;
+                cari.Properties.View.Columns[1].Visible = false;
                 cari.ClosePopup();
-                view.CloseEditor();
 
                 ToolStripMenuItem cariler = Ekran.Alan<ToolStripMenuItem>(form, "aramaTablolariToolStripMenuItem").DropDownItems.Cast<ToolStripMenuItem>().Single(m => m.Text == "Cariler");
                 cariler.DropDownItems.Cast<ToolStripItem>().Single(m => m.Text == "Otomatik dosyaya kaydet").PerformClick();
-                Assert.True(File.Exists(dosya));
                 Assert.Contains("Visible=\"false\"", File.ReadAllText(dosya));
                 cariler.DropDownItems.Cast<ToolStripItem>().Single(m => m.Text == "Otomatik dosyayı sil").PerformClick();
                 Assert.False(File.Exists(dosya));
+
+                cari.ShowPopup();
+                Assert.True(cari.Properties.View.Columns[1].Visible);
+                cari.ClosePopup();
+                view.CloseEditor();
             }
         }
     }

@@ -256,9 +256,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
                 System.IO.Directory.CreateDirectory("data");
             }
 
-            if (!System.IO.Directory.Exists("data\\views"))
+            if (!System.IO.Directory.Exists(Path.Combine("data", "views")))
             {
-                System.IO.Directory.CreateDirectory("data\\views");
+                System.IO.Directory.CreateDirectory(Path.Combine("data", "views"));
             }
 
             Db = new SqlDB();
@@ -293,9 +293,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
             evraklar_defaultlayoutStream = new System.IO.MemoryStream();
             this.advBandedGridView_master.SaveLayoutToStream(evraklar_defaultlayoutStream);
 
-            if (System.IO.File.Exists("data\\views\\" + _tag + ".lgm") == true)
+            if (System.IO.File.Exists(Path.Combine("data", "views", _tag + ".lgm")) == true)
             {
-                this.advBandedGridView_master.RestoreLayoutFromXml("data\\views\\" + _tag + ".lgm");
+                this.advBandedGridView_master.RestoreLayoutFromXml(Path.Combine("data", "views", _tag + ".lgm"));
             }
 
             RepositoryItemAyarla();
@@ -441,9 +441,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
             DevExpress.XtraEditors.GridLookUpEdit gridLookUpEdit = sender as DevExpress.XtraEditors.GridLookUpEdit;
             _tempview = gridLookUpEdit.Properties.View;
 
-            if (System.IO.File.Exists("data\\views\\" + _tag + "_cari.lcr") == true)
+            if (System.IO.File.Exists(Path.Combine("data", "views", _tag + "_cari.lcr")) == true)
             {
-                _tempview.RestoreLayoutFromXml("data\\views\\" + _tag + "_cari.lcr");
+                _tempview.RestoreLayoutFromXml(Path.Combine("data", "views", _tag + "_cari.lcr"));
             }
             else
             {
@@ -461,7 +461,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
             }
 
             arama_cari_temp_defaultlayoutStream.Position = 0;
-            using (FileStream defaultviewfile = new FileStream("data\\views\\" + _tag + "_cari.lcr", FileMode.Create, FileAccess.Write))
+            using (FileStream defaultviewfile = new FileStream(Path.Combine("data", "views", _tag + "_cari.lcr"), FileMode.Create, FileAccess.Write))
             {
                 Byte[] buffer = new byte[arama_cari_temp_defaultlayoutStream.Length];
                 arama_cari_temp_defaultlayoutStream.Read(buffer, 0, (int)arama_cari_temp_defaultlayoutStream.Length);
@@ -471,9 +471,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
 
         private void cariler_otomatikDosyayiSil_Click(object sender, EventArgs e)
         {
-            if (System.IO.File.Exists("data\\views\\" + _tag + "_cari.lcr") == true)
+            if (System.IO.File.Exists(Path.Combine("data", "views", _tag + "_cari.lcr")) == true)
             {
-                System.IO.File.Delete("data\\views\\" + _tag + "_cari.lcr");
+                System.IO.File.Delete(Path.Combine("data", "views", _tag + "_cari.lcr"));
             }
         }
     }

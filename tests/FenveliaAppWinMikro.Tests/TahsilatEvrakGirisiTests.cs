@@ -345,5 +345,40 @@ namespace FenveliaAppWinMikro.Tests
                 view.CloseEditor();
             }
         }
+            // The editors are the general document part's; SatirBazliTahsilatEvrakGirisi.Editorler.cs joins them
+        // and waits out of the build until that part is merged: remove the Skip with its Compile Remove line.
+        [Fact(Skip = "joins the editors of the general document part")]
+        public void Sablon_ve_kural_duzenleyicileri_bu_bolumun_kayitlarini_saklar_gosterir_siler()
+        {
+            using (Ekran ekran = new Ekran(_bilgiler))
+            {
+                SatirBazliTahsilatEvrakGirisi form = Ac(ekran);
+                foreach (string[] duzenleyici in new[] { new[] { "txtCsvAktarimParametreleriToolStripMenuItem", "TxtCsvAktarimSablon" },
+                    new[] { "sqlAktarimParametreleriToolStripMenuItem", "SqlAktarimSablon" }, new[] { "kriterleriDuzenleToolStripMenuItem", "Kriter" } })
+                {
+                    int gosterilen = 0;
+                    string[] eklenince = null;
+                    ekran.Yanit(f =>
+                    {
+                        Ekran.Alan<TextEdit>(f, "te_sablon_adi").Text = "YENİ";
+                        Ekran.Alan<SimpleButton>(f, "sb_sablon_ekle").PerformClick();
+                        gosterilen = Ekran.Alan<DataGridView>(f, "dgv_parametreler").Rows.Count;
+                        eklenince = ParametreData.AltGrupListesi(_bilgiler.baglantibilgileri, _bilgiler.MikroFirmaDBName, "TahsilatAktarim", "", duzenleyici[1]).ToArray();
+                        // Deleting asks first; that question is answered after this answer returns.
+                        f.BeginInvoke((Action)(() =>
+                        {
+                            Ekran.Alan<SimpleButton>(f, "sb_sablon_sil").PerformClick();
+                            f.Close();
+                        }));
+                    }).Mesaj(DialogResult.Yes);
+                    Ekran.Tikla(form, duzenleyici[0]);
+
+                    Parametreler varsayilan = duzenleyici[1] == "Kriter" ? ParametrelerDefault.TahsilatAktarimKriter("") : duzenleyici[1] == "SqlAktarimSablon" ? ParametrelerDefault.TahsilatAktarimSqlSablon("") : ParametrelerDefault.TahsilatAktarimTxtCsvSablon("");
+                    Assert.Equal(new[] { "YENİ" }, eklenince);
+                    Assert.Equal(varsayilan.ParametreListesi.Count, gosterilen);
+                    Assert.Empty(ParametreData.AltGrupListesi(_bilgiler.baglantibilgileri, _bilgiler.MikroFirmaDBName, "TahsilatAktarim", "", duzenleyici[1]));
+                }
+            }
+        }
     }
 }

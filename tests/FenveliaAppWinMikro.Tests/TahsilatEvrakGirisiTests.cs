@@ -266,11 +266,16 @@ namespace FenveliaAppWinMikro.Tests
         }
 
         [Fact]
-        public void Otomatik_sira_no_birlestirerek_ve_ayri_evrak_olarak_verilir()
+        public void Otomatik_sira_no_aktarilmis_evraklardan_sonra_birlestirerek_ve_ayri_evrak_olarak_verilir()
         {
             using (Ekran ekran = new Ekran(_bilgiler))
             {
                 SatirBazliTahsilatEvrakGirisi form = Ac(ekran);
+                SatirYaz(form, 0, "120.01", "K01", 5, new DateTime(2025, 1, 15), 5);
+                Ekran.Tikla(form, "sb_Secili_Evraklari_aktar");
+                SimpleButton aktar = Ekran.Alan<SimpleButton>(form, "sb_Secili_Evraklari_aktar");
+                Bekle(() => aktar.Enabled);
+
                 SatirYaz(form, 0, "120.01", "K01", 10, new DateTime(2025, 1, 15));
                 SatirYaz(form, 0, "120.01", "K01", 20, new DateTime(2025, 1, 15));
                 Ekran.Tikla(form, "otomatikEvrakSiraNoVerToolStripMenuItem");
@@ -278,7 +283,7 @@ namespace FenveliaAppWinMikro.Tests
                 SatirYaz(form, 0, "120.01", "K01", 40, new DateTime(2025, 1, 15));
                 Ekran.Tikla(form, "otomatikEvrakSiraNoVerSatirlarAyriEvrakToolStripMenuItem");
 
-                Assert.Equal(new[] { 1, 1, 2, 3 }, Satirlar(form).Select(x => x.evraknosira));
+                Assert.Equal(new[] { 5, 6, 6, 7, 8 }, Satirlar(form).Select(x => x.evraknosira).ToArray());
             }
         }
 

@@ -150,8 +150,11 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
                 int mikrosonevrakno = 0;
 
                 // The document type used for the database lookup follows the row kind: DMM maps to
-                // ODEME_EMRI, DMO to MUSTERI_ODEME_EMRI, and anything else to TAHSILAT_MAKBUZU.
-                enum_GenelEvrakTipleri evraktipnumarasigoster = enum_GenelEvrakTipleri.TAHSILAT_MAKBUZU;
+                // ODEME_EMRI, DMO to MUSTERI_ODEME_EMRI, cheques and notes to CEK_EVRAKI and
+                // SENET_EVRAKI, and anything else to MAHSUP_FISI, the types SatirlariEvragaCevir writes.
+                enum_GenelEvrakTipleri evraktipnumarasigoster = enum_GenelEvrakTipleri.MAHSUP_FISI;
+                if (satir.satir_cinsi == enum_tahsilat_cinsi.CEK) evraktipnumarasigoster = enum_GenelEvrakTipleri.CEK_EVRAKI;
+                if (satir.satir_cinsi == enum_tahsilat_cinsi.SENET) evraktipnumarasigoster = enum_GenelEvrakTipleri.SENET_EVRAKI;
                 if (satir.satir_cinsi == enum_tahsilat_cinsi.DMM) evraktipnumarasigoster = enum_GenelEvrakTipleri.ODEME_EMRI;
                 if (satir.satir_cinsi == enum_tahsilat_cinsi.DMO) evraktipnumarasigoster = enum_GenelEvrakTipleri.MUSTERI_ODEME_EMRI;
 

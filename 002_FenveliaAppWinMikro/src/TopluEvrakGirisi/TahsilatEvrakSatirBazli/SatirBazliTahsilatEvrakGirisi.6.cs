@@ -1,8 +1,6 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli;
 using IxmeTro;
-using IxmeTro.Win.Form;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -12,7 +10,6 @@ using System.Windows.Forms;
 
 namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
 {
-    [Guid("8497A9D8-C87A-4568-96CB-95E9EDC3EA79")]
     public partial class SatirBazliTahsilatEvrakGirisi : DevExpress.XtraEditors.XtraForm
     {
 

@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Fenvelia.App.Win.Mikro.FenveliaAndroid;
@@ -148,8 +147,7 @@ namespace FenveliaAppWinMikro.Tests
                 Ekran.Tikla(form, "BtnDUZN");
                 Assert.Contains("Kayıt yapıldı.", ekran.Mesajlar);
                 Assert.Equal("Ali Veli", Deger("SELECT Kullanici_Adi FROM Fenvelia_Android WHERE Temsilci_Kod='T1'"));
-                for (int i = 0; i < 100 && Convert.ToInt32(Deger("SELECT COUNT(*) FROM Fenvelia_Temsilci_Ozel WHERE Temsilci_Kod='T1'")) == 0; i++)
-                    Thread.Sleep(100);
+                Assert.Equal("Ali Veli", Deger("SELECT Ozel_1_Metin FROM Fenvelia_Temsilci_Ozel WHERE Temsilci_Kod='T1'"));
 
                 form = Ac(ekran);
                 KartiDoldur(form, "T1", "Ali Yılmaz");

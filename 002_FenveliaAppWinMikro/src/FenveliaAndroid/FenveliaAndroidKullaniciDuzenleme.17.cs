@@ -399,9 +399,9 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
                 Task.Run(() => cariid_olustur(this.MetinZyrt_Temsilci_1.Text)); //Kullanıcı kartı açılırken CARI_ID_NO oluşturuldu ancak kopyala seçeneği seçilince CARI_ID_NO oluşturulmuyordu, bu yüzden FormAçılır denildi.
             }
 
-            // Started on every save, whatever HesapKodu holds and whatever the field checks below
-            // decide.
-            Task.Run(() => CekirdekYeniKullanici_Logo());
+            // Run on every save, whatever HesapKodu holds and whatever the field checks below
+            // decide. It creates the card's row that the UPDATEs below write to, so it is waited for.
+            Task.Run(() => CekirdekYeniKullanici_Logo()).Wait();
 
             // Each check applies only while its tm_ label shows exactly this caption, so a label
             // with a different caption switches the check off. A failing field is painted red and

@@ -11,12 +11,7 @@ namespace IxmeTro
     /// </summary>
     public class IniFile
     {
-        string _dosya;
-
-        public IniFile(string Dosya = "Config.Fenvelia")
-        {
-            _dosya = Dosya;
-        }
+        const string _dosya = "Config.Fenvelia";
 
         /// <summary>
         /// Bölümdeki anahtarın değeri; dosya, bölüm ya da anahtar yoksa varsayılan.

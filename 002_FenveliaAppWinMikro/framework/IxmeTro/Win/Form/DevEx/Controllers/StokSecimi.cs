@@ -1,6 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
@@ -118,43 +118,37 @@ namespace IxmeTro.Win.Form.DevEx.Controllers
         void ListedenSec(string aranan, string baslik)
         {
             if (_mikrouygulamabilgileri == null) { return; }
-            List<string> kodlar = new List<string>();
-            List<string> satirlar = new List<string>();
-            SqlDB _SqlDB = new SqlDB();
-            _SqlDB.ConnectionOpen(_mikrouygulamabilgileri.baglantibilgileri, _mikrouygulamabilgileri.MikroFirmaDBName);
-            try
+            using (StokListesi liste = new StokListesi(_mikrouygulamabilgileri.baglantibilgileri, _mikrouygulamabilgileri.MikroFirmaDBName, baslik, aranan))
             {
-                SqlCommand komut = new SqlCommand("SELECT sto_kod, sto_isim FROM STOKLAR WITH (NOLOCK) WHERE sto_kod LIKE @aranan OR sto_isim LIKE @aranan ORDER BY sto_kod", _SqlDB.Connection);
-                komut.Parameters.AddWithValue("@aranan", "%" + aranan + "%");
-                using (SqlDataReader okuyucu = komut.ExecuteReader())
-                {
-                    while (okuyucu.Read())
-                    {
-                        string kod = okuyucu.IsDBNull(0) ? "" : okuyucu.GetString(0);
-                        kodlar.Add(kod);
-                        satirlar.Add(kod + " - " + (okuyucu.IsDBNull(1) ? "" : okuyucu.GetString(1)));
-                    }
-                }
-            }
-            finally
-            {
-                _SqlDB.ConnectionClose();
-            }
-
-            using (System.Windows.Forms.Form liste = new System.Windows.Forms.Form())
-            {
-                ListBoxControl lb = new ListBoxControl { Dock = DockStyle.Fill };
-                lb.Items.AddRange(satirlar.ToArray());
-                lb.DoubleClick += (s, e) => { if (lb.SelectedIndex >= 0) { liste.DialogResult = DialogResult.OK; } };
-                lb.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && lb.SelectedIndex >= 0) { liste.DialogResult = DialogResult.OK; } };
-                liste.Text = baslik;
-                liste.StartPosition = FormStartPosition.CenterParent;
-                liste.ClientSize = new Size(400, 300);
-                liste.Controls.Add(lb);
                 if (liste.ShowDialog(this) == DialogResult.OK)
                 {
-                    SelectedItem = StokData.GetStok(_mikrouygulamabilgileri.baglantibilgileri, _mikrouygulamabilgileri.MikroFirmaDBName, kodlar[lb.SelectedIndex], enum_toptan_perakende.Toptan);
+                    SelectedItem = StokData.GetStok(_mikrouygulamabilgileri.baglantibilgileri, _mikrouygulamabilgileri.MikroFirmaDBName, liste.StokKodu, enum_toptan_perakende.Toptan);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Kodunda ya da adında süzgeç metni geçen stok kartlarının listesi; seçilenin kodu StokKodu'dadır.
+        /// </summary>
+        public class StokListesi : F10.F10_Liste
+        {
+            public string StokKodu = "";
+
+            public StokListesi(SqlBaglantiBilgileri baglantibilgileri, string DBName, string baslik, string aranan)
+                : base(baglantibilgileri, DBName, baslik, "Stok", aranan)
+            {
+            }
+
+            protected override SqlCommand Sorgu(SqlConnection baglanti, string suzgec)
+            {
+                SqlCommand komut = new SqlCommand("SELECT sto_kod, sto_isim FROM STOKLAR WITH (NOLOCK) WHERE sto_kod LIKE @aranan OR sto_isim LIKE @aranan ORDER BY sto_kod", baglanti);
+                komut.Parameters.AddWithValue("@aranan", "%" + suzgec + "%");
+                return komut;
+            }
+
+            protected override void SonucYaz(DataRow satir)
+            {
+                StokKodu = satir["sto_kod"].ToString();
             }
         }
     }

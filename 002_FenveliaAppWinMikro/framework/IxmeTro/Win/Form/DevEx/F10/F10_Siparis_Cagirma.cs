@@ -24,8 +24,6 @@ namespace IxmeTro.Win.Form.DevEx.F10
 
         readonly enum_sip_orderby _orderby;
 
-        readonly bool _CokluSecim;
-
         /// <param name="siptip">Siparişin tipi (sip_tip)</param>
         /// <param name="CariKod">Boş değilse yalnız bu carinin siparişleri</param>
         /// <param name="CokluSecim">Birden çok sipariş seçilebilir mi; burada her zaman tek seçim</param>
@@ -36,7 +34,6 @@ namespace IxmeTro.Win.Form.DevEx.F10
             _sipcins = sipcins;
             _CariKod = CariKod;
             _orderby = orderby;
-            _CokluSecim = CokluSecim;
         }
 
         protected override SqlCommand Sorgu(SqlConnection baglanti, string suzgec)

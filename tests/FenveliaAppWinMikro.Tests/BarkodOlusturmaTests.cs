@@ -123,19 +123,6 @@ namespace FenveliaAppWinMikro.Tests
         }
 
         [Fact]
-        public void Yeni_onekteki_en_buyuk_numaranin_birfazlasini_onerir()
-        {
-            MikroUygulamaBilgileri bilgiler = Bilgiler();
-            Calistir(bilgiler, "INSERT INTO PARTILOT (pl_partikodu, pl_lotno, pl_stokkodu) VALUES ('P0009', 1, 'STK1'), ('P0012', 1, 'STK1'), ('X9999', 1, 'STK1')");
-            using (Ekran ekran = new Ekran(bilgiler))
-            {
-                BarkodOlusturmaForm form = ekran.Ac<BarkodOlusturmaForm>(Baslik);
-                Ekran.Tikla(form, "b_yeni_parti_kodu");
-                Assert.Equal("P0013", Metin(form, "parti_kodu"));
-            }
-        }
-
-        [Fact]
         public void Yeni_ilk_kodu_ve_basamak_atlayan_kodu_dogru_genislikte_verir()
         {
             MikroUygulamaBilgileri bilgiler = Bilgiler();
@@ -145,7 +132,8 @@ namespace FenveliaAppWinMikro.Tests
                 Ekran.Tikla(form, "b_yeni_parti_kodu");
                 Assert.Equal("P0000", Metin(form, "parti_kodu"));
 
-                Calistir(bilgiler, "INSERT INTO PARTILOT (pl_partikodu, pl_lotno, pl_stokkodu) VALUES ('P0099', 1, 'STK1')");
+                // The largest number under the prefix, plus one; other prefixes are skipped
+                Calistir(bilgiler, "INSERT INTO PARTILOT (pl_partikodu, pl_lotno, pl_stokkodu) VALUES ('P0009', 1, 'STK1'), ('P0099', 1, 'STK1'), ('X9999', 1, 'STK1')");
                 Ekran.Tikla(form, "b_yeni_parti_kodu");
                 Assert.Equal("P0100", Metin(form, "parti_kodu"));
             }

@@ -1,7 +1,6 @@
 using System;
 using System.Configuration;
 using System.Data;
-using System.Data.SqlClient;
 using Fenvelia.Framework.Data.Sql;
 using MySql.Data.MySqlClient;
 
@@ -76,23 +75,22 @@ namespace IxmeTro
 
         /// <summary>
         /// Sorguyu firma veritabanında çalıştırır; okuyucusu MikroCrtl.SqlDr olur. Önceki
-        /// okuyucu kapatılır. Okuyucu kendi bağlantısında açılır ve kapanınca bağlantısı da kapanır.
+        /// okuyucu kapatılır. Okuyucu Sql_Iletisimi ile kendi bağlantısında açılır.
         /// </summary>
         public static void SqlDbSelect(string Sorgu)
         {
             if (MikroCrtl.SqlDr != null && !MikroCrtl.SqlDr.IsClosed)
                 MikroCrtl.SqlDr.Close();
-            SqlConnection baglanti = new SqlConnection(MikroCrtl.SqlCon.ConnectionString);
-            baglanti.Open();
-            SqlCommand komut = new SqlCommand(Sorgu, baglanti);
-            MikroCrtl.SqlDr = komut.ExecuteReader(CommandBehavior.CloseConnection);
+            Sql_Iletisimi sorgu = new Sql_Iletisimi { SqlConnection_ = MikroCrtl.SqlCon, SqlCommand_ = Sorgu };
+            sorgu.SqlDataReader_Olustur(CommandBehavior.Default);
+            MikroCrtl.SqlDr = sorgu.SqlDataReader_;
         }
 
         /// <summary>
         /// Mobil hizmetin MySQL veritabanlarında bir INSERT/UPDATE cümlesi çalıştırır. Hata
         /// olursa HataGoster true ise uyarı gösterir, değilse hatayı çağırana bırakır.
         /// </summary>
-        public static void IxmeTroMobile_UpdateAndInsert(bool HataGoster, string Sorgu)
+        public static void IxmeTroMobile_UpdateAndInsert(bool HataGoster, string Sorgu, params MySqlParameter[] Parametreler)
         {
             try
             {
@@ -100,7 +98,10 @@ namespace IxmeTro
                 {
                     baglanti.Open();
                     using (MySqlCommand komut = new MySqlCommand(Sorgu, baglanti))
+                    {
+                        komut.Parameters.AddRange(Parametreler);
                         komut.ExecuteNonQuery();
+                    }
                 }
             }
             catch (Exception ex)

@@ -106,18 +106,9 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
         /// </summary>
         void MySqlKomutu(string sql, string CariKodu)
         {
-            using (MySqlConnection baglanti = new MySqlConnection(GenelIslemleri.MySqlBaglantiCumlesi))
-            using (MySqlCommand komut = new MySqlCommand(sql, baglanti))
-            {
-                komut.Parameters.AddWithValue("@HesapKodu", AccKodu);
-                komut.Parameters.AddWithValue("@CariKodu", CariKodu);
-                komut.Parameters.AddWithValue("@KullaniciAdi", MetinZyrt_Temsilci_Ozel_01_Metin.Text);
-                komut.Parameters.AddWithValue("@Sifre", miratix_sifre.Text);
-                komut.Parameters.AddWithValue("@Mail", MetinZyrt_Temsilci_Ozel_03_Metin.Text);
-                komut.Parameters.AddWithValue("@Telefon", MetinZyrt_Temsilci_Ozel_02_Metin.Text);
-                baglanti.Open();
-                komut.ExecuteNonQuery();
-            }
+            GenelIslemleri.IxmeTroMobile_UpdateAndInsert(false, sql, new MySqlParameter("@HesapKodu", AccKodu), new MySqlParameter("@CariKodu", CariKodu),
+                new MySqlParameter("@KullaniciAdi", MetinZyrt_Temsilci_Ozel_01_Metin.Text), new MySqlParameter("@Sifre", miratix_sifre.Text),
+                new MySqlParameter("@Mail", MetinZyrt_Temsilci_Ozel_03_Metin.Text), new MySqlParameter("@Telefon", MetinZyrt_Temsilci_Ozel_02_Metin.Text));
         }
 
         private void GizleOtomatikKonumTakip_10dk()

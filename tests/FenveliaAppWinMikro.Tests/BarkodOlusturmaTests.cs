@@ -106,7 +106,7 @@ namespace FenveliaAppWinMikro.Tests
         /// </summary>
         static void Enter(Control kontrol)
         {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(kontrol, new object[] { new KeyEventArgs(Keys.Enter) });
+            Ekran.Tus(kontrol, Keys.Enter);
             Application.DoEvents();
         }
 

@@ -91,7 +91,7 @@ namespace FenveliaAppWinMikro.Tests
 
         static void Enter(Control kontrol)
         {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(kontrol, new object[] { new KeyEventArgs(Keys.Return) });
+            Ekran.Tus(kontrol, Keys.Enter);
             Application.DoEvents();
         }
 

@@ -281,9 +281,9 @@ namespace FenveliaAppWinMikro.Tests
         /// <summary>
         /// A key press on the control, as the user typing into it
         /// </summary>
-        public static void Tus(Control kontrol)
+        public static void Tus(Control kontrol, Keys tus = Keys.A)
         {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(kontrol, new object[] { new KeyEventArgs(Keys.A) });
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(kontrol, new object[] { new KeyEventArgs(tus) });
         }
 
         /// <summary>

@@ -253,7 +253,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
             this.otomatikEvrakSiraNoVerSatirlarAyriEvrakToolStripMenuItem.Text = "Otomatik evrak sıra no ver (her satır ayrı evrak)";
             this.otomatikEvrakSiraNoVerToolStripMenuItem.Click += new System.EventHandler(this.otomatikEvrakSiraNoVerToolStripMenuItem_Click);
             this.otomatikEvrakSiraNoVerSatirlarAyriEvrakToolStripMenuItem.Click += new System.EventHandler(this.otomatikEvrakSiraNoVerSatirlarAyriEvrakToolStripMenuItem_Click);
-            EditorMenuleriniBagla();
+            this.txtCsvAktarimParametreleriToolStripMenuItem.Click += new System.EventHandler(this.txtCsvAktarimParametreleriToolStripMenuItem_Click);
+            this.sqlAktarimParametreleriToolStripMenuItem.Click += new System.EventHandler(this.sqlAktarimParametreleriToolStripMenuItem_Click);
+            this.kriterleriDuzenleToolStripMenuItem.Click += new System.EventHandler(this.kriterleriDuzenleToolStripMenuItem_Click);
             //
             // repository items
             //
@@ -626,11 +628,6 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
             this.ResumeLayout(false);
             this.PerformLayout();
         }
-
-        /// <summary>
-        /// Kriter ve aktarım şablonu düzenleyicilerinin menülerini bağlar (SatirBazliTahsilatEvrakGirisi.Editorler.cs).
-        /// </summary>
-        partial void EditorMenuleriniBagla();
 
         private System.Windows.Forms.Panel panel_alt;
     }

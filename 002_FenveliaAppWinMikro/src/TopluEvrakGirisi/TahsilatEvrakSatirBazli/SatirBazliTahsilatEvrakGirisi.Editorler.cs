@@ -8,17 +8,8 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
 {
     public partial class SatirBazliTahsilatEvrakGirisi
     {
-        /// <summary>
-        /// The template and rule editors of the general document part, told to edit this part's
-        /// sets (program 'TahsilatAktarim').
-        /// </summary>
-        partial void EditorMenuleriniBagla()
-        {
-            this.txtCsvAktarimParametreleriToolStripMenuItem.Click += new EventHandler(this.txtCsvAktarimParametreleriToolStripMenuItem_Click);
-            this.sqlAktarimParametreleriToolStripMenuItem.Click += new EventHandler(this.sqlAktarimParametreleriToolStripMenuItem_Click);
-            this.kriterleriDuzenleToolStripMenuItem.Click += new EventHandler(this.kriterleriDuzenleToolStripMenuItem_Click);
-        }
-
+        // The template and rule editors of the general document part, told to edit this part's
+        // sets (program 'TahsilatAktarim').
         private void txtCsvAktarimParametreleriToolStripMenuItem_Click(object sender, EventArgs e)
         {
             TxtCsvImportAktarimParametreleriDuzenle form = new TxtCsvImportAktarimParametreleriDuzenle(_mikrouygulamabilgileri, "TahsilatAktarim", ParametrelerDefault.TahsilatAktarimTxtCsvSablon);

@@ -17,7 +17,6 @@ namespace Fenvelia.App.Mikro.TopluStokEkleme
     {
         MikroUygulamaBilgileri _mikrouygulamabilgileri;
         BindingList<Stok> _stoklar;
-        string _tag;
         DataTable _tablo;
 
         public DataGridView dgv_stoklar;
@@ -28,7 +27,6 @@ namespace Fenvelia.App.Mikro.TopluStokEkleme
         {
             _mikrouygulamabilgileri = mikrouygulamabilgileri;
             _stoklar = stoklar;
-            _tag = tag;
             InitializeComponent();
             this.Text = baslik;
 

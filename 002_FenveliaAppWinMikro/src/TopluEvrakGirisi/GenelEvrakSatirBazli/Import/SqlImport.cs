@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using IxmeTro;
@@ -7,12 +8,10 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Import
 {
     /// <summary>
     /// Asks for the date range and the stored SQL template to import with; closes with OK only
-    /// when a template is chosen.
+    /// when a template is chosen. The collection entry opens it with its own template names.
     /// </summary>
     public class SqlImport : XtraForm
     {
-        MikroUygulamaBilgileri _mikrouygulamabilgileri;
-
         public DateEdit dateEdit_baslangic_tarihi;
         public DateEdit dateEdit_bitis_tarihi;
         public ComboBox cb_aktarimayarlari;
@@ -23,12 +22,16 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Import
         LabelControl labelControl3;
 
         public SqlImport(MikroUygulamaBilgileri mikrouygulamabilgileri)
+            : this(SqlImportAktarimParametreleri.GetParametreAdlari(mikrouygulamabilgileri.baglantibilgileri, mikrouygulamabilgileri.MikroFirmaDBName))
         {
-            _mikrouygulamabilgileri = mikrouygulamabilgileri;
+        }
+
+        protected SqlImport(List<string> sablonlar)
+        {
             InitializeComponent();
             dateEdit_baslangic_tarihi.DateTime = DateTime.Today;
             dateEdit_bitis_tarihi.DateTime = DateTime.Today;
-            cb_aktarimayarlari.DataSource = SqlImportAktarimParametreleri.GetParametreAdlari(_mikrouygulamabilgileri.baglantibilgileri, _mikrouygulamabilgileri.MikroFirmaDBName);
+            cb_aktarimayarlari.DataSource = sablonlar;
         }
 
         void InitializeComponent()

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using IxmeTro;
@@ -8,12 +9,10 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Import
 {
     /// <summary>
     /// Asks for the file to import and the stored TXT/CSV template to read it with; closes with OK
-    /// only when both are given.
+    /// only when both are given. The collection entry opens it with its own template names.
     /// </summary>
     public class TxtCsvImport : XtraForm
     {
-        MikroUygulamaBilgileri _mikrouygulamabilgileri;
-
         public TextEdit te_dosyaadi;
         public SimpleButton sb_dosya_sec;
         public ComboBox cb_aktarimayarlari;
@@ -23,10 +22,14 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Import
         LabelControl labelControl2;
 
         public TxtCsvImport(MikroUygulamaBilgileri mikrouygulamabilgileri)
+            : this(ParametreData.AltGrupListesi(mikrouygulamabilgileri.baglantibilgileri, mikrouygulamabilgileri.MikroFirmaDBName, "GenelAktarim", "", "TxtCsvAktarimSablon"))
         {
-            _mikrouygulamabilgileri = mikrouygulamabilgileri;
+        }
+
+        protected TxtCsvImport(List<string> sablonlar)
+        {
             InitializeComponent();
-            cb_aktarimayarlari.DataSource = ParametreData.AltGrupListesi(_mikrouygulamabilgileri.baglantibilgileri, _mikrouygulamabilgileri.MikroFirmaDBName, "GenelAktarim", "", "TxtCsvAktarimSablon");
+            cb_aktarimayarlari.DataSource = sablonlar;
         }
 
         void InitializeComponent()

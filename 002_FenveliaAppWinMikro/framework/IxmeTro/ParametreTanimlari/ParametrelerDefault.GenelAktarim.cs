@@ -40,13 +40,18 @@ namespace IxmeTro.ParametreTanimlari
             return parametreler;
         }
 
-        /// <summary>
-        /// Bir kriter: üç bağlaç (0 Ve, 1 Veya) ve arama_alan1, arama_alan2, degistirilecek_alanlar
-        /// JSON listeleri
-        /// </summary>
         public static Parametreler GenelAktarimKriter(string KriterAdi)
         {
-            Parametreler parametreler = new Parametreler("GenelAktarim", "", "Kriter", KriterAdi);
+            return AktarimKriter("GenelAktarim", KriterAdi);
+        }
+
+        /// <summary>
+        /// Bir programın (GenelAktarim, TahsilatAktarim) bir kriteri: üç bağlaç (0 Ve, 1 Veya) ve
+        /// arama_alan1, arama_alan2, degistirilecek_alanlar JSON listeleri
+        /// </summary>
+        static Parametreler AktarimKriter(string Program, string KriterAdi)
+        {
+            Parametreler parametreler = new Parametreler(Program, "", "Kriter", KriterAdi);
             parametreler.ParametreEkle("arama_alan1_baglac", 0);
             parametreler.ParametreEkle("arama_alan2_baglac", 0);
             parametreler.ParametreEkle("arama_alan1_alan2_baglac", 0);

@@ -475,18 +475,11 @@ namespace IxmeTro.ParametreTanimlari
 
 
         /// <summary>
-        /// Satır bazlı tahsilat girişinin bir kriteri: bağlaçlar ve JSON olarak arama/değiştirme listeleri.
+        /// Satır bazlı tahsilat girişinin bir kriteri, genel evrak kriteriyle aynı anahtarlar.
         /// </summary>
         public static Parametreler TahsilatAktarimKriter(string SablonAdi)
         {
-            Parametreler parametreler = new Parametreler("TahsilatAktarim", "", "Kriter", SablonAdi);
-            parametreler.ParametreEkle("arama_alan1_baglac", 0);
-            parametreler.ParametreEkle("arama_alan2_baglac", 0);
-            parametreler.ParametreEkle("arama_alan1_alan2_baglac", 0);
-            parametreler.ParametreEkle("arama_alan1", "");
-            parametreler.ParametreEkle("arama_alan2", "");
-            parametreler.ParametreEkle("degistirilecek_alanlar", "");
-            return parametreler;
+            return AktarimKriter("TahsilatAktarim", SablonAdi);
         }
     }
 }

@@ -1,7 +1,5 @@
 using IxmeTro.Data.Sql;
-using IxmeTro.Data.Sql.Extensions;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 
 namespace Fenvelia.App.Win.Mikro.Aktarimlar.BankaAktarimi
 {
@@ -18,35 +16,8 @@ namespace Fenvelia.App.Win.Mikro.Aktarimlar.BankaAktarimi
         /// </summary>
         public static List<string> GetParametreAdlari(SqlBaglantiBilgileri BaglantiBilgileri, string DBName)
         {
-            List<string> ParametreList = new List<string>();
-
-            SqlDB _mySQLDB = new SqlDB();
-            _mySQLDB.ConnectionOpen(BaglantiBilgileri, DBName);
-            try
-            {
-                ParametreData.TabloOlustur(_mySQLDB.Connection);
-
-                using (SqlCommand cmd = _mySQLDB.Connection.CreateCommand())
-                {
-                    cmd.CommandText = "SELECT ParametreAltGrubu FROM _FENVELIA_PARAMETRELER WITH (NOLOCK) " +
-                                 "WHERE ParametreProgram=@ParametreProgram AND ParametreAnaGrubu=@ParametreAnaGrubu " +
-                                 "GROUP BY ParametreAltGrubu ORDER BY ParametreAltGrubu";
-                    cmd.Parameters.AddWithValue("@ParametreProgram", "BankaAktarim");
-                    cmd.Parameters.AddWithValue("@ParametreAnaGrubu", AnaGrubu);
-
-                    using (SqlDataReader myDR = cmd.ExecuteReader())
-                    {
-                        while (myDR.Read())
-                        {
-                            ParametreList.Add(myDR.GetSafeString(0));
-                        }
-                    }
-                }
-            }
-            finally
-            {
-                _mySQLDB.ConnectionClose();
-            }
+            List<string> ParametreList = ParametreData.AltGrupListesi(BaglantiBilgileri, DBName, "BankaAktarim", "", AnaGrubu);
+            ParametreList.Sort();
             return ParametreList;
         }
 
@@ -55,27 +26,7 @@ namespace Fenvelia.App.Win.Mikro.Aktarimlar.BankaAktarimi
         /// </summary>
         public static void ParametreSil(SqlBaglantiBilgileri BaglantiBilgileri, string DBName, string SablonAdi)
         {
-            SqlDB _mySQLDB = new SqlDB();
-            _mySQLDB.ConnectionOpen(BaglantiBilgileri, DBName);
-            try
-            {
-                ParametreData.TabloOlustur(_mySQLDB.Connection);
-
-                using (SqlCommand cmd = _mySQLDB.Connection.CreateCommand())
-                {
-                    cmd.CommandText = "DELETE _FENVELIA_PARAMETRELER " +
-                                 "WHERE ParametreProgram=@ParametreProgram AND ParametreAnaGrubu=@ParametreAnaGrubu AND ParametreAltGrubu=@ParametreAltGrubu";
-                    cmd.Parameters.AddWithValue("@ParametreProgram", "BankaAktarim");
-                    cmd.Parameters.AddWithValue("@ParametreAnaGrubu", AnaGrubu);
-                    cmd.Parameters.AddWithValue("@ParametreAltGrubu", SablonAdi);
-
-                    cmd.ExecuteNonQuery();
-                }
-            }
-            finally
-            {
-                _mySQLDB.ConnectionClose();
-            }
+            ParametreData.ParametreSil(BaglantiBilgileri, DBName, "BankaAktarim", "", AnaGrubu, SablonAdi);
         }
     }
 }

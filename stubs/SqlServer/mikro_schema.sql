@@ -94,9 +94,7 @@ CREATE TABLE BARKOD_TANIMLARI (
     bar_Guid uniqueidentifier NOT NULL DEFAULT (newid()),
     bar_kodu nvarchar(50) NULL,
     bar_stokkodu nvarchar(50) NULL,
-    bar_birimpntr int NULL,
-    bar_partikodu nvarchar(50) NULL,
-    bar_lotno int NULL
+    bar_birimpntr int NULL
 )
 GO
 
@@ -186,7 +184,6 @@ CREATE TABLE SIPARISLER (
     sip_doviz_kuru float NULL,
     sip_projekodu nvarchar(50) NULL,
     sip_stok_sormerk nvarchar(50) NULL,
-    sip_cari_sormerk nvarchar(50) NULL,
     sip_aciklama nvarchar(50) NULL,
     sip_kapat_fl int NULL,
     sip_teslim_tarih datetime NULL,
@@ -221,7 +218,6 @@ CREATE TABLE STOK_HAREKETLERI (
     sth_sip_uid uniqueidentifier NULL,
     sth_proje_kodu nvarchar(50) NULL,
     sth_stok_srm_merkezi nvarchar(50) NULL,
-    sth_cari_srm_merkezi nvarchar(50) NULL,
     sth_aciklama nvarchar(50) NULL,
     sth_belge_tarih datetime NULL,
     sth_miktar2 float NULL,
@@ -491,7 +487,6 @@ CREATE TABLE STOK_SATIS_FIYAT_LISTELERI (
     sfiyat_stokkod nvarchar(50) NULL,
     sfiyat_listesirano int NULL,
     sfiyat_deposirano int NULL,
-    sfiyat_birim_pntr int NULL,
     sfiyat_fiyati float NULL,
     sfiyat_doviz int NULL
 )
@@ -538,16 +533,13 @@ GO
 CREATE TABLE CARI_PERSONEL_TANIMLARI (
     cari_per_Guid uniqueidentifier NOT NULL DEFAULT (newid()),
     cari_per_kod nvarchar(50) NULL,
-    cari_per_adi nvarchar(50) NULL,
-    cari_per_soyadi nvarchar(50) NULL,
-    cari_per_tip int NULL
+    cari_per_adi nvarchar(50) NULL
 )
 GO
 
 CREATE TABLE ODEME_PLANLARI (
     odp_Guid uniqueidentifier NOT NULL DEFAULT (newid()),
     odp_no int NULL,
-    odp_kodu nvarchar(50) NULL,
     odp_adi nvarchar(50) NULL
 )
 GO
@@ -625,7 +617,6 @@ CREATE TABLE KUR_ISIMLERI (
 GO
 
 CREATE TABLE VERI_TABANLARI (
-    DB_kod nvarchar(50) NULL,
     DB_isim nvarchar(50) NULL,
     DB_alternatif_doviz int NULL
 )

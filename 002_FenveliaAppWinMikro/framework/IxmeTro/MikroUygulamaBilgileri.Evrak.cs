@@ -42,7 +42,6 @@ namespace IxmeTro
                 }
                 return _kullaniciparametreleri;
             }
-            set { _kullaniciparametreleri = value; }
         }
 
         /// <summary>
@@ -60,7 +59,6 @@ namespace IxmeTro
                 }
                 return _genelparametreler;
             }
-            set { _genelparametreler = value; }
         }
 
         /// <summary>
@@ -76,7 +74,6 @@ namespace IxmeTro
                 }
                 return _vergitanimlari;
             }
-            set { _vergitanimlari = value; }
         }
 
         public DovizCinsiTanimlari doviz_cinsi_tanimlari
@@ -89,7 +86,6 @@ namespace IxmeTro
                 }
                 return _doviz_cinsi_tanimlari;
             }
-            set { _doviz_cinsi_tanimlari = value; }
         }
 
         /// <summary>
@@ -105,7 +101,6 @@ namespace IxmeTro
                 }
                 return _veritabani;
             }
-            set { _veritabani = value; }
         }
     }
 
@@ -115,7 +110,6 @@ namespace IxmeTro
     public class VergiTanimi
     {
         public int VergiNo;
-        public string KisaAdi = "";
         public string UzunAdi = "";
         public double Yuzde;
     }
@@ -125,8 +119,6 @@ namespace IxmeTro
     /// </summary>
     public class VeritabaniTanimi
     {
-        public string DB_kod = "";
-        public string DB_isim = "";
         public int DB_alternatif_doviz;
     }
 }

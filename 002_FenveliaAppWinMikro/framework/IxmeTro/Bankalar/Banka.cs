@@ -6,7 +6,6 @@ namespace IxmeTro.Bankalar
     public class Banka
     {
         public string ban_kod = "";
-        public string ban_ismi = "";
         public int ban_doviz_cinsi;
     }
 }

@@ -446,7 +446,7 @@ namespace IxmeTro.Evraklar
         /// <summary>
         /// Tutarın verilen vergi göstergesindeki vergisi (vergi tanımı yoksa 0).
         /// </summary>
-        double Vergi(double tutar, int vergipntr)
+        internal double Vergi(double tutar, int vergipntr)
         {
             List<VergiTanimi> tanimlar = Parametreler.vergitanimlari;
             if (tanimlar == null || vergipntr < 0 || vergipntr >= tanimlar.Count)

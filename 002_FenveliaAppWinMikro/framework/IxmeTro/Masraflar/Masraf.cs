@@ -7,7 +7,6 @@ namespace IxmeTro.Masraflar
     public class Masraf
     {
         public string msr_kodu = "";
-        public string msr_ismi = "";
         public int vergi_pntr;
         public double tutar;
         public string aciklama = "";

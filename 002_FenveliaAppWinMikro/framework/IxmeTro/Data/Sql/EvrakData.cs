@@ -343,7 +343,7 @@ namespace IxmeTro.Data.Sql
                 cha.cha_miktari = satir.hizmet.Miktar;
                 cha.cha_aratoplam = satir.hizmet.Miktar * satir.hizmet.BirimFiyat.FiyatBrut;
                 cha.cha_vergipntr = satir.hizmet.hiz_KDV;
-                cha.cha_vergi1 = cha.cha_aratoplam * Yuzde(evrak, satir.hizmet.hiz_KDV) / 100;
+                cha.cha_vergi1 = evrak.Vergi(cha.cha_aratoplam, satir.hizmet.hiz_KDV);
                 cha.cha_meblag = cha.cha_aratoplam + cha.cha_vergi1;
                 cha.cha_aciklama = Kisalt(satir.hizmet.Aciklama);
                 cha.cha_projekodu = satir.projekodu;
@@ -357,7 +357,7 @@ namespace IxmeTro.Data.Sql
                 cha.cha_kasa_hizkod = masraf.msr_kodu;
                 cha.cha_aratoplam = masraf.tutar;
                 cha.cha_vergipntr = masraf.vergi_pntr;
-                cha.cha_vergi1 = masraf.tutar * Yuzde(evrak, masraf.vergi_pntr) / 100;
+                cha.cha_vergi1 = evrak.Vergi(masraf.tutar, masraf.vergi_pntr);
                 cha.cha_meblag = cha.cha_aratoplam + cha.cha_vergi1;
                 cha.cha_aciklama = Kisalt(masraf.aciklama);
                 KayitEsleme.Ekle(baglanti, transaction, "CARI_HESAP_HAREKETLERI", cha, "cha_");
@@ -372,12 +372,6 @@ namespace IxmeTro.Data.Sql
         const enum_cha_kasa_hizmet KasaHizmetHizmet = (enum_cha_kasa_hizmet)3;
         const enum_cha_kasa_hizmet KasaHizmetKasa = (enum_cha_kasa_hizmet)4;
         const enum_cha_kasa_hizmet KasaHizmetMasraf = (enum_cha_kasa_hizmet)5;
-
-        static double Yuzde(Evrak evrak, int vergipntr)
-        {
-            List<VergiTanimi> tanimlar = evrak.Parametreler.vergitanimlari;
-            return tanimlar != null && vergipntr >= 0 && vergipntr < tanimlar.Count ? tanimlar[vergipntr].Yuzde : 0;
-        }
 
         static string Kisalt(string metin)
         {

@@ -310,7 +310,7 @@ namespace IxmeTro.Data.Sql
         /// </summary>
         public static Masraf GetMasraf(SqlBaglantiBilgileri baglantibilgileri, string DBName, string masrafkodu)
         {
-            return KartOkuma.Oku<Masraf>(baglantibilgileri, DBName, "SELECT msr_kodu, msr_ismi, msr_vergi_pntr AS vergi_pntr FROM MASRAF_HESAPLARI WITH (NOLOCK) WHERE msr_kodu=@msr_kodu", "@msr_kodu", masrafkodu ?? "");
+            return KartOkuma.Oku<Masraf>(baglantibilgileri, DBName, "SELECT msr_kodu, msr_vergi_pntr AS vergi_pntr FROM MASRAF_HESAPLARI WITH (NOLOCK) WHERE msr_kodu=@msr_kodu", "@msr_kodu", masrafkodu ?? "");
         }
     }
 
@@ -434,7 +434,7 @@ namespace IxmeTro.Data.Sql
     {
         public static Banka GetBanka(SqlBaglantiBilgileri baglantibilgileri, string DBName, string bankakodu)
         {
-            return KartOkuma.Oku<Banka>(baglantibilgileri, DBName, "SELECT ban_kod, ban_ismi, ban_doviz_cinsi FROM BANKALAR WITH (NOLOCK) WHERE ban_kod=@ban_kod", "@ban_kod", bankakodu ?? "");
+            return KartOkuma.Oku<Banka>(baglantibilgileri, DBName, "SELECT ban_kod, ban_doviz_cinsi FROM BANKALAR WITH (NOLOCK) WHERE ban_kod=@ban_kod", "@ban_kod", bankakodu ?? "");
         }
     }
 
@@ -503,7 +503,7 @@ namespace IxmeTro.Data.Sql
             db.ConnectionOpen(baglantibilgileri, DBName);
             try
             {
-                foreach (VergiTanimi tanim in KartOkuma.Listele<VergiTanimi>(db.Connection, "SELECT vrg_no AS VergiNo, vrg_kisa_adi AS KisaAdi, vrg_uzun_adi AS UzunAdi, vrg_yuzde AS Yuzde FROM VERGI_TANIMLARI WITH (NOLOCK)"))
+                foreach (VergiTanimi tanim in KartOkuma.Listele<VergiTanimi>(db.Connection, "SELECT vrg_no AS VergiNo, vrg_uzun_adi AS UzunAdi, vrg_yuzde AS Yuzde FROM VERGI_TANIMLARI WITH (NOLOCK)"))
                 {
                     if (tanim.VergiNo >= 0 && tanim.VergiNo < tanimlar.Count)
                         tanimlar[tanim.VergiNo] = tanim;
@@ -522,7 +522,7 @@ namespace IxmeTro.Data.Sql
         /// </summary>
         public static VeritabaniTanimi GetVeritabaniTanimi(SqlBaglantiBilgileri baglantibilgileri, string AnaDBName, string FirmaDBName)
         {
-            return KartOkuma.Oku<VeritabaniTanimi>(baglantibilgileri, AnaDBName, "SELECT DB_kod, DB_isim, DB_alternatif_doviz FROM VERI_TABANLARI WITH (NOLOCK) WHERE DB_isim=@DB_isim", "@DB_isim", FirmaDBName ?? "");
+            return KartOkuma.Oku<VeritabaniTanimi>(baglantibilgileri, AnaDBName, "SELECT DB_alternatif_doviz FROM VERI_TABANLARI WITH (NOLOCK) WHERE DB_isim=@DB_isim", "@DB_isim", FirmaDBName ?? "");
         }
     }
 }

@@ -23,13 +23,7 @@ namespace IxmeTro.Data.Sql
         public static T Oku<T>(SqlDataReader rd) where T : new()
         {
             T kayit = new T();
-            Doldur(rd, kayit);
-            return kayit;
-        }
-
-        public static void Doldur(SqlDataReader rd, object kayit)
-        {
-            Type tip = kayit.GetType();
+            Type tip = typeof(T);
             for (int i = 0; i < rd.FieldCount; i++)
             {
                 if (rd.IsDBNull(i))
@@ -42,6 +36,7 @@ namespace IxmeTro.Data.Sql
                 else if (ozellik != null && ozellik.CanWrite)
                     ozellik.SetValue(kayit, Cevir(rd.GetValue(i), ozellik.PropertyType), null);
             }
+            return kayit;
         }
 
         static object Cevir(object deger, Type hedef)

@@ -204,14 +204,22 @@ namespace FenveliaAppWinMikro.Tests
                 if (form.GetType().Name == "MessageBoxForm")
                     Mesajlar.Add(MesajMetni(form));
                 // Mono's file dialog lists the folder on a worker thread that fails the whole
-                // process if the dialog is gone before it ends: let it finish first.
-                if (Tumu(form).Any(k => k.GetType().Name == "MWFFileView"))
+                // process if the dialog is gone before it ends, and that may pick a listed entry
+                // over a name typed before it ends: wait until its list stops growing.
+                ListView liste = Tumu(form).OfType<ListView>().FirstOrDefault(k => k.GetType().Name == "MWFFileView");
+                if (liste != null)
                 {
-                    DateTime bitis = DateTime.Now.AddSeconds(1);
-                    while (DateTime.Now < bitis)
+                    int sayi = -1;
+                    DateTime degisti = DateTime.Now, bitis = DateTime.Now.AddSeconds(15);
+                    while (DateTime.Now < bitis && (DateTime.Now - degisti).TotalMilliseconds < 700)
                     {
                         Application.DoEvents();
                         Thread.Sleep(20);
+                        if (liste.Items.Count != sayi)
+                        {
+                            sayi = liste.Items.Count;
+                            degisti = DateTime.Now;
+                        }
                     }
                 }
                 if (_yanitlar.Count > 0)

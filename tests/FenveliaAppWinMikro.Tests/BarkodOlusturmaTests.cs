@@ -168,6 +168,34 @@ namespace FenveliaAppWinMikro.Tests
         }
 
         [Fact]
+        public void Listeden_secilen_stoktan_sonra_yazilan_olmayan_kod_ile_kart_acilmaz()
+        {
+            MikroUygulamaBilgileri bilgiler = Bilgiler();
+            using (Ekran ekran = new Ekran(bilgiler))
+            {
+                BarkodOlusturmaForm form = ekran.Ac<BarkodOlusturmaForm>(Baslik);
+                StokSecimi secim = Ekran.Alan<StokSecimi>(form, "stokSecimi1");
+                TextEdit kod = Ekran.Alan<TextEdit>(secim, "te_kod");
+                ekran.Diyalog<StokSecimi.StokListesi>(l => l.sb_sec.PerformClick());
+                kod.Text = "STK";
+                Enter(kod);
+                Assert.Equal("STK1", secim.SelectedItem.sto_kod);
+
+                // No such card: the list opens empty and is closed with Escape
+                ekran.Diyalog<StokSecimi.StokListesi>(l => l.sb_vazgec.PerformClick());
+                kod.Text = "YOK-999";
+                Enter(kod);
+                Ekran.Alan<TextEdit>(form, "parti_kodu").Text = "P0001";
+                Ekran.Alan<SpinEdit>(form, "lot_no").Value = 3;
+                ekran.Mesaj(DialogResult.OK);
+                Ekran.Tikla(form, "b_parti_lot_karti_ac");
+
+                Assert.Equal(new[] { "Lütfen stok seçiniz!" }, ekran.Mesajlar);
+                Assert.Empty(Oku(bilgiler, "SELECT pl_stokkodu FROM PARTILOT"));
+            }
+        }
+
+        [Fact]
         public void Okutulan_barkod_ilk_uyan_sablonla_alanlari_doldurur()
         {
             MikroUygulamaBilgileri bilgiler = Bilgiler();

@@ -44,6 +44,7 @@ namespace IxmeTro.Win.Form.DevEx.Controllers
         {
             te_kod.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { KodIleSec(te_kod.Text); } };
             te_isim.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { ListedenSec(te_isim.Text, NameEmptyMessage); } };
+            te_kod.TextChanged += (s, e) => { if (_selecteditem != null && te_kod.Text != (_selecteditem.sto_kod ?? "")) { _selecteditem = null; } };
             Controls.Add(lb_kod);
             Controls.Add(te_kod);
             Controls.Add(lb_isim);
@@ -51,7 +52,7 @@ namespace IxmeTro.Win.Form.DevEx.Controllers
         }
 
         /// <summary>
-        /// Seçili stok kartı; seçili değilse null
+        /// Seçili stok kartı; seçili değilse ya da kod kutusu kartın kodundan başka bir koda değiştiyse null
         /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]

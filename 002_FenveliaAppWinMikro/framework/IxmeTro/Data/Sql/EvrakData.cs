@@ -200,7 +200,9 @@ namespace IxmeTro.Data.Sql
         /// <summary>
         /// Evrağı verilen transaction içinde tipine ait tablolara yazar; sipariş karşılama evrağını
         /// irsaliye olarak yazar ve siparişlerin teslim miktarlarını artırır. Dönüş: yazılan satır sayısı
-        /// (&gt;0), -2 evrak numarası bu tipte daha önce kullanılmış, -1 evrağın tipi yazılamaz ya
+        /// (&gt;0), -2 evrak numarası bu tipte daha önce kullanılmış ya da yazılacak bir cari hareket
+        /// satırının cari kodu boş (tahsilat ve fatura satırlarında evrağın carisi, hazır cari
+        /// hareketlerde satırın cha_kod'u; hiçbir şey yazılmaz), -1 evrağın tipi yazılamaz ya
         /// da yazılacak satırı yok. SQL hataları çağırana geçer (çağıranlar geri alır). Üç bool ve
         /// API bilgisi bütün çağıranlarda false/boş: evrak yeni kayıt olarak doğrudan yazılır.
         /// </summary>
@@ -210,7 +212,10 @@ namespace IxmeTro.Data.Sql
             EvrakTablosu tablo = Tablosu(evrak.evraktipi);
             if (tablo == EvrakTablosu.Yok)
                 return -1;
-            if (NumaraKullanilmis(baglanti, transaction, evrak))
+            bool evrakCarisiyle = tablo == EvrakTablosu.CariHareket ? evrak.GetTahsilatlar().Count > 0
+                : FaturaMi(evrak.evraktipi) && evrak.GetStokHareketleri().Count + evrak.GetHizmetler().Count + evrak.GetMasraflar().Count > 0;
+            if (NumaraKullanilmis(baglanti, transaction, evrak) || evrakCarisiyle && string.IsNullOrEmpty(evrak.cari.cari_kod)
+                || tablo == EvrakTablosu.CariHareket && evrak.GetGenelCariHesapHareketleri().Exists(c => string.IsNullOrEmpty(c.cha_kod)))
                 return -2;
 
             int yazilan = 0;

@@ -37,6 +37,10 @@ namespace Microsoft.Office.Interop.Word
 
         void SayfaYazdir(object sender, PrintPageEventArgs e)
         {
+            // Under Mono the print graphics draw in points (1/72 inch) whatever PageUnit says,
+            // while MarginBounds is in hundredths of an inch. The scale maps one onto the other
+            // (text too: 9 pt prints as 6.5 pt, so that a seven-column table fits the width).
+            e.Graphics.ScaleTransform(0.72f, 0.72f);
             using (Font yazi = new Font(FontFamily.GenericSansSerif, 9))
             {
                 float y = e.MarginBounds.Top;

@@ -24,7 +24,7 @@ namespace FenveliaAppWinMikro.Tests
     /// <summary>
     /// Order picking (SiparisKarsilama) and turning picked orders into delivery notes
     /// (SiparisKarsilamaIrsaliyelestirme), on customer order SK-7 of customer C001: 13 "Adet" of
-    /// S001 (its unit 2 "Koli" holds 12) and 2 "Adet" of S002.
+    /// S001 (its unit 2 "Koli" holds 12) and 2 "Adet" of S002, in TL (symbol "TL").
     /// </summary>
     [Collection("Sql")]
     public class SiparisKarsilamaTests
@@ -54,6 +54,8 @@ namespace FenveliaAppWinMikro.Tests
                 "sip_miktar, sip_birim_pntr, sip_teslim_miktar, sip_tutar, sip_doviz_cinsi, sip_kapat_fl, sip_adresno) VALUES (@p0, 0, 0, 'SK', 7, @p1, 'C001', @p2, 10, @p3, 1, 0, @p4, 0, 0, 1)";
             Calistir(siparis, tarih, 0, "S001", 13, 130);
             Calistir(siparis, tarih, 1, "S002", 2, 20);
+            Calistir("DELETE FROM " + _bilgiler.MikroAnaDBName + ".dbo.KUR_ISIMLERI");
+            Calistir("INSERT INTO " + _bilgiler.MikroAnaDBName + ".dbo.KUR_ISIMLERI (Kur_no, Kur_adi, Kur_sembol) VALUES (0, 'TL', 'TL')");
             _bilgiler.KullaniciParametreleri._GetParametre("DepoYonetimiSiparisKarsilamaMiktarDegistirmeSifresi")._SetString = "1234";
             _bilgiler.KullaniciParametreleri._GetParametre("DepoYonetimiSiparisKarsilamaIrsaliyeSeri")._SetString = "IRS";
             // SoundPlayer reads beep_ok.wav / beep_error.wav from the current folder
@@ -490,9 +492,9 @@ namespace FenveliaAppWinMikro.Tests
                 Assert.Contains("C001 Deniz Market Ltd", metin);
                 Assert.Contains("İrsaliye: IRS-1", metin);
                 Assert.Equal(4, satirlar.Length);
-                Assert.StartsWith("S001|Çay|8 Adet|-|-|12 Adet|80", satirlar[1]);
-                Assert.StartsWith("S002|Şeker|2 Adet|-|-|0 Adet|20", satirlar[2]);
-                Assert.StartsWith("TOPLAM||||||100", satirlar[3]);
+                Assert.Equal("S001|Çay|8 Adet|-|-|12 Adet|80 TL", satirlar[1]);
+                Assert.Equal("S002|Şeker|2 Adet|-|-|0 Adet|20 TL", satirlar[2]);
+                Assert.Equal("TOPLAM||||||100 TL", satirlar[3]);
             }
         }
     }

@@ -7,7 +7,17 @@ namespace IxmeTro.Dovizler
     /// </summary>
     public class DovizCinsiTanimlari
     {
-        public List<DovizCinsiTanimi> Tanimlar = new List<DovizCinsiTanimi>();
+        List<DovizCinsiTanimi> _tanimlar;
+
+        /// <summary>
+        /// Okunan tanımlar; verilmemişse programın ana veritabanından okuduğu tanımlar
+        /// (AppBase.MikroUygulamaBilgileri.doviz_cinsi_tanimlari).
+        /// </summary>
+        public List<DovizCinsiTanimi> Tanimlar
+        {
+            get { return _tanimlar ?? (_tanimlar = AppBase.MikroUygulamaBilgileri == null ? new List<DovizCinsiTanimi>() : AppBase.MikroUygulamaBilgileri.doviz_cinsi_tanimlari.Tanimlar); }
+            set { _tanimlar = value; }
+        }
 
         /// <summary>
         /// Verilen numaralı döviz cinsi; tanım yoksa boş bir tanım.

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace IxmeTro.Dovizler
 {
     /// <summary>
-    /// Mikro'nun döviz cinsi tanımları (ana veritabanının DOVIZ_CINSLERI tablosu).
+    /// Mikro'nun döviz cinsi tanımları (ana veritabanının KUR_ISIMLERI tablosu).
     /// </summary>
     public class DovizCinsiTanimlari
     {

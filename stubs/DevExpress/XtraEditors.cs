@@ -1348,6 +1348,30 @@ namespace DevExpress.XtraEditors
 
     public class XtraForm : Form
     {
+        /// <summary>Scales the tables' Absolute column widths and row heights with the form, as .NET Framework's TableLayoutPanel does and Mono's does not.</summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            TablolariOlcekle(this, factor);
+        }
+
+        private static void TablolariOlcekle(Control kap, SizeF oran)
+        {
+            foreach (Control alt in kap.Controls)
+            {
+                TableLayoutPanel tablo = alt as TableLayoutPanel;
+                if (tablo != null)
+                {
+                    foreach (ColumnStyle stil in tablo.ColumnStyles)
+                        if (stil.SizeType == SizeType.Absolute)
+                            stil.Width = (float)Math.Round(stil.Width * oran.Width);
+                    foreach (RowStyle stil in tablo.RowStyles)
+                        if (stil.SizeType == SizeType.Absolute)
+                            stil.Height = (float)Math.Round(stil.Height * oran.Height);
+                }
+                TablolariOlcekle(alt, oran);
+            }
+        }
     }
 
     public class XtraScrollableControl : Panel

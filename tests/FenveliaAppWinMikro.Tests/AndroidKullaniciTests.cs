@@ -104,11 +104,27 @@ namespace FenveliaAppWinMikro.Tests
                 Kontrol<XtraTabControl>(form, "xtraTabControl2").SelectedTabPage = Kontrol<XtraTabPage>(form, "xtraTabPage14");
                 Application.DoEvents();
                 // a vertically auto-sized label docked in a table cell has the cell's size
-                Assert.Equal(new Size(82, 29), Kontrol<LabelControl>(form, "labelControl529").Size);
+                Assert.Equal(new Size(62, 19), Kontrol<LabelControl>(form, "labelControl529").Size);
                 Ekran.Tikla(Kontrol<CheckEdit>(form, "GosterZyrt_Temsilci_Aciklama"));
                 Assert.True(Kontrol<bool>(form, "DegisiklikVar"));
 
                 Assert.Equal(Ekran.Tumu(form).OfType<XtraTabPage>().Count(), SekmeleriAc(form));
+            }
+        }
+
+        [Fact]
+        public void Ziyaret_anket_ozel_alan_tablolarinin_kontrolleri_tablonun_icinde_kalir()
+        {
+            using (Ekran ekran = new Ekran(_bilgiler))
+            {
+                FenveliaAndroidKullaniciDuzenleme form = ekran.Ac<FenveliaAndroidKullaniciDuzenleme>(Baslik);
+                Kontrol<XtraTabControl>(form, "tc_parametrevehaklar").SelectedTabPage = Kontrol<XtraTabPage>(form, "xtraTabPage1");
+                Kontrol<XtraTabControl>(form, "xtraTabControl2").SelectedTabPage = Kontrol<XtraTabPage>(form, "xtraTabPage14");
+                Application.DoEvents();
+                TableLayoutPanel[] tablolar = Kontrol<XtraTabPage>(form, "xtraTabPage14").Controls.OfType<TableLayoutPanel>().ToArray();
+                Assert.Equal(10, tablolar.Length);
+                foreach (TableLayoutPanel tablo in tablolar)
+                    Assert.All(tablo.Controls.Cast<Control>(), k => Assert.True(tablo.ClientRectangle.Contains(k.Bounds), tablo.Name + " " + k.Name));
             }
         }
 

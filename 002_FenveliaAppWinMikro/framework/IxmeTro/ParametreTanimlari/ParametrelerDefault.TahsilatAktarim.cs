@@ -183,36 +183,14 @@ namespace IxmeTro.ParametreTanimlari
             parametreler.ParametreEkle("satir_cinsi_veri_musteri_kredi_karti", "");
             parametreler.ParametreEkle("satir_cinsi_veri_gelen_havale", "");
             parametreler.ParametreEkle("satir_cinsi_veri_giden_havale", "");
-            parametreler.ParametreEkle("satir_hesap_kodu_nakit_sabit_kullan", false);
-            parametreler.ParametreEkle("satir_hesap_kodu_nakit_sabit_deger", "");
-            parametreler.ParametreEkle("satir_hesap_kodu_nakit_baslangic", 0);
-            parametreler.ParametreEkle("satir_hesap_kodu_nakit_on_ek", "");
-            parametreler.ParametreEkle("satir_hesap_kodu_nakit_son_ek", "");
-            parametreler.ParametreEkle("satir_hesap_kodu_cek_sabit_kullan", false);
-            parametreler.ParametreEkle("satir_hesap_kodu_cek_sabit_deger", "");
-            parametreler.ParametreEkle("satir_hesap_kodu_cek_baslangic", 0);
-            parametreler.ParametreEkle("satir_hesap_kodu_cek_on_ek", "");
-            parametreler.ParametreEkle("satir_hesap_kodu_cek_son_ek", "");
-            parametreler.ParametreEkle("satir_hesap_kodu_senet_sabit_kullan", false);
-            parametreler.ParametreEkle("satir_hesap_kodu_senet_sabit_deger", "");
-            parametreler.ParametreEkle("satir_hesap_kodu_senet_baslangic", 0);
-            parametreler.ParametreEkle("satir_hesap_kodu_senet_on_ek", "");
-            parametreler.ParametreEkle("satir_hesap_kodu_senet_son_ek", "");
-            parametreler.ParametreEkle("satir_hesap_kodu_kredi_karti_sabit_kullan", false);
-            parametreler.ParametreEkle("satir_hesap_kodu_kredi_karti_sabit_deger", "");
-            parametreler.ParametreEkle("satir_hesap_kodu_kredi_karti_baslangic", 0);
-            parametreler.ParametreEkle("satir_hesap_kodu_kredi_karti_on_ek", "");
-            parametreler.ParametreEkle("satir_hesap_kodu_kredi_karti_son_ek", "");
-            parametreler.ParametreEkle("satir_hesap_kodu_gelen_havale_sabit_kullan", false);
-            parametreler.ParametreEkle("satir_hesap_kodu_gelen_havale_sabit_deger", "");
-            parametreler.ParametreEkle("satir_hesap_kodu_gelen_havale_baslangic", 0);
-            parametreler.ParametreEkle("satir_hesap_kodu_gelen_havale_on_ek", "");
-            parametreler.ParametreEkle("satir_hesap_kodu_gelen_havale_son_ek", "");
-            parametreler.ParametreEkle("satir_hesap_kodu_giden_havale_sabit_kullan", false);
-            parametreler.ParametreEkle("satir_hesap_kodu_giden_havale_sabit_deger", "");
-            parametreler.ParametreEkle("satir_hesap_kodu_giden_havale_baslangic", 0);
-            parametreler.ParametreEkle("satir_hesap_kodu_giden_havale_on_ek", "");
-            parametreler.ParametreEkle("satir_hesap_kodu_giden_havale_son_ek", "");
+            foreach (string hesap in new[] { "nakit", "cek", "senet", "kredi_karti", "gelen_havale", "giden_havale" })
+            {
+                parametreler.ParametreEkle("satir_hesap_kodu_" + hesap + "_sabit_kullan", false);
+                parametreler.ParametreEkle("satir_hesap_kodu_" + hesap + "_sabit_deger", "");
+                parametreler.ParametreEkle("satir_hesap_kodu_" + hesap + "_baslangic", 0);
+                parametreler.ParametreEkle("satir_hesap_kodu_" + hesap + "_on_ek", "");
+                parametreler.ParametreEkle("satir_hesap_kodu_" + hesap + "_son_ek", "");
+            }
             parametreler.ParametreEkle("cari_kod_sabit_kullan", false);
             parametreler.ParametreEkle("cari_kod_sabit_deger", "");
             parametreler.ParametreEkle("cari_kod_baslangic", 0);

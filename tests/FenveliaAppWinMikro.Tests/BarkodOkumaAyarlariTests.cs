@@ -142,6 +142,10 @@ namespace FenveliaAppWinMikro.Tests
                 Ekran.Tikla(form, "sablonSilToolStripMenuItem");
                 Assert.Equal(new[] { "KALAN" }, Ekran.Liste(form, "lb_sablonlar"));
                 Assert.Equal(0, SablonOku(bilgiler, "SIL")._GetParametre("LotNoBaslangic").EskiID);
+
+                ekran.Diyalog<TextSor>(d => { d.te_cevap.Text = "SIL"; d.sb_devam.PerformClick(); });
+                Ekran.Tikla(form, "sablonEkleToolStripMenuItem");
+                Assert.Equal(0, Ekran.Alan<SpinEdit>(form, "LotNoBaslangic").Value);
             }
         }
 
@@ -167,6 +171,26 @@ namespace FenveliaAppWinMikro.Tests
                 Assert.Equal("KOPYA", kopya._GetParametre("SablonAdi")._GetString);
                 Assert.Equal(7, kopya._GetParametre("LotNoBaslangic")._GetInt);
                 Assert.Equal("KAYNAK", SablonOku(bilgiler, "KAYNAK")._GetParametre("SablonAdi")._GetString);
+            }
+        }
+
+        [Fact]
+        public void Yarim_kalmis_dosya_okunamaz_sablon_eklenmez()
+        {
+            MikroUygulamaBilgileri bilgiler = _sunucu.Bilgiler();
+            SablonEkle(bilgiler, "KAYNAK", 7);
+            string dosya = Path.Combine(_sunucu.VeriKlasoru, "yarim.fpt");
+            MemoryStream akim = new MemoryStream();
+            IxmeTro.Yazdirma.BarkodOkumaAyarlari.WriteToStream(BarkodOkumaAyarlariData.GetBarkodOkumaAyarlari(bilgiler.baglantibilgileri, bilgiler.MikroFirmaDBName, "KAYNAK"), akim, 1);
+            byte[] tamami = akim.ToArray();
+            File.WriteAllBytes(dosya, tamami.Take(tamami.Length / 2).ToArray());
+            using (Ekran ekran = new Ekran(bilgiler))
+            {
+                BarkodOkumaAyarlariForm form = ekran.Ac<BarkodOkumaAyarlariForm>(Baslik);
+                ekran.Dosya(dosya).Diyalog<TextSor>(d => { d.te_cevap.Text = "KOPYA"; d.sb_devam.PerformClick(); }).Mesaj(DialogResult.OK);
+                Ekran.Tikla(form, "dosyadanOkuToolStripMenuItem");
+                Assert.Equal(new[] { "Dosya okunamadı!" }, ekran.Mesajlar);
+                Assert.Equal(new[] { "KAYNAK" }, Ekran.Liste(form, "lb_sablonlar"));
             }
         }
     }

@@ -385,6 +385,11 @@ namespace Fenvelia.App.Win.Mikro.Ayarlar
                 if (sonuc != System.Windows.Forms.DialogResult.Yes)
                     return;
                 BarkodOkumaAyarlariData.BarkodOkumaAyariSil(_mikrouygulamabilgileri.baglantibilgileri, _mikrouygulamabilgileri.MikroFirmaDBName, AktifUser);
+                // The deleted template no longer backs the editors.
+                tc_parametreler.Enabled = false;
+                AktifSablon = null;
+                _barkodokumaayarlari = null;
+                DegisiklikVar = false;
                 // The list is refilled from the database, so the deleted name disappears from it.
                 SablonlariListele();
             }
@@ -496,9 +501,20 @@ namespace Fenvelia.App.Win.Mikro.Ayarlar
                     FileStream fs1 = new FileStream(ofd1.FileName, FileMode.Open);
                     IxmeTro.Yazdirma.BarkodOkumaAyarlari s;
 
-                    s = IxmeTro.Yazdirma.BarkodOkumaAyarlari.ReadFromStream(fs1);
-                    fs1.Close();
-                    fs1.Dispose();
+                    try
+                    {
+                        s = IxmeTro.Yazdirma.BarkodOkumaAyarlari.ReadFromStream(fs1);
+                    }
+                    catch
+                    {
+                        MessageBox.Show("Dosya okunamadı!");
+                        return;
+                    }
+                    finally
+                    {
+                        fs1.Close();
+                        fs1.Dispose();
+                    }
 
                     // The name typed in the dialog replaces whatever template name the file
                     // carried.

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Security;
 using System.Xml;
 using System.Windows.Forms;
 using Newtonsoft.Json;
@@ -515,10 +516,9 @@ namespace Fenvelia.App.Win.Mikro.Ayarlar
                 alinan_sipariste_uygula.Checked = promosyontanimi.AlinanSiparistenOlusanKarsilamaFaturasindaUygula;
                 siparis_karsilamada_uygula.Checked = promosyontanimi.SiparisKarsilamadaUygula;
 
-                // The combo box holds strings, so the enum is selected by its ToString name. The
-                // save path maps the selected text back to the enum through a switch on fixed
-                // literals.
-                uygulanacak_evrak_kapala_sekli.SelectedItem = promosyontanimi.UygulanacakEvrakKapsamSekli.ToString();
+                // The combo box holds strings, so the enum is selected by the item text that the
+                // save path's switch on fixed literals maps back to it.
+                uygulanacak_evrak_kapala_sekli.SelectedItem = promosyontanimi.UygulanacakEvrakKapsamSekli == EvrakKapsamSekli.TumEvraklarda ? "TümEvraklar" : promosyontanimi.UygulanacakEvrakKapsamSekli == EvrakKapsamSekli.KarmaEvraklarda ? "KarmaEvraklar" : promosyontanimi.UygulanacakEvrakKapsamSekli.ToString();
                 uygulanacak_minimum_evrak_tutari.Value = (decimal)promosyontanimi.UygulanacakMinimumEvrakTutari;
                 uygulanacak_cari_maksimum_acik_bakiye.Value = (decimal)promosyontanimi.UygulanacakCariKarttakiMaksimumAcikHesapBakiye;
 
@@ -956,10 +956,10 @@ namespace Fenvelia.App.Win.Mikro.Ayarlar
                         double ToplamMinimumTutar = ttt.GetDoubleValue("ToplamMinimumTutar");
 
                         xmlseklinde += "<GenelBakiyeSarti>" +
-                                   "<SartIsmi>" + sartismi + "</SartIsmi>" +
-                                   "<SartTipi>" + sarttipi + "</SartTipi>" +
-                                   "<SartOperator>" + sartoperator + "</SartOperator>" +
-                                   "<SartDeger>" + sartdeger + "</SartDeger>" +
+                                   "<SartIsmi>" + SecurityElement.Escape(sartismi) + "</SartIsmi>" +
+                                   "<SartTipi>" + SecurityElement.Escape(sarttipi) + "</SartTipi>" +
+                                   "<SartOperator>" + SecurityElement.Escape(sartoperator) + "</SartOperator>" +
+                                   "<SartDeger>" + SecurityElement.Escape(sartdeger) + "</SartDeger>" +
                                    "<ToplamMinimumMiktar>" + ToplamMinimumMiktar + "</ToplamMinimumMiktar>" +
                                    "<ToplamMinimumCesit>" + ToplamMinimumCesit + "</ToplamMinimumCesit>" +
                                    "<ToplamMinimumTutar>" + ToplamMinimumTutar + "</ToplamMinimumTutar>" +
@@ -1013,10 +1013,10 @@ namespace Fenvelia.App.Win.Mikro.Ayarlar
                         // names SayfayıOku reads, and element order inside an entry is not
                         // significant to it.
                         xmlseklinde += "<SatirBazliIskonto>" +
-                                       "<SartIsmi>" + SartIsmi + "</SartIsmi>" +
-                                       "<SartTipi>" + sarttipi + "</SartTipi>" +
-                                       "<SartOperator>" + sartoperator + "</SartOperator>" +
-                                       "<SartDeger>" + sartdeger + "</SartDeger>" +
+                                       "<SartIsmi>" + SecurityElement.Escape(SartIsmi) + "</SartIsmi>" +
+                                       "<SartTipi>" + SecurityElement.Escape(sarttipi) + "</SartTipi>" +
+                                       "<SartOperator>" + SecurityElement.Escape(sartoperator) + "</SartOperator>" +
+                                       "<SartDeger>" + SecurityElement.Escape(sartdeger) + "</SartDeger>" +
                                        "<Iskonto_1>" + iskonto_1 + "</Iskonto_1>" +
                                        "<Iskonto_2>" + iskonto_2 + "</Iskonto_2>" +
                                        "<Iskonto_3>" + iskonto_3 + "</Iskonto_3>" +
@@ -1052,6 +1052,11 @@ namespace Fenvelia.App.Win.Mikro.Ayarlar
             promosyon_tanimi.EvrakBazliBedelsizLimit_Cari_Sektor_Ust_Limit = (double)aynicarisektoreuygulamasiniri.Value;
             promosyon_tanimi.EvrakBazliBedelsizLimit_Cari_Bolge_Ust_Limit = (double)aynicaribolgeyeuygulamasiniri.Value;
             promosyon_tanimi.EvrakBazliBedelsizLimit_Cari_Grup_Ust_Limit = (double)aynicarigrubauygulamasiniri.Value;
+            promosyon_tanimi.Ana_Carilerin_Ustu_Bazli_Bedelsiz_Uygulanabilecegi_Ust_Limit = (int)aynicariyeuygulamasiniri.Value;
+            promosyon_tanimi.Temsilci_Ust_Bazli_Cari_Bazli_Bedelsiz_Uygulanabilecegi_Ust_Limit = (int)aynitemsilciyeuygulamasiniri.Value;
+            promosyon_tanimi.Cari_Sektor_Ust_Bazli_Cari_Bazli_Bedelsiz_Uygulanabilecegi_Ust_Limit = (int)aynicarisektoreuygulamasiniri.Value;
+            promosyon_tanimi.Cari_Bolge_Ust_Bazli_Cari_Bazli_Bedelsiz_Uygulanabilecegi_Ust_Limit = (int)aynicaribolgeyeuygulamasiniri.Value;
+            promosyon_tanimi.Cari_Grup_Ust_Bazli_Cari_Bazli_Bedelsiz_Uygulanabilecegi_Ust_Limit = (int)aynicarigrubauygulamasiniri.Value;
 
             // Convert.ToString(null) yields an empty string. With no group selected, the property
             // is saved as "" rather than null.
@@ -1221,6 +1226,22 @@ namespace Fenvelia.App.Win.Mikro.Ayarlar
             promosyon_tanimi.Temsilci_Ust_Bazli_Bedelsiz_Uygulanabilecegi_Ust_Limit = (double)evrakbazlibedelsiz_temsilci_maksimum_mf_miktari.Value;
             promosyon_tanimi.Cari_Bolge_Ust_Bazli_Bedelsiz_Uygulanabilecegi_Ust_Limit = (double)evrakbazlibedelsiz_cari_bolge_maksimum_mf_miktari.Value;
             promosyon_tanimi.Cari_Sektor_Ust_Bazli_Bedelsiz_Uygulanabilecegi_Ust_Limit = (double)evrakbazlibedelsiz_cari_sektor_maksimum_mf_miktari.Value;
+            promosyon_tanimi.Cari_Grup_Ust_Bazli_Bedelsiz_Uygulanabilecegi_Ust_Limit = (double)evrakbazlibedelsiz_cari_grub_maksimum_mf_miktari.Value;
+
+            promosyon_tanimi.SatirBazliBedelsizUygulamadaSepettekiEnDusukUrunuKullan = satir_bazli_bedelsiz_urun_sepetteki_en_dusuk_urun.Checked;
+
+            promosyon_tanimi.HedefPromosyonu_AlinanUrunCinsi = Convert.ToString(HedefSartTipi.SelectedItem);
+            promosyon_tanimi.HedefPromosyonu_SartOperator = Convert.ToString(HedefOperator.SelectedItem);
+            promosyon_tanimi.HedefPromosyonu_SartDeger = HedefDeger.Text.Trim();
+            promosyon_tanimi.HedefPromosyonu_SartToplamMinimumMiktar = (double)HedefToplamMinimumMiktar.Value;
+            promosyon_tanimi.HedefPromosyonu_SartToplamMinimumMiktar_Degeri_Carinin_SatisCiyosundaydan_Al = HedefToplamMinimumMiktarCariKarttanOku.Checked;
+            promosyon_tanimi.HedefPromosyonu_BedelsizUrunKodu = HedefBedelsizUrunStokKodu.Text.Trim();
+            promosyon_tanimi.HedefPromosyonu_BedelsizUrunMiktar = (double)HedefBedelsizUrunMiktar.Value;
+            promosyon_tanimi.HedefPromosyonu_BedelsizUrunMiktar_Cari_Mikro_CE_Kayitlarindan_Oku = HedefBedelsizUrunMiktarCariKarttanOku.Checked;
+            promosyon_tanimi.HedefPromosyonu_Mesaji = HedefPromosyonMesaji.Text;
+            promosyon_tanimi.HedefPromosyonu_UygulanmisPromosyonMesaji = HedefUygulanmisPromosyonMesaji.Text;
+            promosyon_tanimi.HedefPromosyonu_BaslangicTarihi = hedef_baslangic_tarihi.Value;
+            promosyon_tanimi.HedefPromosyonu_BitisTarihi = hedef_bitis_tarihi.Value;
 
             // The 24 quantity and benefit pairs are saved in the same N-to-N pairing SayfayıOku
             // uses to load them.

@@ -157,6 +157,29 @@ namespace FenveliaAppWinMikro.Tests
         }
 
         [Fact]
+        public void Kaydedilmemis_degisiklikle_silinen_promosyon_baska_kod_secilince_geri_yazilmaz()
+        {
+            MikroUygulamaBilgileri bilgiler = _sunucu.Bilgiler();
+            PromosyonEkle(bilgiler, "SIL", "S1");
+            PromosyonEkle(bilgiler, "KALAN", "K1");
+            using (Ekran ekran = new Ekran(bilgiler))
+            {
+                PromosyonTanimlariForm form = ekran.Ac<PromosyonTanimlariForm>(Baslik);
+                Ekran.Sec(form, "lb_sablonlar", "SIL");
+                TextEdit stokkodu = Ekran.Alan<TextEdit>(form, "evrakbazlibedelsiz_bedelsiz_stokkodu1");
+                stokkodu.Text = "S2";
+                Ekran.Tus(stokkodu);
+                ekran.Mesaj(DialogResult.No).Mesaj(DialogResult.Yes);
+                Ekran.Tikla(form, "sablonSilToolStripMenuItem");
+
+                Ekran.Sec(form, "lb_sablonlar", "KALAN");
+                Assert.Equal("K1", stokkodu.Text);
+                Assert.Equal(new[] { "KALAN" }, PromosyonTanimiParametreData.PromosyonKodlariniGetir(bilgiler.baglantibilgileri, bilgiler.MikroFirmaDBName));
+                Assert.Equal(2, ekran.Mesajlar.Count);
+            }
+        }
+
+        [Fact]
         public void Dosyaya_yazilan_promosyon_yeni_kodla_okunur()
         {
             MikroUygulamaBilgileri bilgiler = _sunucu.Bilgiler();

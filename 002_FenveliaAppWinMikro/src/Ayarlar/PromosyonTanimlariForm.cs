@@ -265,9 +265,12 @@ namespace Fenvelia.App.Win.Mikro.Ayarlar
 
             // The reload uses the list selection, not AktifPromosyonKodu. Reached from the
             // selection handler, the selection already points at the newly picked code, so this
-            // loads that one, and the handler loads it again right after. A selection is required
-            // here: a null SelectedValue throws on ToString.
-            _promosyontanimi = PromosyonTanimiParametreData.GetPromosyonTanimiParametre(_mikrouygulamabilgileri.baglantibilgileri, _mikrouygulamabilgileri.MikroFirmaDBName, lb_sablonlar.SelectedValue.ToString());
+            // loads that one, and the handler loads it again right after. Without a selection
+            // there is nothing to reload.
+            if (lb_sablonlar.SelectedValue != null)
+            {
+                _promosyontanimi = PromosyonTanimiParametreData.GetPromosyonTanimiParametre(_mikrouygulamabilgileri.baglantibilgileri, _mikrouygulamabilgileri.MikroFirmaDBName, lb_sablonlar.SelectedValue.ToString());
+            }
             EkranBilgiGuncelle();
             DegisiklikVar = false;
         }
@@ -397,6 +400,9 @@ namespace Fenvelia.App.Win.Mikro.Ayarlar
                 }
 
                 PromosyonTanimiParametreData.PromosyonTanimiParametreSil(_mikrouygulamabilgileri.baglantibilgileri, _mikrouygulamabilgileri.MikroFirmaDBName, scriptname);
+                AktifPromosyonKodu = null;
+                DegisiklikVar = false;
+                tc_parametreler.Enabled = false;
                 PromosyonlariListele();
             }
         }
@@ -517,9 +523,21 @@ namespace Fenvelia.App.Win.Mikro.Ayarlar
                     }
 
                     System.IO.FileStream scriptdosyasi = new System.IO.FileStream(ofd.FileName, System.IO.FileMode.Open);
-                    PromosyonTanimiParametre promosyonparametresi = IxmeTro.Promosyon.PromosyonTanimiParametre.ReadFromStream(scriptdosyasi);
-                    scriptdosyasi.Close();
-                    scriptdosyasi.Dispose();
+                    PromosyonTanimiParametre promosyonparametresi;
+                    try
+                    {
+                        promosyonparametresi = IxmeTro.Promosyon.PromosyonTanimiParametre.ReadFromStream(scriptdosyasi);
+                    }
+                    catch
+                    {
+                        MessageBox.Show("Dosya okunamadı!");
+                        return;
+                    }
+                    finally
+                    {
+                        scriptdosyasi.Close();
+                        scriptdosyasi.Dispose();
+                    }
 
 
                     // The promosyon_kodu from the file is replaced by the code just entered. An

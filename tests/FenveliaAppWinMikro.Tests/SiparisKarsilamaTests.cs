@@ -244,6 +244,21 @@ namespace FenveliaAppWinMikro.Tests
         }
 
         [Fact]
+        public void Bulunamayan_siparis_cagrilinca_okutulan_barkod_ekrandaki_siparise_gider()
+        {
+            using (Ekran ekran = new Ekran(_bilgiler))
+            {
+                SiparisKarsilama form = Ac<SiparisKarsilama>(ekran, Karsilama);
+                Cagir(form, "SK", 7);
+                ekran.Mesaj(DialogResult.OK);
+                Cagir(form, "SK", 99);
+                Okut(form, "8690012");
+                Assert.Equal(new[] { "Sipariş bulunamadı" }, ekran.Mesajlar);
+                Assert.Equal(new double[] { 12, 0 }, Teslim(form));
+            }
+        }
+
+        [Fact]
         public void Barkod_okutunca_teslim_barkodun_biriminde_artar_yanlis_ve_fazlasi_reddedilir_tamaminda_yazdirma_sorulur()
         {
             using (Ekran ekran = new Ekran(_bilgiler))

@@ -100,6 +100,7 @@ namespace Fenvelia.App.Win.Mikro.DepoSiparisKarsilama
         /// </summary>
         private void SiparisCagir(string SiparisSeri, int SiparisSira)
         {
+            IxmeTro.Evraklar.Evrak oncekiEvrak = KarsilamaEvrak;
             try
             {
                 IxmeTro.Data.Sql.SqlDB db = new IxmeTro.Data.Sql.SqlDB();
@@ -121,6 +122,7 @@ namespace Fenvelia.App.Win.Mikro.DepoSiparisKarsilama
                 if (KarsilamaEvrak.cari.cari_kod == "")
                 {
                     MessageBox.Show("Sipariş bulunamadı", "HATA");
+                    KarsilamaEvrak = oncekiEvrak;
                     return;
                 }
 
@@ -145,6 +147,7 @@ namespace Fenvelia.App.Win.Mikro.DepoSiparisKarsilama
                 if (recno != "-1")
                 {
                     MessageBox.Show("Sipariş Mikro'ya Aktarılmak Üzere Daha Önce " + recno + " Kayıt Numarası İle Kayıt Edilmiş! ", "HATA");
+                    KarsilamaEvrak = oncekiEvrak;
                     return;
                 }
 
@@ -181,6 +184,7 @@ namespace Fenvelia.App.Win.Mikro.DepoSiparisKarsilama
             }
             catch (Exception ex)
             {
+                KarsilamaEvrak = oncekiEvrak;
                 System.Windows.Forms.MessageBox.Show("Sipariş Çağrılamadı!Hata:" + ex.ToString(), "HATA");
             }
         }
@@ -317,9 +321,9 @@ namespace Fenvelia.App.Win.Mikro.DepoSiparisKarsilama
 
                 System.Media.SoundPlayer splayer_insert;
                 System.Media.SoundPlayer splayer_error;
-                // The wav files are resolved against the current working directory, not appPath.
-                splayer_insert = new System.Media.SoundPlayer("beep_ok.wav");
-                splayer_error = new System.Media.SoundPlayer("beep_error.wav");
+                // The wav files are resolved against appPath, the executable's folder.
+                splayer_insert = new System.Media.SoundPlayer(System.IO.Path.Combine(appPath, "beep_ok.wav"));
+                splayer_error = new System.Media.SoundPlayer(System.IO.Path.Combine(appPath, "beep_error.wav"));
 
                 switch (enum_sonuc)
                 {
@@ -441,10 +445,16 @@ namespace Fenvelia.App.Win.Mikro.DepoSiparisKarsilama
                     SmtpAddress = _mikrouygulamabilgileri.KullaniciParametreleri._GetParametre("DepoYonetimiSiparisKarsilamaSmtpAddress")._GetString,
                     SmtpPort = _mikrouygulamabilgileri.KullaniciParametreleri._GetParametre("DepoYonetimiSiparisKarsilamaSmtpPort")._GetInt
                     };
-                // The insert and the mail share one try block. A mail failure after a successful
-                // insert shows "Evrak Kayıt Edilemedi!" and skips Sifirla, although the row is
-                // already stored.
-                IxmeTro.Utility.GenelUtilityWin.SendMail(_mailbilgileri, subject, body);
+                // A mail failure after a successful insert is reported on its own, and the screen
+                // is still reset because the row is already stored.
+                try
+                {
+                    IxmeTro.Utility.GenelUtilityWin.SendMail(_mailbilgileri, subject, body);
+                }
+                catch
+                {
+                    System.Windows.Forms.MessageBox.Show("Mail Gönderilemedi!", "HATA");
+                }
 
                 System.Windows.Forms.MessageBox.Show("Evrak Kayıt Edildi.", "KAYIT");
                 Sifirla();
@@ -812,16 +822,24 @@ namespace Fenvelia.App.Win.Mikro.DepoSiparisKarsilama
             }
             catch (Exception ex)
             {
+                try { if (wordapp != null) wordapp.Quit(ref varFalseValue, ref varMissing, ref varMissing); } catch { }
+                wordapp = null;
+                varDoc = null;
                 System.Windows.Forms.MessageBox.Show("Hata: Microsoft Word programının yüklü olduğundan emin olunuz.\n" + ex.Message, "Hata Mesajı");
             }
         }
 
         private void timer1_Tick(object sender, EventArgs e)
         {
+            timer1.Stop();
             System.Diagnostics.Process[] processes = System.Diagnostics.Process.GetProcessesByName("rundll32");
+            int oturum = System.Diagnostics.Process.GetCurrentProcess().SessionId;
             foreach (System.Diagnostics.Process process in processes)
             {
-                process.Kill();
+                if (process.SessionId == oturum)
+                {
+                    process.Kill();
+                }
             }
         }
 
@@ -832,6 +850,7 @@ namespace Fenvelia.App.Win.Mikro.DepoSiparisKarsilama
         private void SevkEdilenUrunYazdir()
         {
             SevkEdilenUrunEvrakHazirla();
+            if (varDoc == null) return;
             Microsoft.Office.Interop.Word.Dialog pDialog = varDoc.Application.Dialogs[Microsoft.Office.Interop.Word.WdWordDialog.wdDialogFilePrint];
             this.WindowState = FormWindowState.Minimized;
             pDialog.Show(ref varMissing);
@@ -856,6 +875,7 @@ namespace Fenvelia.App.Win.Mikro.DepoSiparisKarsilama
                 // opens Word.
                 object filename = save.FileName;
                 SevkEdilenUrunEvrakHazirla();
+                if (varDoc == null) return;
                 varDoc.SaveAs(ref filename, ref varMissing, ref varMissing, ref varMissing,
                     ref varMissing, ref varMissing, ref varMissing, ref varMissing,
                     ref varMissing, ref varMissing, ref varMissing, ref varMissing,

@@ -48,6 +48,7 @@ namespace Fenvelia.App.Win.Mikro.DepoSiparisKarsilama
         Object replaceAll = Microsoft.Office.Interop.Word.WdReplace.wdReplaceAll;
         Object Background = true;
         Object PrintToFile = false;
+        private List<int> oncekiRundllIdleri = new List<int>();
 
         public SiparisKarsilamaIrsaliyelestirme(IxmeTro.MikroUygulamaBilgileri mikrouygulamabilgileri)
         {
@@ -446,6 +447,11 @@ namespace Fenvelia.App.Win.Mikro.DepoSiparisKarsilama
 
         private void KarsilanmayanSiparisEvrakHazirla()
         {
+            oncekiRundllIdleri.Clear();
+            foreach (System.Diagnostics.Process onceki in System.Diagnostics.Process.GetProcessesByName("rundll32"))
+            {
+                oncekiRundllIdleri.Add(onceki.Id);
+            }
             try
             {
                 varFileName = appPath + "\\data\\sablon_siparis_bekleyen.docx";
@@ -657,6 +663,9 @@ namespace Fenvelia.App.Win.Mikro.DepoSiparisKarsilama
             }
             catch (Exception er)
             {
+                try { if (wordapp != null) wordapp.Quit(varFalseValue, varMissing, varMissing); } catch { }
+                wordapp = null;
+                varDoc = null;
                 System.Windows.Forms.MessageBox.Show("Hata: Microsoft Word programının yüklü olduğundan emin olunuz.\n" + er.Message, "Hata Mesajı");
             }
 
@@ -666,16 +675,19 @@ namespace Fenvelia.App.Win.Mikro.DepoSiparisKarsilama
         private void timer1_Tick(object sender, EventArgs e)
         {
             //Timer ile olayı tetiklediğimiz için kapatıyoruz
+            timer1.Stop();
             System.Diagnostics.Process[] procs = System.Diagnostics.Process.GetProcessesByName("rundll32");
             foreach (System.Diagnostics.Process p in procs)
             {
-                p.Kill();
+                if (!oncekiRundllIdleri.Contains(p.Id))
+                    p.Kill();
             }
         }
 
         private void KarsilanmayanSiparisYazdir()
         {
             KarsilanmayanSiparisEvrakHazirla();
+            if (varDoc == null) return;
             var dialog = varDoc.Application.Dialogs[Microsoft.Office.Interop.Word.WdWordDialog.wdDialogFilePrint];
 
             // The form is minimized so that Word's print dialog is not hidden behind it. Show
@@ -701,6 +713,7 @@ namespace Fenvelia.App.Win.Mikro.DepoSiparisKarsilama
                 var path = theDialog.FileName;
                 Object fileName = path;
                 KarsilanmayanSiparisEvrakHazirla();
+                if (varDoc == null) return;
                 // After SaveAs, the open document is the new file, so the Close below without
                 // saving leaves both that file and the template as they are.
                 varDoc.SaveAs(ref fileName, varMissing, varMissing, varMissing, varMissing, varMissing, varMissing, varMissing, varMissing, varMissing, varMissing, varMissing, varMissing, varMissing, varMissing, varMissing);

@@ -232,9 +232,21 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
                     }
                     System.IO.FileStream dosyaOkuyucu = new System.IO.FileStream(dosyaokuDialog.FileName, System.IO.FileMode.Open);
 
-                    Parametreler pr = Parametreler.ReadFromStream(dosyaOkuyucu);
-                    dosyaOkuyucu.Close();
-                    dosyaOkuyucu.Dispose();
+                    Parametreler pr;
+                    try
+                    {
+                        pr = Parametreler.ReadFromStream(dosyaOkuyucu);
+                    }
+                    catch
+                    {
+                        MessageBox.Show("Dosya uygun değil. İşlem tamamlanamadı!");
+                        return;
+                    }
+                    finally
+                    {
+                        dosyaOkuyucu.Close();
+                        dosyaOkuyucu.Dispose();
+                    }
                     // Files from another usage area are rejected before anything is written to the
                     // database.
                     if (pr.KullanimAlani != "akilli")

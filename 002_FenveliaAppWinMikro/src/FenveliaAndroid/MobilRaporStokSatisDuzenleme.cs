@@ -1078,10 +1078,21 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
 
                     // The file is read fully and closed before the usage key is checked, so a
                     // rejected file is not left open.
-                    FileStream fs = new FileStream(openFileDialog1.FileName, FileMode.Open);
-                    IxmeTro.ParametreTanimlari.Parametreler oku = IxmeTro.ParametreTanimlari.Parametreler.ReadFromStream(fs);
-                    fs.Close();
-                    fs.Dispose();
+                    IxmeTro.ParametreTanimlari.Parametreler oku;
+                    try
+                    {
+                        using (FileStream fs = new FileStream(openFileDialog1.FileName, FileMode.Open))
+                        {
+                            oku = IxmeTro.ParametreTanimlari.Parametreler.ReadFromStream(fs);
+                            fs.Close();
+                            fs.Dispose();
+                        }
+                    }
+                    catch
+                    {
+                        MessageBox.Show("Dosya okunamadı. İşlem tamamlanamadı!");
+                        return;
+                    }
 
                     // Only files exported by this form are accepted, because export stamps
                     // KullanimAlani with the same program key.

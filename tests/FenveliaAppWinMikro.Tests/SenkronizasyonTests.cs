@@ -236,6 +236,27 @@ namespace FenveliaAppWinMikro.Tests
         }
 
         [Fact]
+        public void Kaydedilmemis_degisiklikle_silinen_hedef_baska_hedef_secilince_geri_yazilmaz()
+        {
+            MikroUygulamaBilgileri bilgiler = _sunucu.Bilgiler();
+            HedefKaydet(bilgiler, "A", "127.0.0.1:1600");
+            HedefKaydet(bilgiler, "B", "127.0.0.1:1700");
+            using (Ekran ekran = new Ekran(bilgiler))
+            {
+                MSSqlSenkronizasyonAyarlariForm form = ekran.Ac<MSSqlSenkronizasyonAyarlariForm>(Ayarlar);
+                Ekran.Sec(form, "lb_hedefler", "A");
+                Yaz(form, "te_hedef_adresi", "127.0.0.1:1800");
+                ekran.Mesaj(DialogResult.No).Mesaj(DialogResult.Yes);
+                Ekran.Tikla(form, "silToolStripMenuItem");
+
+                Ekran.Sec(form, "lb_hedefler", "B");
+                Assert.Equal("127.0.0.1:1700", Ekran.Alan<TextEdit>(form, "te_hedef_adresi").Text);
+                Assert.Equal(new[] { "B" }, MSSqlSenkronizasyonData.HedefIsimleriniGetir(bilgiler.baglantibilgileri, bilgiler.MikroFirmaDBName));
+                Assert.Equal(2, ekran.Mesajlar.Count);
+            }
+        }
+
+        [Fact]
         public void Sunucu_lisanssiz_calismaz_ve_her_beklemede_yeniden_dener()
         {
             MikroUygulamaBilgileri bilgiler = _sunucu.Bilgiler();

@@ -171,6 +171,12 @@ namespace Fenvelia.App.Win.Mikro.Senkronizasyon
          /// </summary>
          private void KullaniciParametreKaydet()
          {
+             if (_hedefparametreleri == null)
+             {
+                 DegisiklikVar = false;
+                 return;
+             }
+
              MSSqlSenkronizasyonData.SaveSenkronizasyonAyarlari(_mikrouygulamabilgileri.baglantibilgileri, _mikrouygulamabilgileri.MikroFirmaDBName, _hedefparametreleri);
 
              // The name comes from the list's current selection, not AktifHedef. When called from
@@ -270,6 +276,9 @@ namespace Fenvelia.App.Win.Mikro.Senkronizasyon
                  if (dr == DialogResult.Yes)
                  {
                      MSSqlSenkronizasyonData.SenkronizasyonHedefiSil(_mikrouygulamabilgileri.baglantibilgileri, _mikrouygulamabilgileri.MikroFirmaDBName, sec);
+                     _hedefparametreleri = null;
+                     AktifHedef = null;
+                     DegisiklikVar = false;
                      HedefleriListele();
                          
                  }
@@ -282,6 +291,11 @@ namespace Fenvelia.App.Win.Mikro.Senkronizasyon
          /// </summary>
          private void sb_tablo_ekle_Click(object sender, EventArgs e)
          {
+             if (_hedefparametreleri == null)
+             {
+                 return;
+             }
+
              TabloEkle frm = new TabloEkle(_mikrouygulamabilgileri);
              frm.ShowDialog();
              if (frm.DialogResult == System.Windows.Forms.DialogResult.OK)
@@ -519,10 +533,21 @@ namespace Fenvelia.App.Win.Mikro.Senkronizasyon
 
                      FileStream oku = new FileStream(dlg.FileName, FileMode.Open);
 
-                     MSSqlSenkronizasyonAyarlari _paras = MSSqlSenkronizasyonAyarlari.ReadFromStream(oku);
-
-                     oku.Close();
-                     oku.Dispose();
+                     MSSqlSenkronizasyonAyarlari _paras;
+                     try
+                     {
+                         _paras = MSSqlSenkronizasyonAyarlari.ReadFromStream(oku);
+                     }
+                     catch (Exception)
+                     {
+                         MessageBox.Show("Dosya okunamadı!");
+                         return;
+                     }
+                     finally
+                     {
+                         oku.Close();
+                         oku.Dispose();
+                     }
 
                      // Every imported parameter is reset below: EskiID becomes 0, IDGuid becomes
                      // null, and ParametreUser becomes the new name. This ties the saved copy to

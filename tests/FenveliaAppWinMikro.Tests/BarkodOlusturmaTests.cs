@@ -223,6 +223,27 @@ namespace FenveliaAppWinMikro.Tests
         }
 
         [Fact]
+        public void Isaretli_sablon_alanlari_isaretlerin_arasindan_okur()
+        {
+            MikroUygulamaBilgileri bilgiler = Bilgiler();
+            Parametreler sablon = ParametrelerDefault.BarkodOkumaAyarlari("ISARETLI");
+            foreach (string[] alan in new[] { new[] { "StokKodu", "(01)", "(" }, new[] { "PartiKodu", "(10)", "(" }, new[] { "LotNo", "(21)", "/" } })
+            {
+                sablon._GetParametre(alan[0] + "BaslangicString")._SetString = alan[1];
+                sablon._GetParametre(alan[0] + "BitisString")._SetString = alan[2];
+            }
+            ParametreData.ParametreYaz(bilgiler.baglantibilgileri, bilgiler.MikroFirmaDBName, sablon);
+            using (Ekran ekran = new Ekran(bilgiler))
+            {
+                BarkodOlusturmaForm form = ekran.Ac<BarkodOlusturmaForm>(Baslik);
+                Okut(form, "(01)STK1(10)P0099(21)12/");
+                Assert.Equal("STK1", Ekran.Alan<StokSecimi>(form, "stokSecimi1").SelectedItem.sto_kod);
+                Assert.Equal("P0099", Metin(form, "parti_kodu"));
+                Assert.Equal(12, Ekran.Alan<SpinEdit>(form, "lot_no").Value);
+            }
+        }
+
+        [Fact]
         public void Barkod_yazdir_etiketi_gosterir_ve_adet_kadar_basar()
         {
             MikroUygulamaBilgileri bilgiler = Bilgiler();

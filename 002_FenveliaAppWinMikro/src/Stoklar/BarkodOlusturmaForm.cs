@@ -966,6 +966,17 @@ pl_kod1, pl_kod2, pl_kod3, pl_kod4, pl_kod5, pl_kod6, pl_kod7, pl_kod8, pl_kod9,
                 parametre.PartiAciklamaBaslangic = ayarlar.genelayarlar._GetParametre("PartiAciklamaBaslangic")._GetInt;
                 parametre.PartiAciklamaUzunluk = ayarlar.genelayarlar._GetParametre("PartiAciklamaUzunluk")._GetInt;
 
+                parametre.StokKoduBaslangicString = ayarlar.genelayarlar._GetParametre("StokKoduBaslangicString")._GetString;
+                parametre.StokKoduBitisString = ayarlar.genelayarlar._GetParametre("StokKoduBitisString")._GetString;
+                parametre.StokBarkodBaslangicString = ayarlar.genelayarlar._GetParametre("StokBarkodBaslangicString")._GetString;
+                parametre.StokBarkodBitisString = ayarlar.genelayarlar._GetParametre("StokBarkodBitisString")._GetString;
+                parametre.PartiKoduBaslangicString = ayarlar.genelayarlar._GetParametre("PartiKoduBaslangicString")._GetString;
+                parametre.PartiKoduBitisString = ayarlar.genelayarlar._GetParametre("PartiKoduBitisString")._GetString;
+                parametre.PartiAciklamaBaslangicString = ayarlar.genelayarlar._GetParametre("PartiAciklamaBaslangicString")._GetString;
+                parametre.PartiAciklamaBitisString = ayarlar.genelayarlar._GetParametre("PartiAciklamaBitisString")._GetString;
+                parametre.LotNoBaslangicString = ayarlar.genelayarlar._GetParametre("LotNoBaslangicString")._GetString;
+                parametre.LotNoBitisString = ayarlar.genelayarlar._GetParametre("LotNoBitisString")._GetString;
+
                 AppBase._BarkodOkumaParametreleri.Add(parametre);
             }
         }

@@ -64,10 +64,10 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Import
                     satis += fordAlisXml.HizmetAksesuarTutar + ";";
                     satis += fordAlisXml.FaturaToplam + ";";
                     satis += fordAlisXml.GenelToplam + ";";
-                    // Newlines are replaced so that one invoice line stays on one output row. Only
-                    // Environment.NewLine is replaced, which is "\r\n" on Windows. A lone "\n" is
-                    // kept. A null value throws, so every invoice needs this note.
-                    satis += fordAlisXml.FeragatnameAçıklama.Replace(System.Environment.NewLine, " ") + ";";
+                    // Newlines are replaced so that one invoice line stays on one output row. Both
+                    // Environment.NewLine, which is "\r\n" on Windows, and a lone "\n" are replaced.
+                    // A null value throws, so every invoice needs this note.
+                    satis += fordAlisXml.FeragatnameAçıklama.Replace(System.Environment.NewLine, " ").Replace("\n", " ") + ";";
                     satis += fordAlisXml.ÖTVNo + ";";
                     satis += fordAlisXml.REFERENCETYPE1 + ";";
                     satis += fordAlisXml.DOCUMENTREFERENCEID1 + ";";
@@ -133,8 +133,8 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Import
                     satis += invoicelineline.NAME.Trim().Replace("*", "");
 
                     // The billing address is split at 50 characters into ADRES1 and ADRES2. ADRES2
-                    // starts at index 50 and takes Length - 51 characters. For example, an
-                    // 80-character address gives 50 characters and 29 characters. A null
+                    // starts at index 50 and takes Length - 50 characters. For example, an
+                    // 80-character address gives 50 characters and 30 characters. A null
                     // FaturaAdresi throws here, so every invoice needs a billing address note.
                     if (fordAlisXml.FaturaAdresi.Length > 50)
                     {
@@ -145,7 +145,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Import
                         satis += fordAlisXml.FaturaAdresi.Substring(0, 50) + ";";
 
                         // This is the last column, so no ';' follows it.
-                        satis += fordAlisXml.FaturaAdresi.Substring(50, fordAlisXml.FaturaAdresi.Length - 51);
+                        satis += fordAlisXml.FaturaAdresi.Substring(50, fordAlisXml.FaturaAdresi.Length - 50);
                     }
                     else
                     {
@@ -266,7 +266,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Import
                     fordAlisXml.TAXCATEGORYCODE1 = _FO_EF_TAXSUBTOTALs[0].SelectSingleNode("TAXCATEGORYCODE") == null ? "" : _FO_EF_TAXSUBTOTALs[0].SelectSingleNode("TAXCATEGORYCODE").InnerText;
                     fordAlisXml.TAXCATEGORYNAME1 = _FO_EF_TAXSUBTOTALs[0].SelectSingleNode("TAXCATEGORYNAME") == null ? "" : _FO_EF_TAXSUBTOTALs[0].SelectSingleNode("TAXCATEGORYNAME").InnerText;
                     fordAlisXml.TAXABLEAMOUNT1 = _FO_EF_TAXSUBTOTALs[0].SelectSingleNode("TAXABLEAMOUNT") == null ? "" : _FO_EF_TAXSUBTOTALs[0].SelectSingleNode("TAXABLEAMOUNT").InnerText;
-                    fordAlisXml.PERCENT1 = _FO_EF_TAXSUBTOTALs[0].SelectSingleNode("TAXABLEAMOUNT") == null ? "" : _FO_EF_TAXSUBTOTALs[0].SelectSingleNode("PERCENT").InnerText;
+                    fordAlisXml.PERCENT1 = _FO_EF_TAXSUBTOTALs[0].SelectSingleNode("PERCENT") == null ? "" : _FO_EF_TAXSUBTOTALs[0].SelectSingleNode("PERCENT").InnerText;
                     fordAlisXml.TAXAMOUNT1 = _FO_EF_TAXSUBTOTALs[0].SelectSingleNode("TAXAMOUNT") == null ? "" : _FO_EF_TAXSUBTOTALs[0].SelectSingleNode("TAXAMOUNT").InnerText;
                 }
                 if (_FO_EF_TAXSUBTOTALs.Count > 1)
@@ -275,7 +275,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Import
                     fordAlisXml.TAXCATEGORYCODE2 = _FO_EF_TAXSUBTOTALs[1].SelectSingleNode("TAXCATEGORYCODE") == null ? "" : _FO_EF_TAXSUBTOTALs[1].SelectSingleNode("TAXCATEGORYCODE").InnerText;
                     fordAlisXml.TAXCATEGORYNAME2 = _FO_EF_TAXSUBTOTALs[1].SelectSingleNode("TAXCATEGORYNAME") == null ? "" : _FO_EF_TAXSUBTOTALs[1].SelectSingleNode("TAXCATEGORYNAME").InnerText;
                     fordAlisXml.TAXABLEAMOUNT2 = _FO_EF_TAXSUBTOTALs[1].SelectSingleNode("TAXABLEAMOUNT") == null ? "" : _FO_EF_TAXSUBTOTALs[1].SelectSingleNode("TAXABLEAMOUNT").InnerText;
-                    fordAlisXml.PERCENT2 = _FO_EF_TAXSUBTOTALs[1].SelectSingleNode("TAXABLEAMOUNT") == null ? "" : _FO_EF_TAXSUBTOTALs[1].SelectSingleNode("PERCENT").InnerText;
+                    fordAlisXml.PERCENT2 = _FO_EF_TAXSUBTOTALs[1].SelectSingleNode("PERCENT") == null ? "" : _FO_EF_TAXSUBTOTALs[1].SelectSingleNode("PERCENT").InnerText;
                     fordAlisXml.TAXAMOUNT2 = _FO_EF_TAXSUBTOTALs[1].SelectSingleNode("TAXAMOUNT") == null ? "" : _FO_EF_TAXSUBTOTALs[1].SelectSingleNode("TAXAMOUNT").InnerText;
                 }
                 if (_FO_EF_TAXSUBTOTALs.Count > 2)
@@ -284,7 +284,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Import
                     fordAlisXml.TAXCATEGORYCODE3 = _FO_EF_TAXSUBTOTALs[2].SelectSingleNode("TAXCATEGORYCODE") == null ? "" : _FO_EF_TAXSUBTOTALs[2].SelectSingleNode("TAXCATEGORYCODE").InnerText;
                     fordAlisXml.TAXCATEGORYNAME3 = _FO_EF_TAXSUBTOTALs[2].SelectSingleNode("TAXCATEGORYNAME") == null ? "" : _FO_EF_TAXSUBTOTALs[2].SelectSingleNode("TAXCATEGORYNAME").InnerText;
                     fordAlisXml.TAXABLEAMOUNT3 = _FO_EF_TAXSUBTOTALs[2].SelectSingleNode("TAXABLEAMOUNT") == null ? "" : _FO_EF_TAXSUBTOTALs[2].SelectSingleNode("TAXABLEAMOUNT").InnerText;
-                    fordAlisXml.PERCENT3 = _FO_EF_TAXSUBTOTALs[2].SelectSingleNode("TAXABLEAMOUNT") == null ? "" : _FO_EF_TAXSUBTOTALs[2].SelectSingleNode("PERCENT").InnerText;
+                    fordAlisXml.PERCENT3 = _FO_EF_TAXSUBTOTALs[2].SelectSingleNode("PERCENT") == null ? "" : _FO_EF_TAXSUBTOTALs[2].SelectSingleNode("PERCENT").InnerText;
                     fordAlisXml.TAXAMOUNT3 = _FO_EF_TAXSUBTOTALs[2].SelectSingleNode("TAXAMOUNT") == null ? "" : _FO_EF_TAXSUBTOTALs[2].SelectSingleNode("TAXAMOUNT").InnerText;
                 }
                 if (_FO_EF_TAXSUBTOTALs.Count > 3)
@@ -293,7 +293,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Import
                     fordAlisXml.TAXCATEGORYCODE4 = _FO_EF_TAXSUBTOTALs[3].SelectSingleNode("TAXCATEGORYCODE") == null ? "" : _FO_EF_TAXSUBTOTALs[3].SelectSingleNode("TAXCATEGORYCODE").InnerText;
                     fordAlisXml.TAXCATEGORYNAME4 = _FO_EF_TAXSUBTOTALs[3].SelectSingleNode("TAXCATEGORYNAME") == null ? "" : _FO_EF_TAXSUBTOTALs[3].SelectSingleNode("TAXCATEGORYNAME").InnerText;
                     fordAlisXml.TAXABLEAMOUNT4 = _FO_EF_TAXSUBTOTALs[3].SelectSingleNode("TAXABLEAMOUNT") == null ? "" : _FO_EF_TAXSUBTOTALs[3].SelectSingleNode("TAXABLEAMOUNT").InnerText;
-                    fordAlisXml.PERCENT4 = _FO_EF_TAXSUBTOTALs[3].SelectSingleNode("TAXABLEAMOUNT") == null ? "" : _FO_EF_TAXSUBTOTALs[3].SelectSingleNode("PERCENT").InnerText;
+                    fordAlisXml.PERCENT4 = _FO_EF_TAXSUBTOTALs[3].SelectSingleNode("PERCENT") == null ? "" : _FO_EF_TAXSUBTOTALs[3].SelectSingleNode("PERCENT").InnerText;
                     fordAlisXml.TAXAMOUNT4 = _FO_EF_TAXSUBTOTALs[3].SelectSingleNode("TAXAMOUNT") == null ? "" : _FO_EF_TAXSUBTOTALs[3].SelectSingleNode("TAXAMOUNT").InnerText;
                 }
                 // Only the first legal monetary total is read, and all five amounts in it are

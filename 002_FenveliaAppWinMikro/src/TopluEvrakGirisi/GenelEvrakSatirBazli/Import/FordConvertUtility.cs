@@ -149,6 +149,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Import
                         // and '.'. For example "[Vin No]ABC" gives column "VinNo" and value "ABC".
                         // Renaming a property breaks the match for its label.
                         var column = splittedString[0].Replace("[", "").Replace(" ", "").Replace("-", "").Replace(".", "");
+                        if (splittedString.Length < 2) continue;
                         try
                         {
                             // GetProperty is case-sensitive and returns null for an unknown label,
@@ -205,8 +206,8 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli.Import
                 // TELEPHONE and ELECTRONICMAIL become empty when the person element is empty, not
                 // only when the contact element is missing. So a party with contact data but no
                 // person name exports no phone or e-mail.
-                obj.TELEPHONE = partyNode[1].SelectNodes("_-ISISTR_-EF_CONTACT")[0] == null || string.IsNullOrEmpty(partyNode[1].SelectNodes("_-ISISTR_-EF_PERSON")[0].InnerText) ? "" : partyNode[1].SelectNodes("_-ISISTR_-EF_CONTACT")[0].SelectSingleNode("TELEPHONE").InnerText;
-                obj.ELECTRONICMAIL = partyNode[1].SelectNodes("_-ISISTR_-EF_CONTACT")[0] == null || string.IsNullOrEmpty(partyNode[1].SelectNodes("_-ISISTR_-EF_PERSON")[0].InnerText) || partyNode[1].SelectNodes("_-ISISTR_-EF_CONTACT")[0].SelectSingleNode("ELECTRONICMAIL") == null ? "" : partyNode[1].SelectNodes("_-ISISTR_-EF_CONTACT")[0].SelectSingleNode("ELECTRONICMAIL").InnerText;
+                obj.TELEPHONE = partyNode[1].SelectNodes("_-ISISTR_-EF_CONTACT")[0] == null || partyNode[1].SelectNodes("_-ISISTR_-EF_PERSON")[0] == null || string.IsNullOrEmpty(partyNode[1].SelectNodes("_-ISISTR_-EF_PERSON")[0].InnerText) ? "" : partyNode[1].SelectNodes("_-ISISTR_-EF_CONTACT")[0].SelectSingleNode("TELEPHONE").InnerText;
+                obj.ELECTRONICMAIL = partyNode[1].SelectNodes("_-ISISTR_-EF_CONTACT")[0] == null || partyNode[1].SelectNodes("_-ISISTR_-EF_PERSON")[0] == null || string.IsNullOrEmpty(partyNode[1].SelectNodes("_-ISISTR_-EF_PERSON")[0].InnerText) || partyNode[1].SelectNodes("_-ISISTR_-EF_CONTACT")[0].SelectSingleNode("ELECTRONICMAIL") == null ? "" : partyNode[1].SelectNodes("_-ISISTR_-EF_CONTACT")[0].SelectSingleNode("ELECTRONICMAIL").InnerText;
 
                 // Only the first tax total is read. SelectNodes returns a list even when nothing
                 // matches, so the empty check works on that first element's text.

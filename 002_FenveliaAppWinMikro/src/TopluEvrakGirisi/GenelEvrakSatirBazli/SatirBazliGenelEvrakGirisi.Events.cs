@@ -390,7 +390,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
             int val = 0;
             // Values that do not parse as a whole number are ignored and the row kind is left
             // unchanged.
-            if (!int.TryParse(e.NewValue.ToString(), out val))
+            if (e.NewValue == null || !int.TryParse(e.NewValue.ToString(), out val))
                 return;
 
             IxmeTro.GenelEvrakSatir satirrow = (IxmeTro.GenelEvrakSatir)(this.gridControl_evraklar.FocusedView as DevExpress.XtraGrid.Views.BandedGrid.AdvBandedGridView).GetFocusedRow();

@@ -308,6 +308,7 @@ namespace FenveliaAppWinMikro.Tests
                 Assert.Equal(150.0, Convert.ToDouble(Oku("SELECT SUM(cha_meblag) FROM CARI_HESAP_HAREKETLERI WHERE cha_evrakno_sira=7 AND cha_kod='120.01'")));
                 Assert.Equal(250.0, Convert.ToDouble(Oku("SELECT SUM(cha_meblag) FROM CARI_HESAP_HAREKETLERI WHERE cha_evrakno_sira=8 AND cha_kod='120.02'")));
                 Assert.Equal(250.0, Convert.ToDouble(Oku("SELECT SUM(sck_tutar) FROM ODEME_EMIRLERI WHERE sck_tip=0 AND sck_ilk_evrak_sira_no=8 AND sck_sahip_cari_kodu='120.02'")));
+                Assert.Equal(20250301, Convert.ToInt32(Oku("SELECT cha_vade FROM CARI_HESAP_HAREKETLERI WHERE cha_evrakno_sira=8")));
 
                 SatirYaz(form, 1, "120.02", "K01", 300, new DateTime(2025, 3, 1), 9);
                 satirlar[3].belgeno = "B-1";

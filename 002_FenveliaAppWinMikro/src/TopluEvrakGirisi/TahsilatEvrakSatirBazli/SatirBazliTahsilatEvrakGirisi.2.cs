@@ -277,16 +277,16 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
                                     hareket.cha_belge_no = _evrak.BelgeNo;
                                     hareket.cha_belge_tarih = _evrak.BelgeTarihi;
                                     hareket.cha_altd_kur = _evrak.alternatifdovizkuru.dov_fiyat;
-                                    // Builds a yyyyMMdd integer from the document date. For
-                                    // example, 5 March 2024 gives 20240305. This uses the document
-                                    // date, not satir_vadesi.
-                                    string yil = _evrak.EvrakTarihi.Year.ToString();
-                                    string ay = _evrak.EvrakTarihi.Month.ToString();
+                                    // Builds a yyyyMMdd integer from the line's due date. For
+                                    // example, 5 March 2024 gives 20240305. This uses satir_vadesi,
+                                    // not the document date.
+                                    string yil = satir.satir_vadesi.Year.ToString();
+                                    string ay = satir.satir_vadesi.Month.ToString();
                                     if (ay.Length == 1)
                                     {
                                         ay = "0" + ay;
                                     }
-                                    string gun = _evrak.EvrakTarihi.Day.ToString();
+                                    string gun = satir.satir_vadesi.Day.ToString();
                                     if (gun.Length == 1)
                                     {
                                         gun = "0" + gun;
@@ -459,6 +459,12 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
         private void backgroundWorker_Aktarim_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             IslemiBitir();
+            if (e.Error != null)
+            {
+                label_islem_adi.Text = "Hata";
+                MessageBox.Show("Aktarım sırasında bir hata meydana geldi. Hata : " + e.Error.ToString(), "HATA");
+                return;
+            }
             label_islem_adi.Text = "İşlem tamam";
         }
 
@@ -562,9 +568,10 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
                 }
                 foreach (TahsilatEvrakSatir satir in _satirlar._satirlar)
                 {
-                    // Lines are matched on series and sequence only, not on type. Selected lines
-                    // of another type with the same number also get this document's status.
-                    if (satir.Aktar && satir.evraknoseri == _evrak.EvrakNoSeri && satir.evraknosira == _evrak.EvrakNoSira)
+                    // Lines are matched on series, sequence and type, using the same type mapping
+                    // as when the documents were built.
+                    if (satir.Aktar && satir.evraknoseri == _evrak.EvrakNoSeri && satir.evraknosira == _evrak.EvrakNoSira
+                        && _evrak.evraktipi == (satir.satir_cinsi == enum_tahsilat_cinsi.SENET ? enum_GenelEvrakTipleri.SENET_EVRAKI : (satir.satir_cinsi == enum_tahsilat_cinsi.CEK ? enum_GenelEvrakTipleri.CEK_EVRAKI : enum_GenelEvrakTipleri.MAHSUP_FISI)))
                     {
                         satir.AktarimDurumu = sd;
                         satir.Aktar = tekraraktarmaya;
@@ -573,8 +580,8 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
                 islem++;
                 backgroundWorker_Aktarim.ReportProgress(islem);
             }
-            // Called from the worker thread, not from the completed handler.
-            gridControl_evraklar.RefreshDataSource();
+            // Requested from the worker thread and run on the UI thread, not from the completed handler.
+            gridControl_evraklar.Invoke(new MethodInvoker(gridControl_evraklar.RefreshDataSource));
         }
 
         /// <summary>

@@ -195,6 +195,23 @@ namespace FenveliaAppWinMikro.Tests
         }
 
         [Fact]
+        public void TxtCsv_evet_degeri_yalniz_kendi_satirinin_kriterini_isaretler()
+        {
+            Yaz(ParametrelerDefault.TahsilatAktarimTxtCsvSablon("EVET"),
+                "ayrac_karakteri", ";", "ayrac_karakteri_kullan", true, "evrak_tarihi_yil_baslangic", 1, "cari_kod_baslangic", 2,
+                "satir_cinsi_baslangic", 3, "satir_cinsi_veri_nakit", "N", "satir_hesap_kodu_nakit_baslangic", 4, "satir_tutar_baslangic", 5,
+                "kriter_bool1_baslangic", 6, "kriter_bool1_evet_icin_deger", "E");
+            string dosya = Dosya("15.01.2025;120.01;N;K01;10;E", "15.01.2025;120.02;N;K01;20;H");
+            using (Ekran ekran = new Ekran(_bilgiler))
+            {
+                SatirBazliTahsilatEvrakGirisi form = Ac(ekran);
+                TxtCsvSec(ekran, dosya, "EVET");
+                Ekran.Tikla(form, "sb_TxtCsv_Al");
+                Assert.Equal(new[] { true, false }, Satirlar(form).Select(x => x.kriter_bool1));
+            }
+        }
+
+        [Fact]
         public void TxtCsv_sabit_genislikte_projeyi_sorarak_sorumluluk_merkezini_sormadan_acar_kurallari_uygular()
         {
             string kural = "[{\"ek_kontrol_yap\":true,\"aranacak_alan\":\"cari_kod\",\"kullanilan_operator\":\"Esit\",\"aranacak_deger\":\"120.01\",\"yapilacak_islem\":\"VeriDegistir\",\"deger_tipi\":\"OzelDeger\",\"ozel_deger\":\"KURAL\",\"degistirilecek_alan\":\"aciklama1\",\"islem_tipi\":\"Degistir\"}," +

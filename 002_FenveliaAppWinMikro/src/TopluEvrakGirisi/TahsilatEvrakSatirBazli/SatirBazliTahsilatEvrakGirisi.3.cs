@@ -616,7 +616,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
                     }
                     catch (Exception)
                     {
-
+                        throw;
                     }
                 }
                 #endregion
@@ -979,7 +979,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
 
                             // A new customer is built only from the first line that mentions it.
                             // Later lines with the same code add nothing.
-                            if (!_bulundu)
+                            if (!_bulundu && _cari_kod != "")
                             {
                                 Cari _yeni_cari = new Cari();
                                 _yeni_cari.CariAdresleri = new List<CariAdres>();
@@ -3121,12 +3121,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
                             }
 
                             // A bool criterion becomes true only on an exact, case-sensitive match
-                            // with the configured "yes" value. It is never set back to false in
-                            // this loop.
-                            if (metin1 == _kriter_bool1_evet_icin_deger)
-                            {
-                                kriter_bool1 = true;
-                            }
+                            // with the configured "yes" value. Otherwise it is false for this
+                            // line.
+                            kriter_bool1 = metin1 == _kriter_bool1_evet_icin_deger;
                         }
 
                         _do = _kriter_bool2_baslangic;
@@ -3142,10 +3139,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
                             {
                                 metin2 = text.Substring(_do - 1, _len).Trim();
                             }
-                            if (metin2 == _kriter_bool2_evet_icin_deger)
-                            {
-                                kriter_bool2 = true;
-                            }
+                            kriter_bool2 = metin2 == _kriter_bool2_evet_icin_deger;
                         }
 
                         _do = _kriter_bool3_baslangic;
@@ -3161,10 +3155,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
                             {
                                 metin3 = text.Substring(_do - 1, _len).Trim();
                             }
-                            if (metin3 == _kriter_bool3_evet_icin_deger)
-                            {
-                                kriter_bool3 = true;
-                            }
+                            kriter_bool3 = metin3 == _kriter_bool3_evet_icin_deger;
                         }
 
                         _do = _kriter_bool4_baslangic;
@@ -3180,10 +3171,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
                             {
                                 metin4 = text.Substring(_do - 1, _len).Trim();
                             }
-                            if (metin4 == _kriter_bool4_evet_icin_deger)
-                            {
-                                kriter_bool4 = true;
-                            }
+                            kriter_bool4 = metin4 == _kriter_bool4_evet_icin_deger;
                         }
 
                         _do = _kriter_bool5_baslangic;
@@ -3199,10 +3187,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
                             {
                                 metin5 = text.Substring(_do - 1, _len).Trim();
                             }
-                            if (metin5 == _kriter_bool5_evet_icin_deger)
-                            {
-                                kriter_bool5 = true;
-                            }
+                            kriter_bool5 = metin5 == _kriter_bool5_evet_icin_deger;
                         }
                         #endregion
 

@@ -208,8 +208,9 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
                                             #endregion
                                             // Any exception while setting a field, including a
                                             // failed lookup, is caught here. The action is then
-                                            // abandoned and the loop moves on to the next action
-                                            // and rule. The field keeps whatever value it had,
+                                            // abandoned, the row is marked not to be imported and
+                                            // the error is shown, and the loop moves on to the next
+                                            // action and rule. The field keeps whatever value it had,
                                             // unless it was already assigned before the failure.
                                             try
                                             {
@@ -580,10 +581,10 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
                                                 }
                                                 #endregion
                                             }
-                                            catch (Exception)
+                                            catch (Exception ex)
                                             {
-
-
+                                                satir.Aktar = false;
+                                                MessageBox.Show(ex.Message);
                                             }
 
                                             break;

@@ -702,6 +702,12 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
         private void backgroundWorker_Aktarim_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             IslemiBitir();
+            if (e.Error != null)
+            {
+                label_islem_adi.Text = "Hata";
+                MessageBox.Show("Aktarım sırasında bir hata meydana geldi. Hata : " + e.Error.ToString(), "HATA");
+                return;
+            }
             label_islem_adi.Text = "İşlem tamam";
         }
 

@@ -203,8 +203,8 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.GenelEvrakSatirBazli
              }
 
              // Rows were changed in place, so the grid is refreshed once after all documents are
-             // done.
-             gridControl_evraklar.RefreshDataSource();
+             // done, on the UI thread.
+             gridControl_evraklar.Invoke(new MethodInvoker(gridControl_evraklar.RefreshDataSource));
          }
 
         private void sb_TxtCsv_Al_Click(object sender, EventArgs e)

@@ -5,7 +5,7 @@ using DevExpress.XtraEditors;
 namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
 {
     /// <summary>
-    /// Temsilci kartının kontrolleri (FenveliaAndroidKullaniciDuzenleme.17.cs bunları kullanır):
+    /// Temsilci kartının kontrolleri (FenveliaAndroidKullaniciDuzenleme.TemsilciKartiIslemleri.cs bunları kullanır):
     /// özel alanların sekmesinde, özel alan tablolarının altında.
     /// </summary>
     public partial class FenveliaAndroidKullaniciDuzenleme

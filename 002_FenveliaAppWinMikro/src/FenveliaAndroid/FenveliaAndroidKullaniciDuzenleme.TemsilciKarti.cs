@@ -8,7 +8,7 @@ using MySql.Data.MySqlClient;
 namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
 {
     /// <summary>
-    /// Temsilci kartının (FenveliaAndroidKullaniciDuzenleme.17.cs) kullandığı alanlar ve yardımcı işler
+    /// Temsilci kartının (FenveliaAndroidKullaniciDuzenleme.TemsilciKartiIslemleri.cs) kullandığı alanlar ve yardımcı işler
     /// </summary>
     public partial class FenveliaAndroidKullaniciDuzenleme
     {

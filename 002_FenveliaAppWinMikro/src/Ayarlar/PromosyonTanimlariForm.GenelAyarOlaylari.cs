@@ -180,7 +180,7 @@ namespace Fenvelia.App.Win.Mikro.Ayarlar
             _promosyontanimi.genelayarlar._GetParametre("hedef_bitis_tarihi")._SetDateTime = hedef_bitis_tarihi.Value;
         }
         /// <summary>
-        /// Satır bazlı şartın 1-6. miktarları; 7-24 gibi (.3.cs).
+        /// Satır bazlı şartın 1-6. miktarları; 7-24 gibi (PromosyonTanimlariForm.SatirBazliSartlar.cs).
         /// </summary>
         private void Satir_bazli_sart_1_miktar_EditValueChanged(object sender, EventArgs e)
         {

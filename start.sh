@@ -4,10 +4,10 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build stubs/SqlServer/SqlServer.csproj -c Release -v q -nologo
-dotnet build 002_FenveliaAppWinMikro/FenveliaAppWinMikro.csproj -c Release -v q -nologo
+dotnet build FenveliaAppWinMikro/FenveliaAppWinMikro.csproj -c Release -v q -nologo
 dotnet stubs/SqlServer/bin/Release/net10.0/SqlServer.dll 1433 "$PWD/sqldata" &
 sql=$!
 trap 'kill $sql' EXIT
 for i in $(seq 1 100); do (echo > /dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
-cd 002_FenveliaAppWinMikro/bin/Release/net48
+cd FenveliaAppWinMikro/bin/Release/net48
 LANG=tr_TR.UTF-8 MONO_IOMAP=all mono FenveliaAppWinMikro.exe

@@ -1084,8 +1084,6 @@ namespace Fenvelia.App.Win.Mikro.FenveliaAndroid
                         using (FileStream fs = new FileStream(openFileDialog1.FileName, FileMode.Open))
                         {
                             oku = IxmeTro.ParametreTanimlari.Parametreler.ReadFromStream(fs);
-                            fs.Close();
-                            fs.Dispose();
                         }
                     }
                     catch

@@ -313,29 +313,31 @@ namespace FenveliaAppWinMikro.Tests
                 SatirYaz(form, 0, "120.01", "K01", 150, new DateTime(2025, 1, 15), 7);
                 SatirYaz(form, 1, "120.02", "K01", 250, new DateTime(2025, 3, 1), 8);
                 SatirYaz(form, 0, "", "K01", 0, new DateTime(2025, 1, 15), 10);
+                SatirYaz(form, 2, "120.03", "K01", 75, new DateTime(2025, 4, 1), 11);
                 Ekran.Tikla(form, "sb_Secili_Evraklari_aktar");
                 SimpleButton aktar = Ekran.Alan<SimpleButton>(form, "sb_Secili_Evraklari_aktar");
                 Bekle(() => aktar.Enabled);
 
                 BindingList<TahsilatEvrakSatir> satirlar = Satirlar(form);
-                Assert.Equal(new[] { enum_GenelEvrakAktarimDurumu.AKTARILDI, enum_GenelEvrakAktarimDurumu.AKTARILDI, enum_GenelEvrakAktarimDurumu.GEREKLI_ALANLAR_BOS }, satirlar.Select(x => x.AktarimDurumu).ToArray());
-                Assert.Equal(new[] { false, false, true }, satirlar.Select(x => x.Aktar).ToArray());
+                Assert.Equal(new[] { enum_GenelEvrakAktarimDurumu.AKTARILDI, enum_GenelEvrakAktarimDurumu.AKTARILDI, enum_GenelEvrakAktarimDurumu.GEREKLI_ALANLAR_BOS, enum_GenelEvrakAktarimDurumu.AKTARILDI }, satirlar.Select(x => x.AktarimDurumu).ToArray());
+                Assert.Equal(new[] { false, false, true, false }, satirlar.Select(x => x.Aktar).ToArray());
                 Assert.Equal(0L, Convert.ToInt64(Oku("SELECT COUNT(*) FROM CARI_HESAP_HAREKETLERI WHERE cha_evrakno_sira=10")));
                 Assert.Equal("İşlem tamam", Ekran.Alan<Label>(form, "label_islem_adi").Text);
                 Assert.Equal(150.0, Convert.ToDouble(Oku("SELECT SUM(cha_meblag) FROM CARI_HESAP_HAREKETLERI WHERE cha_evrakno_sira=7 AND cha_kod='120.01'")));
                 Assert.Equal(250.0, Convert.ToDouble(Oku("SELECT SUM(cha_meblag) FROM CARI_HESAP_HAREKETLERI WHERE cha_evrakno_sira=8 AND cha_kod='120.02'")));
                 Assert.Equal(250.0, Convert.ToDouble(Oku("SELECT SUM(sck_tutar) FROM ODEME_EMIRLERI WHERE sck_tip=0 AND sck_ilk_evrak_sira_no=8 AND sck_sahip_cari_kodu='120.02'")));
                 Assert.Equal(20250301, Convert.ToInt32(Oku("SELECT cha_vade FROM CARI_HESAP_HAREKETLERI WHERE cha_evrakno_sira=8")));
+                Assert.Equal(2, Convert.ToInt32(Oku("SELECT cha_cinsi FROM CARI_HESAP_HAREKETLERI WHERE cha_evrakno_sira=11")));
 
                 SatirYaz(form, 1, "120.02", "K01", 300, new DateTime(2025, 3, 1), 9);
-                satirlar[3].belgeno = "B-1";
+                satirlar[4].belgeno = "B-1";
                 Ekran.Alan<CheckBox>(form, "cb_belgeno_kontrolu_yap").Checked = true;
                 Calistir("UPDATE CARI_HESAP_HAREKETLERI SET cha_belge_no='B-1' WHERE cha_evrakno_sira=8");
                 Ekran.Tikla(form, "sb_Secili_Evraklari_aktar");
                 Bekle(() => aktar.Enabled);
 
-                Assert.Equal(enum_GenelEvrakAktarimDurumu.GEREKLI_ALANLAR_BOS, satirlar[3].AktarimDurumu);
-                Assert.True(satirlar[3].Aktar);
+                Assert.Equal(enum_GenelEvrakAktarimDurumu.GEREKLI_ALANLAR_BOS, satirlar[4].AktarimDurumu);
+                Assert.True(satirlar[4].Aktar);
                 Assert.Equal(0L, Convert.ToInt64(Oku("SELECT COUNT(*) FROM CARI_HESAP_HAREKETLERI WHERE cha_evrakno_sira=9")));
             }
         }

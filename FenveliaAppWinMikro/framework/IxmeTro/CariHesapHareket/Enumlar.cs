@@ -43,7 +43,8 @@ namespace IxmeTro.CariHesapHareket
     /// </summary>
     public enum enum_cha_cinsi
     {
-        CEK = 1
+        CEK = 1,
+        SENET = 2
     }
 
     /// <summary>

@@ -243,8 +243,8 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
                                     caricarikodu = CariData.GetCariByCariKod(Db.Connection, carikodu, false, "").cari_temsilci_kodu;
 
                                     CARI_HESAP_HAREKETLERI hareket = new CARI_HESAP_HAREKETLERI();
-                                    // Cheques are written as CIKIS and notes as GIRIS. Both use
-                                    // cha_cinsi CEK as shown. Any other type leaves these three
+                                    // Cheques are written as CIKIS with cha_cinsi CEK and notes as
+                                    // GIRIS with cha_cinsi SENET. Any other type leaves these three
                                     // fields at their defaults.
                                     switch (_evrak.evraktipi)
                                     {
@@ -256,7 +256,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
                                         case enum_GenelEvrakTipleri.SENET_EVRAKI:
                                             hareket.cha_evrak_tip = enum_cha_evrak_tip.SENET_EVRAKI;
                                             hareket.cha_tip = enum_cha_tip.GIRIS;
-                                            hareket.cha_cinsi = enum_cha_cinsi.CEK;
+                                            hareket.cha_cinsi = enum_cha_cinsi.SENET;
                                             break;
                                     }
                                     hareket.cha_RECid_DBCno = _evrak.DBCno;

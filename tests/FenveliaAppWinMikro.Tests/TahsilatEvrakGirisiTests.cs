@@ -175,7 +175,8 @@ namespace FenveliaAppWinMikro.Tests
                 "15.01.2025;;;gama@ornek.com;;;N;K01;300;15.01.2025",
                 "15.01.2025;;;;TR04;;N;K01;400;15.01.2025",
                 "15.01.2025;;;;;ALFA;N;K01;500;15.01.2025",
-                "15.01.2025;120.09;;;;ŞEKER A.Ş.;N;K01;600;15.01.2025");
+                "15.01.2025;120.09;;;;ŞEKER A.Ş.;N;K01;600;15.01.2025",
+                "15.01.2025;;;;;;N;K01;700;15.01.2025");
             using (Ekran ekran = new Ekran(_bilgiler))
             {
                 SatirBazliTahsilatEvrakGirisi form = Ac(ekran);
@@ -183,7 +184,7 @@ namespace FenveliaAppWinMikro.Tests
                 Ekran.Tikla(form, "sb_TxtCsv_Al");
 
                 BindingList<TahsilatEvrakSatir> satirlar = Satirlar(form);
-                Assert.Equal(new[] { "120.01", "120.02", "120.03", "120.04", "120.01", "120.09" }, satirlar.Select(x => x.cari.cari_kod));
+                Assert.Equal(new[] { "120.01", "120.02", "120.03", "120.04", "120.01", "120.09", "" }, satirlar.Select(x => x.cari.cari_kod));
                 Assert.Equal(100.5, satirlar[0].satir_tutar);
                 Assert.Equal(enum_tahsilat_cinsi.Musteri_Ceki, satirlar[1].satir_cinsi);
                 Assert.Equal(new DateTime(2025, 3, 1), satirlar[1].satir_vadesi);
@@ -253,7 +254,7 @@ namespace FenveliaAppWinMikro.Tests
         {
             Calistir("CREATE TABLE TAHSILAT_KAYNAK (tarih datetime, carikod nvarchar(50), unvan nvarchar(50), cinsi nvarchar(5), kasa nvarchar(10), tutar float)");
             Calistir("INSERT INTO TAHSILAT_KAYNAK (tarih, carikod, unvan, cinsi, kasa, tutar) VALUES ('2025-01-10', '120.01', '', 'N', 'K01', 12.5), " +
-                "('2025-01-20', '120.08', 'YENİ CARİ', 'C', 'K01', 40), ('2025-02-20', '120.02', '', 'N', 'K01', 99)");
+                "('2025-01-20', '120.08', 'YENİ CARİ', 'C', 'K01', 40), ('2025-01-25', '', '', 'N', 'K01', 7), ('2025-02-20', '120.02', '', 'N', 'K01', 99)");
             Yaz(ParametrelerDefault.TahsilatAktarimSqlSablon("SQL1"),
                 "SqlServer", _bilgiler.baglantibilgileri.SqlServer, "SqlUserName", _bilgiler.baglantibilgileri.SqlUserName, "SqlPassword", _bilgiler.baglantibilgileri.SqlPassword,
                 "DBName", _bilgiler.MikroFirmaDBName,
@@ -275,7 +276,7 @@ namespace FenveliaAppWinMikro.Tests
                 Assert.Contains("1 adet yeni cari bulundu (120.08 , ). Otomatik açılsın mı?", ekran.Mesajlar);
                 Assert.Equal("YENİ CARİ", Oku("SELECT cari_unvan1 FROM CARI_HESAPLAR WHERE cari_kod='120.08'"));
                 BindingList<TahsilatEvrakSatir> satirlar = Satirlar(form);
-                Assert.Equal(new[] { "120.01", "120.08" }, satirlar.Select(x => x.cari.cari_kod));
+                Assert.Equal(new[] { "120.01", "120.08", "" }, satirlar.Select(x => x.cari.cari_kod));
                 Assert.Equal(12.5, satirlar[0].satir_tutar);
                 Assert.Equal(new DateTime(2025, 1, 20), satirlar[1].evraktarih);
                 Assert.Equal(enum_tahsilat_cinsi.Musteri_Ceki, satirlar[1].satir_cinsi);

@@ -670,8 +670,8 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
                     }
 
                     // A new customer is built only from this row's columns. Later rows with the
-                    // same code add nothing to it.
-                    if (cari_dahametvar == false)
+                    // same code add nothing to it, and a row without a code builds none.
+                    if (cari_dahametvar == false && cari_iliskin_kod_uzunluk_kontrol != "")
                     {
                         Cari m_cariBilgisi = new Cari();
                         m_cariBilgisi.CariAdresleri = new List<CariAdres>();
@@ -1812,11 +1812,11 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
                     }
 
                     // Same search order as the first pass. This time the found record is kept in
-                    // _cari_ for the row. When no option finds anything, _cari_ keeps whatever the
-                    // last lookup returned, or the previous row's customer if no lookup ran at
-                    // all.
+                    // _cari_ for the row. When no option finds anything, _cari_ is an empty
+                    // customer, also when no lookup ran at all.
                     string[] aranacaklar = cari_arama_secenekleri.Split(Convert.ToChar(","));
                     bool cari_dahametvar = false;
+                    _cari_ = new Cari();
                     foreach (string kod in aranacaklar)
                     {
                         if (cari_dahametvar == true)
@@ -1903,7 +1903,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
                     }
 
                     // The price list and currency come from the resolved customer. They follow
-                    // _cari_, including a customer inherited from an earlier row.
+                    // _cari_.
                     _fiyatListesi = FiyatListesiData.GetFiyatListesi(Db.Connection, _cari_.cari_satis_fk);
 
                     dovizcinsi = _cari_.cari_doviz_cinsi;

@@ -2330,6 +2330,7 @@ namespace Fenvelia.App.Win.Mikro.TopluEvrakGirisi.TahsilatEvrakSatirBazli
                             }
                             string[] _aramalar = _cari_arama_secenekleri.Split(',');
                             bool _bulundu = false;
+                            _cari = new Cari();
 
 
                             foreach (string item in _aramalar)
